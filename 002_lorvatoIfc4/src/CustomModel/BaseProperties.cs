@@ -1,0 +1,5 @@
+using lorvato.Ifc4.Interfaces;
+
+namespace lorvato.Ifc4.CustomModel
+{
+}

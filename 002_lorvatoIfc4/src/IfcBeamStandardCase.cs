@@ -1,0 +1,18 @@
+namespace lorvato.Ifc4 {
+    using lorvato.Ifc4.Attributes;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+
+
+    /// <summary>
+    ///IfcBeamStandardCase
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [DesignerCategoryAttribute("etaskcode")]
+    [XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [CustomDisplayName("CLASS_IFCBEAMSTANDARDCASE_DisplayName", "IfcBeamStandardCase")]
+    public class IfcBeamStandardCase : IfcBeam {
+    }
+}

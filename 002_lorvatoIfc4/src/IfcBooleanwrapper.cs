@@ -1,0 +1,124 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Linq;
+using System.CodeDom.Compiler;
+using System.Globalization;
+using lorvato.Ifc4.Attributes;
+namespace lorvato.Ifc4 {
+    #pragma warning disable
+
+
+
+    [GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]    [SerializableAttribute()]    [DesignerCategoryAttribute("etaskcode")]    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]    [XmlRootAttribute("IfcBoolean-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]    [Attributes.CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_DisplayName", "IfcBooleanwrapper")]
+    public class IfcBooleanwrapper: BaseObject {
+        /// <summary>The Id attribute</summary>
+        private string m_IdField;
+
+        /// <summary>The Path attribute</summary>
+        private string m_PathField;
+
+        /// <summary>The Pos attribute</summary>
+        private string[] m_PosField;
+
+        /// <summary>The Value element</summary>
+        private bool m_ValueField;
+
+        /// <summary>The InvariantStringValue element</summary>
+        private string m_InvariantStringValue;
+
+        /// <summary>Identifies this element uniquely</summary>
+        [XmlAttributeAttribute(DataType="ID", AttributeName="id")]    [CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_PROPERTY_ID_DisplayName", "Id")]
+        public string Id {
+            get {
+                return m_IdField;
+            }
+            set {
+                if ((m_IdField != value)) {
+                    this.RaisePropertyChanging("id");
+                    this.m_IdField = value;
+                    Entity.AllIds.Add(value);
+                    this.RaisePropertyChanged("id");
+                }
+            }
+        }
+
+        /// <summary>Points to an element with these values also, or distributes values from this element.</summary>
+        [XmlAttributeAttribute(DataType="NMTOKENS", AttributeName="path")]    [CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_PROPERTY_PATH_DisplayName", "Path")]
+        public string Path {
+            get {
+                return m_PathField;
+            }
+            set {
+                if ((m_PathField != value)) {
+                    this.RaisePropertyChanging("path");
+                    this.m_PathField = value;
+                    this.RaisePropertyChanged("path");
+                }
+            }
+        }
+
+        /// <summary>Position relative to the element that this element points to via the path attribute. 0-based where 0 is the first position.</summary>
+        [XmlAttributeAttribute(DataType="integer", AttributeName="pos")]    [CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_PROPERTY_POS_DisplayName", "Pos")]
+        public string[] Pos {
+            get {
+                return m_PosField;
+            }
+            set {
+                if ((m_PosField != value)) {
+                    this.RaisePropertyChanging("pos");
+                    this.m_PosField = value;
+                    this.RaisePropertyChanged("pos");
+                }
+            }
+        }
+
+        /// <summary>The Value element</summary>
+        [XmlIgnoreAttribute()]
+        public bool Value {
+            get {
+                return m_ValueField;
+            }
+            set {
+                if ((m_ValueField != value)) {
+                    this.RaisePropertyChanging("Value");
+                    this.m_ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+
+        /// <summary>The InvariantStringValue element</summary>
+        [XmlTextAttribute(DataType="string")]    [CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
+        public string InvariantStringValue {
+            get {
+                return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            set {
+                bool v;
+                if (((((m_InvariantStringValue != value) 
+                            && bool.TryParse(value, out v)) 
+                            && true) 
+                            && true)) {
+                    this.RaisePropertyChanging("InvariantStringValue");
+                    this.m_InvariantStringValue = value;
+                    this.RaisePropertyChanged("InvariantStringValue");
+                    this.Value = v;
+                }
+            }
+        }
+        /// <summary>Pos-Property erfordert ein Serialisieren</summary>
+        public virtual bool ShouldSerializePos() {
+            if (m_PosField == null) {
+                return false;
+            }
+            if (m_PosField.Length == 0) {
+                return false;
+            }
+            return true;
+        }
+
+    }
+
+    #pragma warning restore
+}

@@ -1,0 +1,19 @@
+namespace lorvato.Ifc4
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcSurfaceFeature))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFeatureElementSubtraction))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcVoidingFeature))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcOpeningElement))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcOpeningStandardCase))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFeatureElementAddition))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcProjectionElement))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", AnonymousType=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [global::lorvato.Ifc4.Attributes.CustomDisplayNameAttribute("CLASS_IFCFEATUREELEMENT_DisplayName", "IfcFeatureElement")]
+    public abstract class IfcFeatureElement : IfcElement
+    {
+    }
+}

@@ -1,0 +1,185 @@
+namespace lorvato.Ifc4
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Xml.Serialization;
+    using System.Xml.Schema;
+	using System.Dynamic;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+
+	using lorvato;
+	using lorvato.Attributes;
+	using static lorvato.ListEx;
+
+
+	using lorvato.Ifc4.Attributes;
+
+
+
+
+
+
+
+
+	[Serializable()]	//All classes are XML serializable
+	[DesignerCategory("etaskcode")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [GeneratedCode("lorvato.Ifc4.Creator", "1.0.0.0")]
+	[CustomDisplayName("CLASS_IFCMATERIALLISTMATERIALS_DisplayName", "IfcMaterialListMaterials")]
+
+
+	public class IfcMaterialListMaterials : lorvato.Ifc4.BaseObject
+	{
+
+
+
+		private List<IfcMaterial> m_IfcMaterialField;
+		private string[] m_ItemTypeField;
+		private aggregateType[] m_CTypeField;
+		private string[] m_ArraySizeField;
+
+
+		public IfcMaterialListMaterials()
+		{
+            m_ItemTypeField = new string[] {"ifc:IfcMaterial"};
+            m_CTypeField = new aggregateType[] {aggregateType.list};
+			this.m_IfcMaterialField = new List<IfcMaterial>();
+		}
+
+
+
+        [XmlElement("IfcMaterial", typeof(IfcMaterial), IsNullable = true)]
+        
+        
+		[CustomDisplayName("CLASS_IFCMATERIALLISTMATERIALS_PROPERTY_IFCMATERIAL_DisplayName", "IfcMaterial")]
+		public List<IfcMaterial> IfcMaterial {
+			get {
+				return this.m_IfcMaterialField;
+			}
+			set {
+				if ((this.m_IfcMaterialField != value))
+				{
+					this.RaisePropertyChanging("IfcMaterial");
+					this.m_IfcMaterialField = value;
+					this.RaisePropertyChanged("IfcMaterial");
+				}
+			}
+		}
+		
+		[XmlAttribute(AttributeName = "itemType", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+
+		
+		[CustomDisplayName("CLASS_IFCMATERIALLISTMATERIALS_PROPERTY_ITEMTYPE_DisplayName", "ItemType")]
+		public string[] ItemType
+        {
+            get
+            {
+                return this.m_ItemTypeField;
+            }
+            set
+            {
+                if ((this.m_ItemTypeField != value))
+                {
+                    this.RaisePropertyChanging("itemType");
+                    this.m_ItemTypeField = value;
+                    this.RaisePropertyChanged("itemType");
+                }
+            }
+        }
+		
+		[XmlAttribute(AttributeName = "cType", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+
+		
+		[CustomDisplayName("CLASS_IFCMATERIALLISTMATERIALS_PROPERTY_CTYPE_DisplayName", "CType")]
+		public aggregateType[] CType
+        {
+            get
+            {
+                return this.m_CTypeField;
+            }
+            set
+            {
+                if ((this.m_CTypeField != value))
+                {
+                    this.RaisePropertyChanging("cType");
+                    this.m_CTypeField = value;
+                    this.RaisePropertyChanged("cType");
+                }
+            }
+        }
+		
+		[XmlAttribute(AttributeName = "arraySize", Form = System.Xml.Schema.XmlSchemaForm.Qualified, DataType = "integer")]
+
+		
+		[CustomDisplayName("CLASS_IFCMATERIALLISTMATERIALS_PROPERTY_ARRAYSIZE_DisplayName", "ArraySize")]
+		public string[] ArraySize
+        {
+            get
+            {
+                return this.m_ArraySizeField;
+            }
+            set
+            {
+                if ((this.m_ArraySizeField != value))
+                {
+                    this.RaisePropertyChanging("arraySize");
+                    this.m_ArraySizeField = value;
+                    this.RaisePropertyChanged("arraySize");
+                }
+            }
+        }
+
+
+
+
+
+
+        //Below methods determine whether to serialize the class instances and properties.
+        /// <summary>Determines whether this instance [can serialize ifcmaterial].</summary>
+        /// <returns>
+        /// 	<c>true</c> if this instance [can serialize ifcmaterial]; otherwise, <c>false</c>.
+        /// </returns>
+        public virtual bool ShouldSerializeIfcMaterial() {
+            if (this.IfcMaterial == null)
+                return false;
+
+            if (this.IfcMaterial.Count == 0)
+                return false;
+
+			return true;
+		}
+
+		/// <summary>Determines whether this instance [can serialize itemtype].</summary>
+		/// <returns>
+		/// 	<c>true</c> if this instance [can serialize itemtype]; otherwise, <c>false</c>.
+		/// </returns>
+		public virtual bool ShouldSerializeItemType() {
+			return false;
+		}
+
+		/// <summary>Determines whether this instance [can serialize ctype].</summary>
+		/// <returns>
+		/// 	<c>true</c> if this instance [can serialize ctype]; otherwise, <c>false</c>.
+		/// </returns>
+		public virtual bool ShouldSerializeCType() {
+			return false;
+		}
+
+		/// <summary>Determines whether this instance [can serialize arraysize].</summary>
+		/// <returns>
+		/// 	<c>true</c> if this instance [can serialize arraysize]; otherwise, <c>false</c>.
+		/// </returns>
+		public virtual bool ShouldSerializeArraySize() {
+			return false;
+		}
+
+	} //end class IfcMaterialListMaterials
+
+
+
+
+
+
+}

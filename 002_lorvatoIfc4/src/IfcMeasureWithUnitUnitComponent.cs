@@ -1,0 +1,43 @@
+namespace lorvato.Ifc4 {
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml;
+    using lorvato.Ifc4.Attributes;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [CustomDisplayName("CLASS_IFCMEASUREWITHUNITUNITCOMPONENT_DisplayName", "IfcMeasureWithUnitUnitComponent")]
+    public class IfcMeasureWithUnitUnitComponent : BaseObject {
+        private Entity m_ItemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("IfcContextDependentUnit", typeof(IfcContextDependentUnit), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcConversionBasedUnit", typeof(IfcConversionBasedUnit), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcDerivedUnit", typeof(IfcDerivedUnit), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcMonetaryUnit", typeof(IfcMonetaryUnit), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcNamedUnit", typeof(IfcNamedUnit), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcSIUnit", typeof(IfcSIUnit), IsNullable=true)]
+        [CustomDisplayName("CLASS_IFCMEASUREWITHUNITUNITCOMPONENT_PROPERTY_ITEM_DisplayName", "Item")]
+        public Entity Item {
+            get {
+                return this.m_ItemField;
+            }
+            set {
+                if (!object.ReferenceEquals(this.m_ItemField, value)) {
+                    this.RaisePropertyChanging("Item");
+                    this.m_ItemField = value;
+                    this.RaisePropertyChanged("Item");
+                }
+            }
+        }
+
+        #region Choice Selectors
+        public virtual bool ShouldSerializeItem() {
+            return (null != this.Item);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,45 @@
+namespace lorvato.Ifc4
+{
+    using System.Xml.Serialization;
+
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategory("etaskcode")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_IFCRELASSOCIATESDOCUMENTRELATINGDOCUMENT_DisplayName", "IfcRelAssociatesDocumentRelatingDocument")]
+    public class IfcRelAssociatesDocumentRelatingDocument : BaseObject
+    {
+        /// <summary>
+        /// <para xml:lang="en-US">Item of the SELECT list.</para>
+        /// </summary>
+        private Entity m_ItemField;
+
+        /// <summary>
+        /// <para xml:lang="en-US">Item of the SELECT list.</para>
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("IfcDocumentInformation", typeof(IfcDocumentInformation), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcDocumentReference", typeof(IfcDocumentReference), IsNullable=true)]
+        [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_IFCRELASSOCIATESDOCUMENTRELATINGDOCUMENT_PROPERTY_ITEM_DisplayName", "Item")]
+        public Entity Item
+        {
+            get
+            {
+                return this.m_ItemField;
+            }
+            set
+            {
+                if ((this.m_ItemField != value))
+                {
+                    this.RaisePropertyChanging("Item");
+                    this.m_ItemField = value;
+                    this.RaisePropertyChanged("Item");
+                }
+            }
+        }
+
+        public virtual bool ShouldSerializeItem()
+        {
+            return (this.Item != null);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace lorvato.Ifc4
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using lorvato.Ifc4.Attributes;
+    
+    
+    /// <summary>
+    /// A type object is an object used to contain properties and attributes that may be inherited by each occurrence of that object that references it. Thisis a specification of the IFC Type object for IfcSensor.
+    /// </summary>
+    /// <remarks>
+    /// Definition from IAI: A type object is an object used to contain properties and attributesthat may be inherited by each occurrence of that object that referencesit.
+    /// 
+    /// HISTORY: New type object in IFC Release 2.0 
+    /// </remarks>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [CustomDisplayName("CLASS_IFCSENSORTYPE_DisplayName", "IfcSensorType")]
+    public class IfcSensorType : IfcDistributionControlElementType
+    {
+        
+        private IfcSensorTypeEnum m_PredefinedTypeField;
+        
+        private bool m_PredefinedTypeFieldSpecified;
+        
+        /// <summary>
+        /// Identifies the predefined types of a sensor element from which the type required may be set.
+        /// </summary>
+        /// <remarks>
+        /// ControlModeType
+        /// </remarks>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [CustomDisplayName("CLASS_IFCSENSORTYPE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcSensorTypeEnum PredefinedType
+        {
+            get
+            {
+                return this.m_PredefinedTypeField;
+            }
+            set
+            {
+                if ((this.m_PredefinedTypeField != value))
+                {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Identifies the predefined types of a sensor element from which the type required may be set.
+        /// </summary>
+        /// <remarks>
+        /// ControlModeType
+        /// </remarks>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified
+        {
+            get
+            {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set
+            {
+                if ((this.m_PredefinedTypeFieldSpecified != value))
+                {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+    }
+}

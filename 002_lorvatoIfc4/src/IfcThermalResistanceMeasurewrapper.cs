@@ -1,0 +1,124 @@
+namespace lorvato.Ifc4 {
+    using lorvato.Ifc4.Attributes;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// The measured positive difference between the inside and outside temperatures, divided by the heat flow rate per unit area through the material or construction under steady-state conditions.
+     /// NOTE: By definition, the thermal resistance of a material is the temperature difference between its surfaces, expressed in degrees K, divided by the time rate of heat flow through unit area in steady state, expressed in Watts per square metre when area is measured normal to the direction of heat flow.
+     /// 
+     /// * EXAMPLE 1: A 100 mm brick wall has an R value (IfcThermalResistanceMeasure) of 0.52 (m_C)/W.
+     /// 
+     /// * EXAMPLE 2: A 3 inch fiberglass batt has an R value (IfcThermalResistanceMeasure) of 11 (ft_U_F)/Btu.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcThermalResistanceMeasure-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [CustomDisplayName("CLASS_IFCTHERMALRESISTANCEMEASUREWRAPPER_DisplayName", "IfcThermalResistanceMeasurewrapper")]
+    public class IfcThermalResistanceMeasurewrapper : BaseObject {
+        
+        private string m_IdField;
+        
+        private string m_PathField;
+        
+        private string[] m_PosField;
+        
+        private double m_ValueField;
+        
+        private string m_InvariantStringValue;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID", AttributeName="id")]
+        [CustomDisplayName("CLASS_IFCTHERMALRESISTANCEMEASUREWRAPPER_PROPERTY_ID_DisplayName", "Id")]
+        public string Id {
+
+            get {
+                return m_IdField;
+            }
+
+            set {
+                if (m_IdField != value) {
+                    RaisePropertyChanging("id");
+                    m_IdField = value;
+                    Entity.AllIds.Add(value);
+                    RaisePropertyChanged("id");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="NMTOKENS", AttributeName="path")]
+        [CustomDisplayName("CLASS_IFCTHERMALRESISTANCEMEASUREWRAPPER_PROPERTY_PATH_DisplayName", "Path")]
+        public string Path {
+
+            get {
+                return m_PathField;
+            }
+
+            set {
+                if (m_PathField != value) {
+                    RaisePropertyChanging("path");
+                    m_PathField = value;
+                    RaisePropertyChanged("path");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer", AttributeName="pos")]
+        [CustomDisplayName("CLASS_IFCTHERMALRESISTANCEMEASUREWRAPPER_PROPERTY_POS_DisplayName", "Pos")]
+        public string[] Pos {
+
+            get {
+                return m_PosField;
+            }
+
+            set {
+                if (m_PosField != value) {
+                    RaisePropertyChanging("pos");
+                    m_PosField = value;
+                    RaisePropertyChanged("pos");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public double Value {
+
+            get {
+                return m_ValueField;
+            }
+
+            set {
+                if ((m_ValueField != value)) {
+                    RaisePropertyChanging("Value");
+                    m_ValueField = value;
+                    RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="string")]
+        [CustomDisplayName("CLASS_IFCTHERMALRESISTANCEMEASUREWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
+        public string InvariantStringValue {
+            get {
+                return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+
+            set {
+                double val;
+                if ((this.m_InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out val) == true)) {
+                    RaisePropertyChanging("InvariantStringValue");
+                    this.m_InvariantStringValue = value;                       
+                    RaisePropertyChanged("InvariantStringValue");
+                    this.Value = val;                
+                }
+            }
+        }
+        
+        public virtual bool ShouldSerializePos() {
+            return ((this.m_PosField != null) 
+                        && (0 < this.m_PosField.Length));
+        }
+    }
+}

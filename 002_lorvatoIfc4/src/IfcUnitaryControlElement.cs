@@ -1,0 +1,64 @@
+using lorvato.Ifc4.Attributes;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace lorvato.Ifc4
+{
+    [Serializable]
+    [GeneratedCode("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [DesignerCategory("etaskcode")]
+    [XmlType(Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRoot(Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable = true)]
+    [CustomDisplayName("CLASS_IFCUNITARYCONTROLELEMENT_DisplayName", "IfcUnitaryControlElement")]
+    public class IfcUnitaryControlElement : IfcDistributionControlElement
+    {
+        private IfcUnitaryControlElementTypeEnum m_PredefinedTypeField;
+
+        private bool m_PredefinedTypeFieldSpecified;
+
+        [XmlAttribute]
+        [CustomDisplayName("CLASS_IFCUNITARYCONTROLELEMENT_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcUnitaryControlElementTypeEnum PredefinedType
+        {
+            get
+            {
+                return m_PredefinedTypeField;
+            }
+            set
+            {
+                if (m_PredefinedTypeField != value)
+                {
+                    RaisePropertyChanging("PredefinedType");
+                    m_PredefinedTypeField = value;
+                    RaisePropertyChanged("PredefinedType");
+                    m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool PredefinedTypeSpecified
+        {
+            get
+            {
+                return m_PredefinedTypeFieldSpecified;
+            }
+            set
+            {
+                if (m_PredefinedTypeFieldSpecified != value)
+                {
+                    RaisePropertyChanging("PredefinedTypeSpecified");
+                    m_PredefinedTypeFieldSpecified = value;
+                    RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+
+        public IfcUnitaryControlElement()
+        {
+        }
+    }
+}

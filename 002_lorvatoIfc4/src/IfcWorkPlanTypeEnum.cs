@@ -1,0 +1,54 @@
+namespace lorvato.Ifc4
+{
+    using System.Xml.Serialization;
+    using System;
+    using lorvato.Ifc4.Attributes;
+    
+   
+    
+    /// <summary>
+    ///The enumeration defines the type of work plan. 
+    ///
+    /// </summary>
+    [XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [Serializable()]
+    public enum IfcWorkPlanTypeEnum
+    {
+        /// <summary>
+        ///Actual: Value definition for IfcWorkPlanTypeEnum - indicates that the work plan is an actual plan used during construction. 
+        /// </summary>
+        [XmlEnumAttribute("actual")]
+        [CustomEnumItemDisplayName("ENUM_IFCWORKPLANTYPEENUM_ITEM_ACTUAL_DisplayName", "Actual")]
+        Actual,
+        
+        /// <summary>
+        ///Baseline: Value definition for IfcWorkPlanTypeEnum - indicates that the work plan is a baseline plan used during preparation of the bid. 
+        /// </summary>
+        [XmlEnumAttribute("baseline")]
+        [CustomEnumItemDisplayName("ENUM_IFCWORKPLANTYPEENUM_ITEM_BASELINE_DisplayName", "Baseline")]
+        Baseline,
+        
+        /// <summary>
+        ///Planned: Value definition for IfcWorkPlanTypeEnum - indicates that the work plan is a planned work plan during design.
+        /// </summary>
+        [XmlEnumAttribute("planned")]
+        [CustomEnumItemDisplayName("ENUM_IFCWORKPLANTYPEENUM_ITEM_PLANNED_DisplayName", "Planned")]
+        Planned,
+        
+        /// <summary>
+        ///UserDefined: Value definition for IfcWorkPlanTypeEnum - user defined work plan type supplied in the attribute ObjectType.
+        /// </summary>
+        [XmlEnumAttribute("userdefined")]
+        [CustomEnumItemDisplayName("ENUM_IFCWORKPLANTYPEENUM_ITEM_USERDEFINED_DisplayName", "Userdefined")]
+        Userdefined,
+        
+        /// <summary>
+        ///NotDefined: Value definition for IfcWorkPlanTypeEnum - type is not defined.
+        /// </summary>
+        [XmlEnumAttribute("notdefined")]
+        [CustomEnumItemDisplayName("ENUM_IFCWORKPLANTYPEENUM_ITEM_NOTDEFINED_DisplayName", "Notdefined")]
+        Notdefined,
+    }
+}
