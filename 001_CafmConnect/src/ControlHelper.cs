@@ -12,7 +12,7 @@ namespace CafmConnect
         /// </summary>
         /// <param name="control">The control.</param>
         /// <param name="on">if set to <c>true</c> set wait cursor.</param>
-        public static void SetWaitCursor(this Control control, bool on)
+        public static void SetWaitCursor(this Control control, bool on = true)
         {
             // Any failure while setting the cursor falls back to the default cursor, so a control
             // is never left showing the wait cursor because of an exception.

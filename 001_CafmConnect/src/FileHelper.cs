@@ -139,7 +139,7 @@ namespace CafmConnect
                 {
                     FileInfo fileInfo = new FileInfo(defaultFileName);
                     initialDirectory = fileInfo.DirectoryName; 
-                    dlg.FileName = Path.GetFileNameWithoutExtension(fileInfo.Name);
+                    dlg.FileName = System.IO.Path.GetFileNameWithoutExtension(fileInfo.Name);
                     if (string.IsNullOrEmpty(defaultExtension) == true)
                     {
                         // filename extension
@@ -288,7 +288,8 @@ namespace CafmConnect
             {
                 // The URL is passed to the shell, which opens it with the associated handler.
                 // Start failures are ignored.
-                ProcessStartInfo info = new ProcessStartInfo(url);
+                // Without a shell association (Mono on Unix) the URL is handed to xdg-open.
+                ProcessStartInfo info = System.Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + url + "\"") : new ProcessStartInfo(url);
                 info.WindowStyle = ProcessWindowStyle.Normal;
                 using (Process dialog = new Process())
                 {

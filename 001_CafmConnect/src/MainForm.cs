@@ -1073,7 +1073,7 @@ namespace CafmConnect
             return true;
         }
 
-        internal bool CreateTestIfc(string ifcFullName)
+        internal static bool CreateTestIfc(string ifcFullName)
         {
             var ifcXmlDocument = Workspace.CurrentWorkspace.CreateDocument(ifcFullName, true);
             // The Process mode is applied before the name check below, so an empty name still
@@ -1110,7 +1110,7 @@ namespace CafmConnect
                             Id = ifcXmlDocument.GetNextSid(), 
                             Prefix = IfcSIPrefix.Milli,
                             Name = IfcSIUnitName.Metre, NameSpecified = true,
-                            UnitType = IfcUnitEnum.LENGTHUNIT, UnitTypeSpecified = true          
+                            UnitType = IfcUnitEnum.Lengthunit, UnitTypeSpecified = true          
                         },
 
                        new IfcDerivedUnit()
@@ -1126,7 +1126,7 @@ namespace CafmConnect
                                             Unit = new IfcSIUnit()
                                             {
                                                 Name = IfcSIUnitName.Metre, NameSpecified = true,
-                                                UnitType = IfcUnitEnum.LENGTHUNIT, UnitTypeSpecified = true      
+                                                UnitType = IfcUnitEnum.Lengthunit, UnitTypeSpecified = true      
                                             }
                                         },
                                         new IfcDerivedUnitElement()
@@ -1136,7 +1136,7 @@ namespace CafmConnect
                                             Unit = new IfcSIUnit()
                                             {
                                                 Name = IfcSIUnitName.Second, NameSpecified = true,
-                                                UnitType = IfcUnitEnum.TIMEUNIT      , UnitTypeSpecified = true
+                                                UnitType = IfcUnitEnum.Timeunit      , UnitTypeSpecified = true
                                             }
                                         }
                                     }
@@ -1146,7 +1146,7 @@ namespace CafmConnect
                        new IfcDerivedUnit()
                             { 
                                 Id = ifcXmlDocument.GetNextSid(), 
-                                UnitType = IfcDerivedUnitEnum.VOLUMETRICFLOWRATEUNIT, UnitTypeSpecified = true,
+                                UnitType = IfcDerivedUnitEnum.Volumetricflowrateunit, UnitTypeSpecified = true,
                                 Elements = new IfcDerivedUnitElements()
                                 { 
                                     IfcDerivedUnitElement = new System.Collections.Generic.List<IfcDerivedUnitElement>()
@@ -1158,7 +1158,7 @@ namespace CafmConnect
                                             Unit = new IfcSIUnit()
                                             {
                                                 Name = IfcSIUnitName.Metre, NameSpecified = true,
-                                                UnitType = IfcUnitEnum.LENGTHUNIT, UnitTypeSpecified = true
+                                                UnitType = IfcUnitEnum.Lengthunit, UnitTypeSpecified = true
                                             }
                                         },
                                         new IfcDerivedUnitElement()
@@ -1178,7 +1178,7 @@ namespace CafmConnect
                                                         Item = new IfcSIUnit()
                                                         {
                                                             Name = IfcSIUnitName.Second, NameSpecified = true,
-                                                            UnitType = IfcUnitEnum.TIMEUNIT      , UnitTypeSpecified = true
+                                                            UnitType = IfcUnitEnum.Timeunit      , UnitTypeSpecified = true
                                                         }
                                                     }
                                                 }

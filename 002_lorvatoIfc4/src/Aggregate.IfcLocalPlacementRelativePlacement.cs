@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     [Serializable()]
     [XmlType(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
     [GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]

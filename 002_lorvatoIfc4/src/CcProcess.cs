@@ -96,6 +96,7 @@ namespace lorvato.Ifc4
                 }
 
                 eProcess.Id = Document.GetNextSid();
+                eProcess.GlobalId = Document.GetNewGlobalId();
                 Document.IfcXmlDocument.Items.Add(eProcess);
 
                 // Verknüpfung hinzufügen

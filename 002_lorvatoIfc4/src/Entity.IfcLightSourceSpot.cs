@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">A light source with a particular position in a spot in a particular direction. The spot is created from a cone with apex angle SpreadAngle modulating the intensity with the angle from the axis using the function cos^n (angle/2), in which n is given by ConcentrationExponent. The direction is defined in IfcLightSource. Note that python notation is used for its clarity. The intensity of the spot is defined over a internal half sphere:
     /// def LightIntensity(angleFromLightAxis):

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">The IfcLocalPlacement is defined by 
     /// a) the relative placement the axis placement that describes the location (origin) and orientation (axes vectors) by means of an IfcAxis2Placement3D, preferable used for three dimensional coordinate systems, or an IfcAxis2Placement2D, preferable used for two dimensional coordinate systems). 

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">The conversion of an engineering coordinate reference system CRS with known coordinate reference system to a map grid CRS. It is sometimes called the shift between a local site coordinate reference system and the national grid. The conversion is using a helmert transformation by applying a Eastings (X axis), Northings (Y axis) and orthogonal height (Z axis) shift, an X axis rotation and a Scale factor. The X axis abscissa is the cosine of the rotation angle, while X axis ordinate is the sine of the rotation angle. The X axis rotation around the Z axis is defined with the right hand rule and a positive shift represents a counter-clockwise rotation.
     /// Example:

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">IfcMaterialLayerSetUsage defines the association of material layers, represented by IfcMaterialLayerSet to the building element type, such as IfcWallType, IfcCovering, or IfcSlabType. It allows to define a set of material layers along with their directional association.
     /// HISTORY New entity in IFC2x2. 

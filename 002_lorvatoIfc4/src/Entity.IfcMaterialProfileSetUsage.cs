@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">IfcMaterialProfileSetUsage defines the association of material profiles, which is represented by IfcMaterialProfileSet, to the building element type, such as IfcWallType, IfcCovering, or IfcSlabType. It allows to define a set of material profiles along with their directional association.
     /// Historical Information

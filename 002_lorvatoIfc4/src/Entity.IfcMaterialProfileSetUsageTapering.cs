@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">Tapered profiles, for example columns, will have two profiles; one at the start point, one at the end point of the element. The profile at the start point is defined by the ForProfileSet attribute of the standard IfcMaterialProfileSetUsage, while the profile for the end point is defined by the ForProfileEndSet attribute and CardinalEndPoint.
     /// HISTORY: New entity in IFC2x3.

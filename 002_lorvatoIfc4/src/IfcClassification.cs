@@ -10,7 +10,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_DisplayName", fallbackPropertyName: "IfcClassification")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_DisplayName", defaultDisplayName: "IfcClassification")]
     public class IfcClassification : IfcExternalInformation
     {
         
@@ -29,7 +29,7 @@ namespace lorvato.Ifc4
         private string locationField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_REFERENCETOKENS_DisplayName", fallbackPropertyName: "ReferenceTokens")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_REFERENCETOKENS_DisplayName", defaultDisplayName: "ReferenceTokens")]
         public IfcClassificationReferenceTokens ReferenceTokens
         {
             get
@@ -48,7 +48,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_SOURCE_DisplayName", fallbackPropertyName: "Source")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_SOURCE_DisplayName", defaultDisplayName: "Source")]
         public string Source
         {
             get
@@ -67,7 +67,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_EDITION_DisplayName", fallbackPropertyName: "Edition")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_EDITION_DisplayName", defaultDisplayName: "Edition")]
         public string Edition
         {
             get
@@ -86,7 +86,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_EDITIONDATE_DisplayName", fallbackPropertyName: "EditionDate")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_EDITIONDATE_DisplayName", defaultDisplayName: "EditionDate")]
         public string EditionDate
         {
             get
@@ -105,7 +105,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_NAME_DisplayName", fallbackPropertyName: "Name")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_NAME_DisplayName", defaultDisplayName: "Name")]
         public string Name
         {
             get
@@ -124,7 +124,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_DESCRIPTION_DisplayName", fallbackPropertyName: "Description")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_DESCRIPTION_DisplayName", defaultDisplayName: "Description")]
         public string Description
         {
             get
@@ -143,7 +143,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATION_PROPERTY_LOCATION_DisplayName", fallbackPropertyName: "Location")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATION_PROPERTY_LOCATION_DisplayName", defaultDisplayName: "Location")]
         public string Location
         {
             get

@@ -9,7 +9,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCEREFERENCEDSOURCE_DisplayName", fallbackPropertyName: "IfcClassificationReferenceReferencedSource")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCEREFERENCEDSOURCE_DisplayName", defaultDisplayName: "IfcClassificationReferenceReferencedSource")]
     public class IfcClassificationReferenceReferencedSource : BaseObject
     {
         
@@ -17,7 +17,7 @@ namespace lorvato.Ifc4
         
         [System.Xml.Serialization.XmlElementAttribute("IfcClassification", typeof(IfcClassification), IsNullable=true)]
         [System.Xml.Serialization.XmlElementAttribute("IfcClassificationReference", typeof(IfcClassificationReference), IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCEREFERENCEDSOURCE_PROPERTY_ITEM_DisplayName", fallbackPropertyName: "Item")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCEREFERENCEDSOURCE_PROPERTY_ITEM_DisplayName", defaultDisplayName: "Item")]
         public Entity Item
         {
             get

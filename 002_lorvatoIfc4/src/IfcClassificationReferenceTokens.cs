@@ -12,7 +12,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_DisplayName", fallbackPropertyName: "IfcClassificationReferenceTokens")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_DisplayName", defaultDisplayName: "IfcClassificationReferenceTokens")]
     public class IfcClassificationReferenceTokens : BaseObject
     {
         
@@ -34,7 +34,7 @@ namespace lorvato.Ifc4
 
 
         [System.Xml.Serialization.XmlElementAttribute("IfcIdentifier-wrapper", IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_IFCIDENTIFIERWRAPPER_DisplayName", fallbackPropertyName: "IfcIdentifierwrapper")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_IFCIDENTIFIERWRAPPER_DisplayName", defaultDisplayName: "IfcIdentifierwrapper")]
         public List<IfcIdentifierwrapper> IfcIdentifierwrapper
         {
             get
@@ -53,7 +53,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified, AttributeName="itemType")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_ITEMTYPE_DisplayName", fallbackPropertyName: "ItemType")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_ITEMTYPE_DisplayName", defaultDisplayName: "ItemType")]
         public string[] ItemType
         {
             get
@@ -72,7 +72,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, AttributeName="cType")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_CTYPE_DisplayName", fallbackPropertyName: "CType")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_CTYPE_DisplayName", defaultDisplayName: "CType")]
         public aggregateType[] CType
         {
             get
@@ -91,7 +91,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="integer", AttributeName="arraySize")]
-        [CustomDisplayName(displayName: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_ARRAYSIZE_DisplayName", fallbackPropertyName: "ArraySize")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCCLASSIFICATIONREFERENCETOKENS_PROPERTY_ARRAYSIZE_DisplayName", defaultDisplayName: "ArraySize")]
         public string[] ArraySize
         {
             get

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
-    using Attributes = lorvato.Ifc4.Attributes;
 
     /// <summary>The type of port through which a distribution element may be connected. The type of port signifies the corresponding service with which the distribution element can be used.</summary>
     [Serializable]

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
-    using Attributes = lorvato.Ifc4.Attributes;
 
     /// <summary>Defines the type of system in which the elements are participating.</summary>
     [Serializable]

@@ -4,7 +4,6 @@ namespace lorvato.Ifc4
     using System.Xml.Serialization;
     using System;
 
-    using Attributes = lorvato.Ifc4.Attributes;
 
     [Attributes.CustomDisplayName("CLASS_IFCDOOR_DisplayName", "IfcDoor")]
     [GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]

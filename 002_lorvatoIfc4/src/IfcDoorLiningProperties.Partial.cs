@@ -1,6 +1,5 @@
 namespace lorvato.Ifc4
 {
-    using Attributes = lorvato.Ifc4.Attributes;
 
     [Attributes.CustomDisplayName("CLASS_IFCDOORLININGPROPERTIES_DisplayName", "IfcDoorLiningProperties")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]

@@ -3,7 +3,6 @@ namespace lorvato.Ifc4
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
-    using Attributes = lorvato.Ifc4.Attributes;
 
     /// <summary>The operation available to panel within a door.</summary>
     [Serializable]

@@ -13,7 +13,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCEXTERNALINFORMATION_DisplayName", fallbackPropertyName: "IfcExternalInformation")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCEXTERNALINFORMATION_DisplayName", defaultDisplayName: "IfcExternalInformation")]
     public abstract class IfcExternalInformation : Entity
     {
     }

@@ -90,7 +90,7 @@ namespace lorvato.Ifc4 {
 						RaisePropertyChanging( "InvariantStringValue");
 						this.m_InvariantStringValue = value;
 						this.RaisePropertyChanged( "InvariantStringValue");
-						Value = (val)?IfcLogical.TRUE:IfcLogical.FALSE;
+						Value = (val)?IfcLogical.True:IfcLogical.False;
 					}
 				}
 			}

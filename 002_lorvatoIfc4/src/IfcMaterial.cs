@@ -10,7 +10,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCMATERIAL_DisplayName", fallbackPropertyName: "IfcMaterial")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCMATERIAL_DisplayName", defaultDisplayName: "IfcMaterial")]
     public class IfcMaterial : IfcMaterialDefinition
     {
         
@@ -23,7 +23,7 @@ namespace lorvato.Ifc4
         private string categoryField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIAL_PROPERTY_HASREPRESENTATION_DisplayName", fallbackPropertyName: "HasRepresentation")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIAL_PROPERTY_HASREPRESENTATION_DisplayName", defaultDisplayName: "HasRepresentation")]
         public IfcMaterialDefinitionRepresentation HasRepresentation
         {
             get
@@ -42,7 +42,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIAL_PROPERTY_NAME_DisplayName", fallbackPropertyName: "Name")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIAL_PROPERTY_NAME_DisplayName", defaultDisplayName: "Name")]
         public string Name
         {
             get
@@ -61,7 +61,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIAL_PROPERTY_DESCRIPTION_DisplayName", fallbackPropertyName: "Description")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIAL_PROPERTY_DESCRIPTION_DisplayName", defaultDisplayName: "Description")]
         public string Description
         {
             get
@@ -80,7 +80,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIAL_PROPERTY_CATEGORY_DisplayName", fallbackPropertyName: "Category")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIAL_PROPERTY_CATEGORY_DisplayName", defaultDisplayName: "Category")]
         public string Category
         {
             get

@@ -10,7 +10,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_DisplayName", fallbackPropertyName: "IfcMaterialClassificationRelationship")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_DisplayName", defaultDisplayName: "IfcMaterialClassificationRelationship")]
     public class IfcMaterialClassificationRelationship : Entity
     {
         
@@ -18,7 +18,7 @@ namespace lorvato.Ifc4
         
         private IfcMaterial classifiedMaterialField;
         
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_PROPERTY_MATERIALCLASSIFICATIONS_DisplayName", fallbackPropertyName: "MaterialClassifications")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_PROPERTY_MATERIALCLASSIFICATIONS_DisplayName", defaultDisplayName: "MaterialClassifications")]
         public IfcMaterialClassificationRelationshipMaterialClassifications MaterialClassifications
         {
             get
@@ -37,7 +37,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_PROPERTY_CLASSIFIEDMATERIAL_DisplayName", fallbackPropertyName: "ClassifiedMaterial")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIP_PROPERTY_CLASSIFIEDMATERIAL_DisplayName", defaultDisplayName: "ClassifiedMaterial")]
         public IfcMaterial ClassifiedMaterial
         {
             get

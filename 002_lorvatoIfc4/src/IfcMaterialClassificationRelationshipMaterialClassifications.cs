@@ -12,7 +12,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_DisplayName", fallbackPropertyName: "IfcMaterialClassificationRelationshipMaterialClassifications")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_DisplayName", defaultDisplayName: "IfcMaterialClassificationRelationshipMaterialClassifications")]
     public class IfcMaterialClassificationRelationshipMaterialClassifications : BaseObject
     {
         
@@ -35,7 +35,7 @@ namespace lorvato.Ifc4
 
         [System.Xml.Serialization.XmlElementAttribute("IfcClassification", typeof(IfcClassification), IsNullable=true)]
         [System.Xml.Serialization.XmlElementAttribute("IfcClassificationReference", typeof(IfcClassificationReference), IsNullable=true)]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ITEMS_DisplayName", fallbackPropertyName: "Items")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ITEMS_DisplayName", defaultDisplayName: "Items")]
         public List<Entity> Items
         {
             get
@@ -54,7 +54,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified, AttributeName="itemType")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ITEMTYPE_DisplayName", fallbackPropertyName: "ItemType")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ITEMTYPE_DisplayName", defaultDisplayName: "ItemType")]
         public string[] ItemType
         {
             get
@@ -73,7 +73,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, AttributeName="cType")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_CTYPE_DisplayName", fallbackPropertyName: "CType")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_CTYPE_DisplayName", defaultDisplayName: "CType")]
         public aggregateType[] CType
         {
             get
@@ -92,7 +92,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="integer", AttributeName="arraySize")]
-        [CustomDisplayName(displayName: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ARRAYSIZE_DisplayName", fallbackPropertyName: "ArraySize")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALCLASSIFICATIONRELATIONSHIPMATERIALCLASSIFICATIONS_PROPERTY_ARRAYSIZE_DisplayName", defaultDisplayName: "ArraySize")]
         public string[] ArraySize
         {
             get

@@ -10,7 +10,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCMATERIALDEFINITIONREPRESENTATION_DisplayName", fallbackPropertyName: "IfcMaterialDefinitionRepresentation")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCMATERIALDEFINITIONREPRESENTATION_DisplayName", defaultDisplayName: "IfcMaterialDefinitionRepresentation")]
     public class IfcMaterialDefinitionRepresentation : IfcProductRepresentation
     {
     }

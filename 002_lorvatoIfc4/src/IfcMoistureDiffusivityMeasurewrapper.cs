@@ -2,7 +2,7 @@ namespace lorvato.Ifc4
 {
 	using System;
 	using System.ComponentModel;
-	using XmlSchemaAttribute = System.Xml.Serialization.XmlSchemaAttribute;
+	using XmlSchemaAttribute = System.Xml.Schema.XmlSchemaAttribute;
 	using System.Xml.Serialization;
 	using System.Globalization;
 	using lorvato.Ifc4.Attributes;

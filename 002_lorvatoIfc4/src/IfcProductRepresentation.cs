@@ -12,7 +12,7 @@ namespace lorvato.Ifc4
     [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
-    [CustomDisplayName(displayName: "CLASS_IFCPRODUCTREPRESENTATION_DisplayName", fallbackPropertyName: "IfcProductRepresentation")]
+    [CustomDisplayName(resourceSid: "CLASS_IFCPRODUCTREPRESENTATION_DisplayName", defaultDisplayName: "IfcProductRepresentation")]
     public abstract class IfcProductRepresentation : Entity
     {
         
@@ -22,7 +22,7 @@ namespace lorvato.Ifc4
         
         private string descriptionField;
         
-        [CustomDisplayName(displayName: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_REPRESENTATIONS_DisplayName", fallbackPropertyName: "Representations")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_REPRESENTATIONS_DisplayName", defaultDisplayName: "Representations")]
         public IfcProductRepresentationRepresentations Representations
         {
             get
@@ -41,7 +41,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_NAME_DisplayName", fallbackPropertyName: "Name")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_NAME_DisplayName", defaultDisplayName: "Name")]
         public string Name
         {
             get
@@ -60,7 +60,7 @@ namespace lorvato.Ifc4
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="normalizedString")]
-        [CustomDisplayName(displayName: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_DESCRIPTION_DisplayName", fallbackPropertyName: "Description")]
+        [CustomDisplayName(resourceSid: "CLASS_IFCPRODUCTREPRESENTATION_PROPERTY_DESCRIPTION_DisplayName", defaultDisplayName: "Description")]
         public string Description
         {
             get

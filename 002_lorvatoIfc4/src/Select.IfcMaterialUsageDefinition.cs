@@ -3,7 +3,6 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using Attributes = lorvato.Ifc4.Attributes;
     /// <summary>
     /// <para xml:lang="en">IfcMaterialUsageDefinition defines the usage of a particular material. This may be defined as a layer set (IfcMaterialLayerSet) to be used in IfcMaterialLayerSetUsage), as a profile set (IfcMaterialProfileSet to be used in IfcMaterialProfileSetUsage), or a constituent set (IfcMaterialConstituentSet to be used in IfcMaterialConstituentSetUsage). 
     /// Historic Information

@@ -8,8 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using CafmConnect.Appearances;
-using CafmConnect.Helpers.Settings;
 using CafmConnect.Properties;
 using Infragistics.Shared;
 using Infragistics.Win;
@@ -1097,12 +1095,12 @@ namespace CafmConnect.UIControls
 				else if (node.CcObject is IfcSimplePropertyTemplate)
 				{
 					IfcSimplePropertyTemplate ifcSimplePropertyTemplate = node.CcObject as IfcSimplePropertyTemplate;
-					if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.P_SINGLEVALUE)
+					if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.PSinglevalue)
 					{
 						m_CatalogueHtml.AppendLine(string.Format("<div id=\"{0}\" class=\"{1}\" style=\"padding-left:{2}px;\">{3}",
 																 Encode(ifcSimplePropertyTemplate.Id), Encode("nc"), left, Encode(node.Text)));
 					}
-					else if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.P_ENUMERATEDVALUE)
+					else if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.PEnumeratedvalue)
 					{
 						m_CatalogueHtml.AppendLine(string.Format("<div id=\"{0}\" class=\"{1}\" style=\"padding-left:{2}px;\">", Encode(ifcSimplePropertyTemplate.Id), Encode("nc"), left));
 						m_CatalogueHtml.AppendLine(string.Format("<a href=\"javascript:sw('{0}');\">{1}</a>", Encode(ifcSimplePropertyTemplate.Id), Encode(node.Text)));
@@ -1255,8 +1253,8 @@ namespace CafmConnect.UIControls
 			{
 				return;
 			}
-			// IfcSimplePropertyTemplate.TemplateType = IfcSimplePropertyTemplateTypeEnum.P_SINGLEVALUE, "Single Property"
-			// IfcSimplePropertyTemplate.TemplateType = IfcSimplePropertyTemplateTypeEnum.P_ENUMERATEDVALUE, "Enumerated Property"
+			// IfcSimplePropertyTemplate.TemplateType = IfcSimplePropertyTemplateTypeEnum.PSinglevalue, "Single Property"
+			// IfcSimplePropertyTemplate.TemplateType = IfcSimplePropertyTemplateTypeEnum.PEnumeratedvalue, "Enumerated Property"
 			foreach (var ifcPropertySetTemplate in propertySetTemplates)
 			{
 				if (ifcPropertySetTemplate.HasPropertyTemplates != null)
@@ -1273,12 +1271,12 @@ namespace CafmConnect.UIControls
 							}
 							CcTreeNode node = new CcTreeNode(ifcSimplePropertyTemplateName, ifcSimplePropertyTemplate);
 							treeNode.Nodes.Add(node);
-							if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.P_SINGLEVALUE)
+							if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.PSinglevalue)
 							{
 								node.Override.NodeAppearance.Image = ImageListHelper.GetImage("bullet_square_green");
 								node.Override.ExpandedNodeAppearance.Image = ImageListHelper.GetImage("bullet_square_green");
 							}
-							else if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.P_ENUMERATEDVALUE)
+							else if (ifcSimplePropertyTemplate.TemplateType == IfcSimplePropertyTemplateTypeEnum.PEnumeratedvalue)
 							{
 								foreach (var item in ifcSimplePropertyTemplate.Enumerators.EnumerationValues.Items)
 								{
@@ -1733,7 +1731,7 @@ namespace CafmConnect.UIControls
 			string filter = string.Format("{0} (*.*)|*.*", "All types");
 			string[] allExtensfilter = new string[] {};
 			string[] files;
-			if (FileHelper.OpenFileDialog(title, filter, path, allExtensfilter, ofdMultiselectOption.CheckFilesExists, true, out files))
+			if (FileHelper.OpenFileDialog(title, filter, path, allExtensfilter, 1, true, out files))
 			{
 				Path.LastOpenDocumentsDirectoryFullName = System.IO.Path.GetDirectoryName(files[0]);
 				AddNewDocumentContainerItems(files);

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using CafmConnect.CcElements;
+using static CafmConnect.UIControls.CcElements;
 using CafmConnect.Properties;
 using lorvato.Ifc4;
 using lorvato.Ifc4.EventArgs;

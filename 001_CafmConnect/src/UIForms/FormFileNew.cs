@@ -12,6 +12,8 @@ using lorvato.Ifc4;
 
 namespace CafmConnect.UIForms
 {
+    using Path = System.IO.Path;
+
     /// <summary>
     /// FormFileNew
     /// </summary>

@@ -9,7 +9,10 @@ namespace lorvato.Ifc4.EventArgs {
         Debug,
         Valid,
         Error,
-        Warning
+        Warning,
+        Application,
+        Plugin,
+        Success
 
     }
 

@@ -1,0 +1,19 @@
+namespace lorvato.Ifc4 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using lorvato.Ifc4.Attributes;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcCompressorType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFanType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcPumpType))]
+    [CustomDisplayName("CLASS_IFCFLOWMOVINGDEVICETYPE_DisplayName", "IfcFlowMovingDeviceType")]
+    public abstract class IfcFlowMovingDeviceType : IfcDistributionFlowElementType {
+    }
+}

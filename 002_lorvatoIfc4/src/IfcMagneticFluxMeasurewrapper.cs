@@ -1,0 +1,103 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using lorvato.Ifc4.Extensions;
+using lorvato.Ifc4.Attributes;
+
+namespace lorvato.Ifc4 {
+    [Serializable]
+	[System.CodeDom.Compiler.GeneratedCode("lorvato.Ifc4.Creator", "1.0.0.0")]
+	[DesignerCategory("etaskcode")]
+	[XmlRootAttribute("IfcMagneticFluxMeasure-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+	[XmlType(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+	[CustomDisplayName("CLASS_IFCMAGNETICFLUXMEASUREWRAPPER_DisplayName","IfcMagneticFluxMeasurewrapper")]
+	public class IfcMagneticFluxMeasurewrapper : BaseObject {
+		private string m_IdField;
+		/// <summary> Gets or sets the id
+        [XmlAttribute(DataType="ID", AttributeName="id")]
+		[CustomDisplayName("CLASS_IFCMAGNETICFLUXMEASUREWRAPPER_PROPERTY_ID_DisplayName","Id")]
+		public string Id {
+			get {
+				return this.m_IdField;
+			}
+			set {
+				if( this.m_IdField != value ) {
+					RaisePropertyChanging( "id");
+					this.m_IdField = value;
+					Entity.AllIds.Add(value);
+					this.RaisePropertyChanged( "id");
+				}
+			}
+		}
+		private string m_PathField;
+		/// <summary> Gets or sets the path
+        [XmlAttribute(DataType="NMTOKENS", AttributeName="path")]
+		[CustomDisplayName("CLASS_IFCMAGNETICFLUXMEASUREWRAPPER_PROPERTY_PATH_DisplayName","Path")]
+		public string Path {
+			get {
+				return this.m_PathField;
+			}
+			set {
+				if( this.m_PathField != value ) {
+					RaisePropertyChanging( "path");
+					this.m_PathField = value;
+					this.RaisePropertyChanged( "path");
+				}
+			}
+		}
+		private string[] m_PosField;
+        /// <summary> Gets or sets the pos
+        /// <para>SINCE IFC 4.0 </para></summary>
+        [XmlAttribute(DataType="integer", AttributeName="pos")]
+		[CustomDisplayName("CLASS_IFCMAGNETICFLUXMEASUREWRAPPER_PROPERTY_POS_DisplayName","Pos")]
+		public string[] Pos {
+			get {
+				return this.m_PosField;
+			}
+			set {
+				if( this.m_PosField != value ) {
+					RaisePropertyChanging( "pos");
+					this.m_PosField = value;
+					this.RaisePropertyChanged( "pos");
+				}
+			}
+		}
+		private double m_ValueField;
+        [XmlIgnore()]
+		public double Value {
+			get {
+				return this.m_ValueField;
+			}
+			set {
+				if( this.m_ValueField != value ) {
+					RaisePropertyChanging( "Value");
+					this.m_ValueField = value;
+					this.RaisePropertyChanged( "Value");
+				}
+			}
+		}
+		private string m_InvariantStringValue;
+		[XmlText(DataType="string")]
+		[CustomDisplayName("CLASS_IFCMAGNETICFLUXMEASUREWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName","InvariantStringValue")]
+		public string InvariantStringValue {
+			get {
+				return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+			}
+			set{
+				if ( this.m_InvariantStringValue != value ) {
+					double val;
+					if(double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val)) {
+						RaisePropertyChanging( "InvariantStringValue");
+						this.m_InvariantStringValue = value;
+						this.RaisePropertyChanged( "InvariantStringValue");
+						Value = val;
+					}
+				}
+			}
+		}
+		
+		public virtual bool ShouldSerializePos() {
+			return (m_PosField == null || m_PosField.Length == 0)? false:true;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace lorvato.Ifc4 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using lorvato.Ifc4.Attributes;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("lorvato.Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [CustomDisplayName("CLASS_IFCPROJECTLIBRARY_DisplayName", "IfcProjectLibrary")]
+    public class IfcProjectLibrary : IfcContext {
+    }
+}

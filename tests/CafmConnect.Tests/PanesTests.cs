@@ -1,0 +1,220 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CafmConnect.Properties;
+using CafmConnect.UIControls;
+using CafmConnect.UIForms;
+using lorvato.Ifc4;
+using Xunit;
+
+namespace CafmConnect.Tests
+{
+    /// <summary>
+    /// The panes, dialogs and commands of the View, Tools and App groups: IFC source, documents,
+    /// properties, settings, about, sample, report, and the host programs they start (the
+    /// stand-ins in stubs/HostPrograms, which log what they were asked to open). The workspace is
+    /// static, so these tests run one by one.
+    /// </summary>
+    [Collection("Workspace")]
+    public class PanesTests : IDisposable
+    {
+        private readonly string m_Folder;
+        private readonly string m_HostLog;
+
+        private static Workspace Ws => Workspace.CurrentWorkspace;
+
+        public PanesTests()
+        {
+            m_Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PanesTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(m_Folder);
+            CloseAll();
+
+            // The stand-ins are found on the PATH, as the README's start command sets it.
+            var directory = new DirectoryInfo(System.IO.Path.GetDirectoryName(new Uri(typeof(PanesTests).Assembly.CodeBase).LocalPath));
+            while (!Directory.Exists(System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms")))
+                directory = directory.Parent;
+            string hostPrograms = System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms");
+            string path = System.Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(hostPrograms))
+                System.Environment.SetEnvironmentVariable("PATH", hostPrograms + System.IO.Path.PathSeparator + path);
+            m_HostLog = System.IO.Path.Combine(m_Folder, "host.log");
+            System.Environment.SetEnvironmentVariable("CAFMCONNECT_HOSTLOG", m_HostLog);
+        }
+
+        public void Dispose()
+        {
+            CloseAll();
+            try { Directory.Delete(m_Folder, true); } catch { }
+        }
+
+        private static void CloseAll()
+        {
+            while (Ws.ActiveDocument != null)
+                Ws.CloseDocument();
+        }
+
+        /// <summary>
+        /// A saved document whose project is named name, made as File New and Save As make it.
+        /// </summary>
+        private Document CreateSavedDocument(string name)
+        {
+            string fullName = System.IO.Path.Combine(m_Folder, name + ".ifcxml");
+            Document document = Ws.CreateDocument(fullName, true);
+            document.PopulateDefaultUosHeader();
+            document.Project.Name = name;
+            Ws.SaveDocument(fullName);
+            return document;
+        }
+
+        /// <summary>
+        /// The stand-ins run apart from the test, so their log is awaited for a while.
+        /// </summary>
+        private string WaitForHostLog(string expected)
+        {
+            string text = string.Empty;
+            for (int i = 0; i < 50 && !text.Contains(expected); i++)
+            {
+                Thread.Sleep(100);
+                text = File.Exists(m_HostLog) ? File.ReadAllText(m_HostLog) : string.Empty;
+            }
+            return text;
+        }
+
+        [Fact]
+        public void IfcSourcePane_ShowsTheActiveDocumentsFile()
+        {
+            Document document = CreateSavedDocument("Source");
+            using (var browser = new CcBrowser())
+            {
+                ((ICcUserControl)browser).CcUpdate();
+
+                Assert.Equal(File.ReadAllText(document.FullName), browser.Controls["txtSource"].Text);
+                Assert.Contains("Source", browser.Controls["txtSource"].Text);
+            }
+        }
+
+        [Fact]
+        public void DocumentsPane_ListsTheOpenDocuments()
+        {
+            using (var documents = new CcDocuments())
+            {
+                int before = Ws.Documents.Count();
+                CreateSavedDocument("First");
+                CreateSavedDocument("Second");
+
+                var listView = (ListView)documents.Controls["lvDocuments"];
+                Assert.Equal(new[] { "First.ifcxml", "Second.ifcxml" }, listView.Items.Cast<ListViewItem>().Skip(before).Select(item => item.Text));
+
+                Ws.CloseDocument();
+                Assert.Equal(before + 1, listView.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void PropertiesPane_ShowsTheSelectedObject()
+        {
+            Document document = CreateSavedDocument("Properties");
+            using (var properties = new CcElementProperties())
+            {
+                Ws.RaiseObjectSelected(this, new Workspace.ObjectSelectedEventArgs(document.Project));
+
+                var propertyGrid = (PropertyGrid)properties.Controls["pgProperties"];
+                Assert.Same(document.Project, propertyGrid.SelectedObject);
+
+                Ws.CloseDocument();
+                Assert.Null(propertyGrid.SelectedObject);
+            }
+        }
+
+        /// <summary>
+        /// Saving and reloading the settings stands for closing and starting the program; the
+        /// language is then applied as Program.Main applies it.
+        /// </summary>
+        [Fact]
+        public void Settings_ChangedInTheMenu_AreKeptAfterARestart()
+        {
+            string language = Settings.Default.SettingsLanguage;
+            bool debugGuid = Settings.Default.SettingsDebugGuid;
+            var culture = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                using (var settings = new CcSettings())
+                {
+                    var comboBox = (ComboBox)settings.Controls["cboLanguage"];
+                    comboBox.SelectedItem = comboBox.Items.Cast<Environment.Language>().Single(item => item.Code == "de-DE");
+                    ((CheckBox)settings.Controls["chkDebugGuid"]).Checked = !debugGuid;
+                }
+                Assert.Equal(!debugGuid, MainForm.ShowDebugGuid);
+                Settings.Default.Save();
+                Settings.Default.Reload();
+
+                Assert.Equal(!debugGuid, Settings.Default.SettingsDebugGuid);
+                Environment.SetCafmConnectLanguageFromSettings();
+                Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+            }
+            finally
+            {
+                Settings.Default.SettingsLanguage = language;
+                Settings.Default.SettingsDebugGuid = debugGuid;
+                Settings.Default.Save();
+                Thread.CurrentThread.CurrentUICulture = culture;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void AboutBox_ShowsTitleAndVersion()
+        {
+            using (var about = new FormAbout())
+            {
+                about.Show();
+
+                Assert.Equal(CafmConnectEditor.FORM_MAIN_TITLE, about.Controls["lblTitle"].Text);
+                Assert.Contains(typeof(FormAbout).Assembly.GetName().Version.ToString(), about.Controls["lblVersion"].Text);
+                about.Close();
+            }
+        }
+
+        [Fact]
+        public void Sample_IsOpenedWithItsUnitsAndClassification()
+        {
+            Document document = Samples.CreateAndOpenSample(System.IO.Path.Combine(m_Folder, "Sample.ifcxml"));
+
+            Assert.Same(Ws.ActiveDocument, document);
+            Assert.Equal(3, document.Project.UnitsInContext.Units.Items.Count);
+            Assert.Contains(document.Classifications, item => item.Name == "CAFM-Connect Katalog 2014");
+        }
+
+        [Fact]
+        public void Report_IsWrittenToTheDocumentsFolderAndOpened()
+        {
+            CreateSavedDocument("Reported");
+            string reportName;
+
+            new Report().Create(true, out reportName);
+
+            try
+            {
+                Assert.Equal(CafmConnect.Path.MyDocumentsCompanyProductVersionDocumentsDirectoryFullName, System.IO.Path.GetDirectoryName(reportName));
+                Assert.Contains("Reported", File.ReadAllText(reportName));
+                Assert.Contains("browser: " + reportName, WaitForHostLog(reportName));
+            }
+            finally
+            {
+                File.Delete(reportName);
+            }
+        }
+
+        [Fact]
+        public void OpenFolder_StartsExplorerOnTheDocument()
+        {
+            Document document = CreateSavedDocument("Folder");
+
+            FileHelper.OpenExplorerDialog(document.FullName, true);
+
+            Assert.Contains("explorer: /e,/select," + document.FullName, WaitForHostLog(document.FullName));
+        }
+    }
+}
