@@ -991,6 +991,7 @@ namespace CafmConnect
             ribbonGroup2.Tools.AddTool(TOOL_WINDOWDOCUMENTS);
             ribbonGroup2.Tools.AddTool(TOOL_WINDOWLOG);
             ribbonGroup2.Tools.AddTool(TOOL_WINDOWDYNAMICHELP);
+            ribbonGroup2.Tools.AddTool(TOOL_WINDOWPROPERTIES);
 
             RibbonGroup ribbonGroup3 = new RibbonGroup(RIBBON_TABHOME_GROUPTOOLS, Properties.CafmConnectEditor.TLB_RIBBON_HOME_TOOLS);
             ribbonTab.Groups.Add(ribbonGroup3);

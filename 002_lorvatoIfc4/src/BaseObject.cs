@@ -212,7 +212,18 @@ namespace lorvato.Ifc4
             var newIndex = GetSiblingIndex(list, index, objectPosition);
             list.RemoveAt(index);
             list.Insert(newIndex, this);
+            var owner = list as BaseObject;
+            if (owner != null)
+                owner.OnItemsReordered();
             return true;
+        }
+
+        /// <summary>
+        /// Called on a list after one of its objects moved, so the list can keep the new order in
+        /// the document. Nothing to keep here.
+        /// </summary>
+        protected internal virtual void OnItemsReordered()
+        {
         }
 
         public bool HasSibling(ObjectPosition objectPosition)

@@ -55,8 +55,8 @@ namespace lorvato.Ifc4
         }
 
         /// <summary>
-        /// Creates a new T under this list. An entity gets the next id of the document and is added
-        /// to the document's items.
+        /// Creates a new T under this list. An entity gets the next id of the document (an IfcRoot
+        /// also a GlobalId) and is added to the document's items.
         /// </summary>
         public virtual object AddNew()
         {
@@ -66,6 +66,8 @@ namespace lorvato.Ifc4
             {
                 var document = Document;
                 entity.Id = document.GetNextSid();
+                if (entity is IfcRoot)
+                    ((IfcRoot)entity).GlobalId = document.GetNewGlobalId();
                 document.IfcXmlDocument.Items.Add(entity);
             }
             item.Parent = this;

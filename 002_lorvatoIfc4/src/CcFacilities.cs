@@ -254,6 +254,27 @@ namespace lorvato.Ifc4
             return this.SelectMany(item => item.All()).OfType<T>().FirstOrDefault(item => item.TempId == tempId);
         }
 
+        /// <summary>
+        /// Puts the references in the relations of the parent (IfcRelAggregates, IfcRelAssignsToGroup,
+        /// IfcRelAssignsToProduct) in the order of this list, so a moved entry keeps its place after
+        /// saving; other references keep their places.
+        /// </summary>
+        protected internal override void OnItemsReordered()
+        {
+            var ids = this.Select(item => ((IfcObjectDefinition)item.IfcSystem ?? item.IfcObjectDefinition)?.Id).ToList();
+            var items = Document.IfcXmlDocument.Items;
+            var lists = items.OfType<IfcRelAggregates>().Where(item => item.RelatedObjects != null).Select(item => item.RelatedObjects.Items)
+                .Concat(items.OfType<IfcRelAssigns>().Where(item => (item is IfcRelAssignsToGroup || item is IfcRelAssignsToProduct) && item.RelatedObjects != null)
+                    .Select(item => item.RelatedObjects.Items));
+            foreach (var list in lists)
+            {
+                var slots = Enumerable.Range(0, list.Count).Where(i => list[i] != null && ids.Contains(list[i].Ref ?? list[i].Id)).ToList();
+                var ordered = slots.Select(i => list[i]).OrderBy(item => ids.IndexOf(item.Ref ?? item.Id)).ToList();
+                for (int i = 0; i < slots.Count; i++)
+                    list[slots[i]] = ordered[i];
+            }
+        }
+
         public override bool CanAdd => true;
     }
 }

@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using lorvato.Ifc4.Attributes;
 using BaseObject = lorvato.Ifc4.BaseObject;
 
@@ -14,7 +16,7 @@ namespace lorvato.Ifc4
     /// </summary>
     [Serializable]
     [CustomDisplayName("CLASS_CCFACILITY_DISPLAYNAME", "Anlage")]
-    public class CcFacility : BaseObject
+    public class CcFacility : BaseObject, ICustomTypeDescriptor
     {
         #region Konstruktor, Deconstructor, Felder
 
@@ -134,6 +136,7 @@ namespace lorvato.Ifc4
         /// The spatial element (site, building, storey or space) the asset stands in, kept in an
         /// IfcRelContainedInSpatialStructure.
         /// </summary>
+        [CustomDisplayName("CLASS_CCFACILITY_PROPERTY_LOCATION_DISPLAYNAME", "Location")]
         public IfcSpatialStructureElement Location
         {
             get
@@ -187,6 +190,19 @@ namespace lorvato.Ifc4
                 RaisePropertyChanging("ObjectTypeId");
                 IfcObjectDefinition.SetIfcClassificationReferenceId(value);
                 RaisePropertyChanged("ObjectTypeId");
+            }
+        }
+
+        /// <summary>
+        /// The ids of the asset (or object type) and of this entry, shown while debugging.
+        /// </summary>
+        public string UniqueIds
+        {
+            get
+            {
+                var ifcObject = IfcObject;
+                return string.Format("Id={0} GlobalId={1} TempId={2}", ifcObject == null ? null : ifcObject.Id,
+                    ifcObject == null ? null : ifcObject.GlobalId, TempId.ToString("N"));
             }
         }
 
@@ -303,6 +319,152 @@ namespace lorvato.Ifc4
         public override Type GetAddObjectType()
         {
             return typeof(CcFacility);
+        }
+
+        #endregion
+
+        #region ICustomTypeDescriptor
+
+        /// <summary>
+        /// The properties of the class and, for an asset, one more per single value of its property
+        /// sets: the values its object type gives it (see InitializeAdditionalProperties). The data
+        /// pane lists them after its own fields.
+        /// </summary>
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] attributes)
+        {
+            var properties = TypeDescriptor.GetProperties(this, attributes, true).Cast<PropertyDescriptor>().ToList();
+            if (IfcObjectDefinition != null && IfcObjectDefinition.Document != null)
+            {
+                var items = IfcObjectDefinition.Document.IfcXmlDocument.Items;
+                foreach (var ifcPropertySet in IfcObjectDefinition.GetIfcPropertySets())
+                {
+                    foreach (var ifcProperty in ifcPropertySet.GetIfcPropertyCollection<IfcProperty>().OfType<IfcPropertySingleValue>())
+                    {
+                        if (ifcProperty.Name == null || properties.Any(item => item.Name == ifcProperty.Name))
+                            continue;
+                        var ifcSimplePropertyTemplate = GetIfcSimplePropertyTemplate(items, ifcPropertySet.Name, ifcProperty.Name);
+                        properties.Add(new AdditionalPropertyDescriptor(ifcPropertySet.Name, ifcProperty, ifcSimplePropertyTemplate));
+                    }
+                }
+            }
+            return new PropertyDescriptorCollection(properties.ToArray());
+        }
+
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties()
+        {
+            return ((ICustomTypeDescriptor)this).GetProperties(null);
+        }
+
+        AttributeCollection ICustomTypeDescriptor.GetAttributes() { return TypeDescriptor.GetAttributes(this, true); }
+        string ICustomTypeDescriptor.GetClassName() { return TypeDescriptor.GetClassName(this, true); }
+        string ICustomTypeDescriptor.GetComponentName() { return TypeDescriptor.GetComponentName(this, true); }
+        TypeConverter ICustomTypeDescriptor.GetConverter() { return TypeDescriptor.GetConverter(this, true); }
+        EventDescriptor ICustomTypeDescriptor.GetDefaultEvent() { return TypeDescriptor.GetDefaultEvent(this, true); }
+        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty() { return TypeDescriptor.GetDefaultProperty(this, true); }
+        object ICustomTypeDescriptor.GetEditor(Type editorBaseType) { return TypeDescriptor.GetEditor(this, editorBaseType, true); }
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents() { return TypeDescriptor.GetEvents(this, true); }
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) { return TypeDescriptor.GetEvents(this, attributes, true); }
+        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor pd) { return this; }
+
+        /// <summary>
+        /// The template of the property in the property set template of the same name; null when
+        /// there is none.
+        /// </summary>
+        private static IfcSimplePropertyTemplate GetIfcSimplePropertyTemplate(List<Entity> items, string propertySetName, string name)
+        {
+            var ifcPropertySetTemplate = items.OfType<IfcPropertySetTemplate>().FirstOrDefault(item => item.Name == propertySetName);
+            if (ifcPropertySetTemplate == null || ifcPropertySetTemplate.HasPropertyTemplates == null)
+                return null;
+            foreach (var hasPropertyTemplate in ifcPropertySetTemplate.HasPropertyTemplates.Items)
+            {
+                var ifcSimplePropertyTemplate = hasPropertyTemplate as IfcSimplePropertyTemplate;
+                if (ifcSimplePropertyTemplate != null && ifcSimplePropertyTemplate.IsRef)
+                    ifcSimplePropertyTemplate = items.OfType<IfcSimplePropertyTemplate>().FirstOrDefault(item => item.Id == hasPropertyTemplate.Ref);
+                if (ifcSimplePropertyTemplate != null && ifcSimplePropertyTemplate.Name == name)
+                    return ifcSimplePropertyTemplate;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A single value of a property set, edited as the Value of its measure wrapper (the one it
+        /// holds, else the template's PrimaryMeasureType, else IfcLabel); an empty value removes it.
+        /// </summary>
+        private class AdditionalPropertyDescriptor : PropertyDescriptor
+        {
+            private readonly IfcPropertySingleValue m_IfcProperty;
+            private readonly Type m_WrapperType;
+            private readonly PropertyInfo m_ValueProperty;
+
+            public AdditionalPropertyDescriptor(string propertySetName, IfcPropertySingleValue ifcProperty, IfcSimplePropertyTemplate ifcSimplePropertyTemplate)
+                : base(ifcProperty.Name, new Attribute[]
+                {
+                    new CategoryAttribute(propertySetName),
+                    new DescriptionAttribute(ifcSimplePropertyTemplate == null ? ifcProperty.Description : ifcSimplePropertyTemplate.Description)
+                })
+            {
+                m_IfcProperty = ifcProperty;
+                if (ifcProperty.NominalValue != null && ifcProperty.NominalValue.Item != null)
+                    m_WrapperType = ifcProperty.NominalValue.Item.GetType();
+                else if (ifcSimplePropertyTemplate != null && !string.IsNullOrEmpty(ifcSimplePropertyTemplate.PrimaryMeasureType))
+                    m_WrapperType = typeof(IfcLabelwrapper).Assembly.GetType(typeof(IfcLabelwrapper).Namespace + "." + ifcSimplePropertyTemplate.PrimaryMeasureType + "wrapper", false, true);
+                m_ValueProperty = m_WrapperType == null ? null : m_WrapperType.GetProperty("Value");
+                if (m_ValueProperty == null)
+                {
+                    m_WrapperType = typeof(IfcLabelwrapper);
+                    m_ValueProperty = m_WrapperType.GetProperty("Value");
+                }
+            }
+
+            public override Type ComponentType => typeof(CcFacility);
+
+            public override bool IsReadOnly => false;
+
+            /// <summary>
+            /// The wrapper's value type, nullable, so an empty field means no value.
+            /// </summary>
+            public override Type PropertyType
+            {
+                get
+                {
+                    var type = m_ValueProperty.PropertyType;
+                    return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? typeof(Nullable<>).MakeGenericType(type) : type;
+                }
+            }
+
+            public override object GetValue(object component)
+            {
+                var nominalValue = m_IfcProperty.NominalValue;
+                if (nominalValue == null || nominalValue.Item == null || !m_WrapperType.IsInstanceOfType(nominalValue.Item))
+                    return null;
+                return m_ValueProperty.GetValue(nominalValue.Item, null);
+            }
+
+            public override void SetValue(object component, object value)
+            {
+                var facility = (CcFacility)component;
+                if (value == DBNull.Value || (value is string && ((string)value).Length == 0))
+                    value = null;
+                facility.RaisePropertyChanging(Name);
+                if (value == null)
+                {
+                    m_IfcProperty.NominalValue = null;
+                }
+                else
+                {
+                    var wrapper = Activator.CreateInstance(m_WrapperType);
+                    var valueType = Nullable.GetUnderlyingType(m_ValueProperty.PropertyType) ?? m_ValueProperty.PropertyType;
+                    m_ValueProperty.SetValue(wrapper, Convert.ChangeType(value, valueType, CultureInfo.InvariantCulture), null);
+                    m_IfcProperty.NominalValue = new IfcPropertySingleValueNominalValue { Item = wrapper };
+                }
+                facility.RaisePropertyChanged(Name);
+            }
+
+            public override bool CanResetValue(object component) { return false; }
+
+            public override void ResetValue(object component) { }
+
+            public override bool ShouldSerializeValue(object component) { return false; }
         }
 
         #endregion

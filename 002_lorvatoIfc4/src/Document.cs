@@ -282,8 +282,9 @@ namespace lorvato.Ifc4
                 File.Delete(tempFullName);
             }
             m_FullName = fullName;
+            // A new document (built from entities, not read from a file) keeps that kind once saved.
             if (FileType == IfcFileType.Unknown)
-                FileType = IfcFileType.StandardXml;
+                FileType = IfcFileType.StandardEntity;
             Checksum = GetChecksum(fullName);
             IsDirty = false;
         }

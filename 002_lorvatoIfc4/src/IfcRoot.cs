@@ -118,6 +118,15 @@ namespace lorvato.Ifc4
             }
         }
 
+        /// <summary>
+        /// The ids of the object, shown in the data pane while debugging.
+        /// </summary>
+        [XmlIgnore]
+        public string UniqueIds
+        {
+            get { return string.Format("Id={0} GlobalId={1} TempId={2}", Id, GlobalId, TempId.ToString("N")); }
+        }
+
         #endregion
 
         #region Methoden

@@ -95,7 +95,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         private PanelStyle m_Style;
         private PanelSizingMode m_SizingMode = PanelSizingMode.Fixed;
         private string m_Text = string.Empty;
-        internal readonly ToolStripStatusLabel m_Item = new ToolStripStatusLabel();
+        internal readonly ToolStripStatusLabel m_Item = new PanelLabel();
         internal UltraStatusBar m_Owner;
 
         public UltraStatusPanel()
@@ -113,7 +113,12 @@ namespace Infragistics.Win.UltraWinStatusBar
         public PanelStyle Style { get { return m_Style; } set { m_Style = value; Refresh(); } }
         public string Text { get { return m_Text; } set { m_Text = value ?? string.Empty; Refresh(); } }
         public string ToolTipText { get { return m_Item.ToolTipText; } set { m_Item.ToolTipText = value; } }
-        public bool Visible { get { return m_Item.Available; } set { m_Item.Available = value; } }
+        public bool Visible
+        {
+            get { return m_Item.Available; }
+            // The strip is laid out again, so a panel shown later takes its place.
+            set { m_Item.Available = value; if (m_Owner != null) { m_Owner.PerformLayout(); m_Owner.Invalidate(); } }
+        }
         public int Width { get { return m_Item.Width; } set { m_Item.Width = value; } }
 
         internal void Refresh()
@@ -132,6 +137,17 @@ namespace Infragistics.Win.UltraWinStatusBar
             }
             else
                 m_Item.Text = m_Text;
+        }
+    }
+
+    /// <summary>Status label that draws its own border, so a panel without text or image still shows.</summary>
+    internal class PanelLabel : ToolStripStatusLabel
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (BorderSides != ToolStripStatusLabelBorderSides.None)
+                ControlPaint.DrawBorder3D(e.Graphics, new Rectangle(Point.Empty, Size), BorderStyle, (Border3DSide)BorderSides);
         }
     }
 

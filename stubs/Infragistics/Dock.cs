@@ -295,13 +295,13 @@ namespace Infragistics.Win.UltraWinDock
             if (open.Count > 1)
             {
                 int x = Padding.Left;
-                using (var g = CreateGraphics())
-                    foreach (var t in open)
-                    {
-                        int w = TextRenderer.MeasureText(g, t.Item2.Text, Font).Width + (t.Item2.Settings.TabAppearance.ImageValue != null ? 30 : 12);
-                        m_Tabs.Add(Tuple.Create(new Rectangle(x, 0, w, TabHeight - 2), t.Item2));
-                        x += w;
-                    }
+                // Measured without CreateGraphics, which would create the window before it has a parent.
+                foreach (var t in open)
+                {
+                    int w = TextRenderer.MeasureText(t.Item2.Text, Font).Width + (t.Item2.Settings.TabAppearance.ImageValue != null ? 30 : 12);
+                    m_Tabs.Add(Tuple.Create(new Rectangle(x, 0, w, TabHeight - 2), t.Item2));
+                    x += w;
+                }
             }
             Invalidate();
         }

@@ -83,6 +83,8 @@ namespace Infragistics.Win.UltraWinEditors
             if (size.Width < ownerRect.Width) size.Width = ownerRect.Width;
             m_Host.Size = size;
             m_DropDown.Show(owner, new Point(ownerRect.Left, ownerRect.Bottom));
+            // The app may have placed the control elsewhere; in the drop-down it fills its host.
+            Control.Bounds = new Rectangle(m_Host.Bounds.Location, size);
             Control.Focus();
         }
 

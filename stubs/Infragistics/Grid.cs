@@ -435,8 +435,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (!o.SelectedRowAppearance.BackColor.IsEmpty) DefaultCellStyle.SelectionBackColor = o.SelectedRowAppearance.BackColor;
             if (!o.SelectedRowAppearance.ForeColor.IsEmpty) DefaultCellStyle.SelectionForeColor = o.SelectedRowAppearance.ForeColor;
             if (!DisplayLayout.Appearance.BackColor.IsEmpty) BackgroundColor = DisplayLayout.Appearance.BackColor;
-            foreach (var column in band.m_Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ToList())
-                column.m_Column.DisplayIndex = Math.Min(column.Header.VisiblePosition, base.Columns.Count - 1);
+            // The columns are put back in VisiblePosition order (hidden ones last), each with its display
+            // index set while detached: on an attached column Mono re-sorts after every set and loses ties.
+            var ordered = band.m_Columns.OrderBy(c => c.Hidden).ThenBy(c => c.Header.VisiblePosition).Select(c => c.m_Column).ToArray();
+            base.Columns.Clear();
+            for (int i = 0; i < ordered.Length; i++)
+                ordered[i].DisplayIndex = i;
+            base.Columns.AddRange(ordered);
             RefitColumns();
         }
 

@@ -165,9 +165,11 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return SharedProps.m_Text; }
             set
             {
+                bool changed = SharedProps.m_Text != (value ?? string.Empty);
                 SharedProps.m_Text = value ?? string.Empty;
                 foreach (var shown in SharedProps.m_Shown)
                     if (shown.Item.Text != SharedProps.m_Text) shown.Item.Text = SharedProps.m_Text;
+                if (changed && m_Manager != null) m_Manager.RaiseToolValueChanged(this);
             }
         }
     }

@@ -120,6 +120,8 @@ namespace Infragistics.Win.UltraWinTree
 
         public void Clear()
         {
+            // Emptied, the tree has no active node left (the TreeView under Mono keeps the old one).
+            if (m_Tree != null) m_Tree.SelectedNode = null;
             foreach (var node in m_Nodes) node.m_Collection = null;
             m_Nodes.Clear();
             Shown.Clear();

@@ -5,8 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using CafmConnect.Properties;
 using CafmConnect.UIControls;
+using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
 using lorvato.Ifc4;
+using lorvato.Ifc4.EventArgs;
 using Xunit;
 
 namespace CafmConnect.Tests
@@ -55,8 +57,24 @@ namespace CafmConnect.Tests
             return form;
         }
 
-        private static UltraToolbarsManager Toolbars(MainForm form) =>
-            (UltraToolbarsManager)typeof(MainForm).GetField("tlbManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        private static UltraToolbarsManager Toolbars(MainForm form) => Field<UltraToolbarsManager>(form, "tlbManager");
+
+        private static T Field<T>(MainForm form, string name) =>
+            (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static void Call(MainForm form, string name, params object[] args) =>
+            typeof(MainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(form, args);
+
+        /// <summary>
+        /// A click on a tool as the toolbars manager reports it to the form.
+        /// </summary>
+        private static void ClickTool(MainForm form, string key, ListToolItem listToolItem = null)
+        {
+            var toolbars = Toolbars(form);
+            Call(form, "tlbManager_ToolClick", toolbars, new ToolClickEventArgs(toolbars.Tools[key], listToolItem));
+        }
+
+        private static bool Enabled(MainForm form, string key) => Toolbars(form).Tools[key].SharedProps.Enabled;
 
         /// <summary>
         /// Texts of the catalogue nodes below the last top node of the structure tree.
@@ -78,6 +96,7 @@ namespace CafmConnect.Tests
                 Assert.False(toolbars.Tools["FileSave"].SharedProps.Enabled);
 
                 Assert.Equal(fullName, Ws.ActiveDocument.FullName);
+                Assert.Equal(CafmConnectEditor.FORM_MAIN_TITLE + " - [" + fullName + "]", form.Text);
                 Assert.Equal(CafmConnectEditor.DW_STRUCTURE_NODEPROJECT, CcElements.UltraTree.Nodes[0].Text);
                 Assert.Equal(new[] { "Object types", "Space types", "Document types" }, Catalogues());
                 form.Close();
@@ -96,6 +115,189 @@ namespace CafmConnect.Tests
             // Read back from the user's settings file.
             Settings.Default.Reload();
             Assert.Equal(fullName, Settings.Default.RecentFileList[0]);
+        }
+            [Fact]
+        public void Save_WritesTheChangedDocumentAndShowsItsChecksum()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Ws.ActiveDocument.Project.Name = "Saved project";
+                Assert.True(Enabled(form, "FileSave"));
+
+                ClickTool(form, "FileSave");
+
+                Assert.False(Enabled(form, "FileSave"));
+                Assert.Contains("Saved project", File.ReadAllText(fullName));
+                Assert.Equal(Ws.ActiveDocument.Checksum, Field<UltraStatusPanel>(form, "_StatusBarPanel_ELEMENT").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RecentList_OpensTheFileAndKeepsTwentyNewestFirst()
+        {
+            var zip = System.IO.Path.Combine(m_Folder, "Linked.ifczip");
+            Ws.OpenDocument(Template, Document.IfcFileType.StandardXml, Document.ExtendedModeType.Default);
+            Ws.SaveDocument(zip);
+            Ws.CloseDocument();
+            var recent = new System.Collections.Specialized.StringCollection();
+            for (int i = 0; i < 25; i++)
+                recent.Add(i == 3 ? zip : System.IO.Path.Combine(m_Folder, "Old" + i + ".ifcxml"));
+            Settings.Default.RecentFileList = recent;
+
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                var list = (ListTool)Toolbars(form).Tools["RecentList"];
+                ClickTool(form, "RecentList", list.ListToolItems.Cast<ListToolItem>().First(item => (string)item.Value == zip));
+
+                Assert.Equal(zip, Ws.ActiveDocument.FullName);
+                Assert.Equal(CafmConnectEditor.DW_STRUCTURE_NODEPROJECT, CcElements.UltraTree.Nodes[0].Text);
+                var values = list.ListToolItems.Cast<ListToolItem>().Select(item => (string)item.Value).ToList();
+                Assert.Equal(new[] { zip, fullName, System.IO.Path.Combine(m_Folder, "Old0.ifcxml") }, values.Take(3));
+                Assert.Equal(20, values.Distinct().Count());
+                Assert.Equal(values, Settings.Default.RecentFileList.Cast<string>());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Close_ClosesAnUnchangedDocumentWithoutAsking()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                ClickTool(form, "FileClose");
+
+                Assert.Null(Ws.ActiveDocument);
+                Assert.Equal(CafmConnectEditor.FORM_MAIN_TITLE, form.Text);
+                Assert.False(Enabled(form, "FileClose"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ProcessMode_OpensDocumentsInProcessMode()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Assert.Equal(Document.ExtendedModeType.Default, Ws.ActiveDocument.ExtendedMode);
+                Ws.CloseDocument();
+                MainForm.ExtendedMode = MainForm.ExtendedModeType.Process;
+                try
+                {
+                    Assert.Equal(Document.ExtendedModeType.Process, form.UiOpenDocument(fullName).ExtendedMode);
+                }
+                finally
+                {
+                    MainForm.ExtendedMode = MainForm.ExtendedModeType.None;
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Full validation is offered for cleaned files only (and new ones, see below); Clean up
+        /// saves the file and opens it again as cleaned.
+        /// </summary>
+        [Fact]
+        public void CleanUp_ReopensTheFileAndValidateLogsTheResult()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Assert.False(Enabled(form, "ToolsDataValidate"));
+
+                Call(form, "DataCleanUp");
+
+                Assert.Equal(fullName, Ws.ActiveDocument.FullName);
+                Assert.Equal(Document.IfcFileType.Preprocessed, Ws.ActiveDocument.FileType);
+                Assert.True(Enabled(form, "ToolsDataValidate"));
+
+                var types = new System.Collections.Generic.List<MessageLogType>();
+                Workspace.MessageLoggedEventHandler logged = (s, e) => types.Add(e.Type);
+                Ws.MessageLogged += logged;
+                try
+                {
+                    ClickTool(form, "ToolsDataValidate");
+                }
+                finally
+                {
+                    Ws.MessageLogged -= logged;
+                }
+                Assert.Equal(MessageLogType.Valid, Assert.Single(types));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NewDocument_OnceSavedIsOfferedForValidation()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Ws.CloseDocument();
+                // As File New opens the chosen template and drops its temporary name.
+                var document = form.UiOpenDocument(fullName, Document.IfcFileType.StandardEntity);
+                document.FullName = string.Empty;
+
+                Ws.SaveDocument(System.IO.Path.Combine(m_Folder, "New.ifcxml"), new Workspace.SaveOptions());
+
+                Assert.True(Enabled(form, "ToolsDataValidate"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ErrorIndicator_LightsForExceptionsAndItsClickShowsTheLog()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                var indicator = Field<UltraStatusPanel>(form, "_StatusBarPanel_APPLICATION");
+                // The form's own handler of Workspace.MessageLogged (the log panes of earlier
+                // tests' forms stay subscribed too).
+                Call(form, "CurrentWorkspace_MessageLogged", Ws, new MessageLoggedEventArgs(MessageLogType.Warning, new[] { "Only a warning" }));
+                Assert.False(indicator.Visible);
+
+                Call(form, "CurrentWorkspace_MessageLogged", Ws, new MessageLoggedEventArgs(MessageLogType.Error, null, new InvalidOperationException("Failed")));
+                Assert.True(indicator.Visible);
+
+                Call(form, "statusBar_ButtonClick", Field<UltraStatusBar>(form, "statusBar"), new PanelEventArgs(indicator));
+                Assert.False(indicator.Visible);
+                Assert.True(Find<CcLog>(form).Visible);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Properties_IsOnTheRibbonAndOpensThePropertiesPane()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                var viewGroup = Toolbars(form).Ribbon.Tabs[0].Groups["RibbonTabHomeGroupView"];
+                Assert.Contains("WindowProperties", viewGroup.Tools.Cast<ToolBase>().Select(t => t.Key));
+                Assert.False(Find<CcElementProperties>(form).Visible);
+
+                ClickTool(form, "WindowProperties");
+
+                Assert.True(Find<CcElementProperties>(form).Visible);
+                form.Close();
+            }
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                var found = control as T ?? Find<T>(control);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CafmConnect.Properties;
@@ -80,6 +82,36 @@ namespace CafmConnect.Tests
                 text = File.Exists(m_HostLog) ? File.ReadAllText(m_HostLog) : string.Empty;
             }
             return text;
+        }
+
+        /// <summary>
+        /// Each pane the main control is asked to show comes into view where its place in the main
+        /// window is, also the panes that start closed.
+        /// </summary>
+        [Fact]
+        public void MainWindow_ShowsEachPaneInsideItself()
+        {
+            Document document = CreateSavedDocument("Shown");
+            using (var form = new MainForm(new[] { document.FullName }))
+            {
+                form.Show();
+                Application.DoEvents();
+                var main = (CcMain)typeof(MainForm).GetField("ccMain1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var shows = new (Action, string)[] { (main.ShowIfcSourceWindow, "ccBrowser1"), (main.ShowLogWindow, "ccLog1"),
+                    (main.ShowDocumentsWindow, "ccDocuments1"), (main.ShowPropertiesWindow, "ccElementProperties1"), (main.ShowDynamicHelpWindow, "ccHelp1") };
+                foreach (var (show, name) in shows)
+                {
+                    show();
+                    Application.DoEvents();
+                    var pane = main.Controls.Find(name, true)[0];
+                    Assert.True(pane.Visible, name);
+                    var place = Point.Empty;
+                    for (Control control = pane; control != main; control = control.Parent)
+                        place.Offset(control.Location);
+                    Assert.Equal(place, main.PointToClient(pane.PointToScreen(Point.Empty)));
+                }
+                form.Close();
+            }
         }
 
         [Fact]

@@ -292,6 +292,25 @@ namespace lorvato.Ifc4.Tests
         }
 
         [Fact]
+        public void Reposition_OfAnObjectType_IsKeptAfterReopen_BesideTheSitesOfTheSameRelation()
+        {
+            var document = Create();
+            document.Project.Facilities.AddNewSystem(document.Project).IfcSystem.Name = "Pumps";
+            document.Project.Sites.AddNewSite().Name = "Site";
+            var fans = document.Project.Facilities.AddNewSystem(document.Project);
+            fans.IfcSystem.Name = "Fans";
+            Assert.Single(document.IfcXmlDocument.Items.OfType<IfcRelAggregates>());
+
+            Assert.True(fans.Reposition(BaseObject.ObjectPosition.MoveUp));
+            Assert.False(fans.Reposition(BaseObject.ObjectPosition.MoveUp));
+
+            var project = Reopen();
+            Assert.Equal(new[] { "Fans", "Pumps" }, project.Facilities.Select(item => item.IfcSystem.Name));
+            Assert.Equal("Site", project.Sites.Single().Name);
+            Assert.All(Ws.ActiveDocument.IfcXmlDocument.Items.OfType<IfcRoot>(), item => Assert.False(string.IsNullOrEmpty(item.GlobalId)));
+        }
+
+        [Fact]
         public void CanRemove_RefusesSiteWithBuildingsAndBuildingWithStoreys()
         {
             var document = Create();

@@ -1984,11 +1984,12 @@ namespace CafmConnect.UIControls {
             // leaves the nodes under the original sites node in place.
             var newCloneNode = CcElements.SitesNode.Clone() as CcElements.CcTreeNode;
 
+            // The list is taken before the nodes move out of the clone into the drop-down tree.
+            m_FacilityLocationComboEditor.ValueList = GetValueListFromLocation(newCloneNode.AllChildNodes());
+
             foreach (CcElements.CcTreeNode ccNode in newCloneNode.Nodes) {
                 objectTypeUltraTree.Nodes.Add(ccNode);
             }
-
-            m_FacilityLocationComboEditor.ValueList = GetValueListFromLocation(newCloneNode.AllChildNodes());
 
             m_FacilityLocationComboEditor.ValueList.MaxDropDownItems = 30;
 

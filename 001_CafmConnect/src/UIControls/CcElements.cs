@@ -1148,6 +1148,8 @@ namespace CafmConnect.UIControls
 			foreach (var main in mains)
 			{
 				var ifcClassification = main.CcObject as IfcClassification;
+				if (ifcClassification.Description == null)
+					continue;
 				if (ifcClassification.Description.Equals("CAFMConnectCatalogueOfSpaceTypes", StringComparison.OrdinalIgnoreCase))
 				{
 					Catalogue02Node = (CcTreeNode) main.Clone();
@@ -1439,6 +1441,7 @@ namespace CafmConnect.UIControls
 				{
 					activeNode.Reposition(activeNode, NodePosition.Next);
 					SetNodeActive(activeNode);
+					Workspace.CurrentWorkspace.RaiseDocumentModified(this, new Workspace.DocumentModifiedEventArgs(Workspace.CurrentWorkspace.ActiveDocument));
 				}
 			}
 			else if (objectPosition == BaseObject.ObjectPosition.MoveUp)
@@ -1447,6 +1450,7 @@ namespace CafmConnect.UIControls
 				{
 					activeNode.Reposition(activeNode, NodePosition.Previous);
 					SetNodeActive(activeNode);
+					Workspace.CurrentWorkspace.RaiseDocumentModified(this, new Workspace.DocumentModifiedEventArgs(Workspace.CurrentWorkspace.ActiveDocument));
 				}
 			}
 		}

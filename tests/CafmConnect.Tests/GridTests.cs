@@ -1,0 +1,238 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CafmConnect.UIControls;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using lorvato.Ifc4;
+using Xunit;
+
+namespace CafmConnect.Tests
+{
+    /// <summary>
+    /// The data pane (CcElementGrid) in the started main window: a document with two sites, a
+    /// building, a storey, a space, an object type and an asset, made on a copy of the shipped
+    /// profile and opened as a start argument. Objects are selected as the structure tree selects
+    /// them (ObjectSelected), fields are edited in the pane's own editors and kept through their
+    /// bindings. The workspace is static, so these tests run one by one.
+    /// </summary>
+    [Collection("Workspace")]
+    public class GridTests : IDisposable
+    {
+        private readonly string m_Folder;
+        private readonly string m_FullName;
+
+        private static Workspace Ws => Workspace.CurrentWorkspace;
+
+        public GridTests()
+        {
+            m_Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GridTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(m_Folder);
+            Unsubscribe();
+            CloseAll();
+
+            m_FullName = System.IO.Path.Combine(m_Folder, "Grid.ifcxml");
+            File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIM-Profile", "CAFM-Connect.ifcxml"), m_FullName);
+            var project = Ws.OpenDocument(m_FullName, Document.IfcFileType.StandardXml, Document.ExtendedModeType.Default).Project;
+            var first = project.Sites.AddNewSite();
+            first.Name = "Site 1";
+            project.Sites.AddNewSite().Name = "Site 2";
+            var building = first.Buildings.AddNewBuilding();
+            building.Name = "Building";
+            building.BuildingStoreys.AddNewBuildingStorey().Spaces.AddNewSpace().Name = "Room";
+            project.Facilities.AddNewSystem(project).Facilities.AddNewFacility(null, false).Number = "P-1";
+            Ws.SaveDocument();
+            CloseAll();
+        }
+
+        public void Dispose()
+        {
+            Unsubscribe();
+            CloseAll();
+            try { Directory.Delete(m_Folder, true); } catch { }
+        }
+
+        /// <summary>
+        /// The panes of closed main windows stay subscribed to the static workspace; their handlers
+        /// are taken off, so they do not run on disposed controls.
+        /// </summary>
+        private static void Unsubscribe()
+        {
+            foreach (var field in typeof(Workspace).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(item => typeof(Delegate).IsAssignableFrom(item.FieldType)))
+            {
+                var handler = (Delegate)field.GetValue(Ws);
+                if (handler == null)
+                    continue;
+                foreach (var item in handler.GetInvocationList().Where(item => item.Target is Control && ((Control)item.Target).IsDisposed))
+                    handler = Delegate.Remove(handler, item);
+                field.SetValue(Ws, handler);
+            }
+        }
+
+        private static void CloseAll()
+        {
+            while (Ws.ActiveDocument != null)
+                Ws.CloseDocument();
+        }
+
+        private MainForm Start()
+        {
+            var form = new MainForm(new[] { m_FullName });
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static IfcProject Reopen()
+        {
+            string fullName = Ws.ActiveDocument.FullName;
+            CloseAll();
+            return Ws.OpenDocument(fullName, Document.IfcFileType.StandardXml, Document.ExtendedModeType.Default).Project;
+        }
+
+        private static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        private static CcElementGrid Grid(Control parent) =>
+            parent.Controls.OfType<CcElementGrid>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Grid).FirstOrDefault(grid => grid != null);
+
+        /// <summary>
+        /// Selects the object as the structure tree does and returns the pane's editors.
+        /// </summary>
+        private static Control.ControlCollection Select(CcElementGrid grid, BaseObject ccObject)
+        {
+            Ws.RaiseObjectSelected(null, new Workspace.ObjectSelectedEventArgs(ccObject));
+            Application.DoEvents();
+            return Field<CcDynamicUserControl>(grid, "ccDynamicUserControl1").EditPanel.Controls;
+        }
+
+        /// <summary>
+        /// The editor bound to the property; its value is written as the editor writes it.
+        /// </summary>
+        private static T Editor<T>(Control.ControlCollection editors, string property) where T : Control =>
+            editors.OfType<T>().Single(control => control.DataBindings.Count > 0 && control.DataBindings[0].BindingMemberInfo.BindingField == property);
+
+        private static void Type(Control.ControlCollection editors, string property, string text)
+        {
+            var textBox = Editor<TextBox>(editors, property);
+            textBox.Text = text;
+            textBox.DataBindings[0].WriteValue();
+        }
+
+        /// <summary>
+        /// Picks the item of the given text from the combo's list, as the drop-down list does.
+        /// </summary>
+        private static void Pick(UltraComboEditor combo, string text)
+        {
+            combo.SelectedIndex = combo.Items.Cast<ValueListItem>().ToList().FindIndex(item => item.DisplayText.Trim() == text);
+            typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void Fields_EditedInThePane_AreKeptAfterSaveAndReopen()
+        {
+            using (var form = Start())
+            {
+                var grid = Grid(form);
+                var project = Ws.ActiveDocument.Project;
+                var site = project.Sites.First();
+                var building = site.Buildings.Single();
+                var space = building.BuildingStoreys.Single().Spaces.Single();
+                var asset = project.Facilities.Single().Facilities.Single();
+
+                var editors = Select(grid, site);
+                Type(editors, "LongName", "Campus");
+                Type(editors, "AddressLinesAsText", "Street 1\r\nBack door");
+                editors = Select(grid, building);
+                var landmarked = Editor<UltraCheckEditor>(editors, "IsLandmarked");
+                landmarked.Checked = true;
+                landmarked.DataBindings[0].WriteValue();
+                Type(editors, "YearOfConstruction", "1990");
+                Pick(Editor<UltraComboEditor>(Select(grid, space), "IfcClassificationReference"), "1 - Office");
+
+                editors = Select(grid, asset);
+                Pick(Editor<UltraComboEditor>(editors, "Location"), "Room");
+                Pick(Editor<UltraComboEditor>(editors, "ObjectTypeId"), "110 - Pump");
+                // The object type gives the asset the values of its property set template, and the
+                // pane is built again with them.
+                Type(editors, "Manufacturer", "ACME");
+                Type(editors, "NominalFlowRate", "12.5");
+                Ws.SaveDocument();
+
+                project = Reopen();
+                site = project.Sites.First();
+                Assert.Equal("Campus", site.LongName);
+                Assert.Equal(new[] { "Street 1", "Back door" }, site.SiteAddress.AddressLines.IfcLabelwrapper.Select(item => item.Value));
+                building = site.Buildings.Single();
+                Assert.True(building.IsLandmarked);
+                Assert.Equal("1990", building.YearOfConstruction);
+                Assert.Equal("Office", building.BuildingStoreys.Single().Spaces.Single().IfcClassificationReference.Name);
+                asset = project.Facilities.Single().Facilities.Single();
+                Assert.Equal("Room", asset.Location.Name);
+                Assert.Equal("i12", asset.ObjectTypeId);
+                var properties = TypeDescriptor.GetProperties(asset);
+                Assert.Equal("ACME", properties["Manufacturer"].GetValue(asset));
+                Assert.Equal(12.5, properties["NominalFlowRate"].GetValue(asset));
+                CloseAll();
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NavigationButtons_GoToTheFirstPreviousNextAndLastSibling()
+        {
+            using (var form = Start())
+            {
+                var grid = Grid(form);
+                var sites = Ws.ActiveDocument.Project.Sites.ToList();
+                Select(grid, sites[0]);
+                var next = Field<Button>(grid, "cmdNextObject");
+                var previous = Field<Button>(grid, "cmdPreviousObject");
+                Assert.True(next.Visible && next.Enabled);
+                Assert.False(previous.Enabled);
+
+                next.PerformClick();
+                Application.DoEvents();
+                var name = Editor<TextBox>(Field<CcDynamicUserControl>(grid, "ccDynamicUserControl1").EditPanel.Controls, "Name");
+                Assert.Equal("Site 2", name.Text);
+                Assert.Same(sites[1], ((CcElements.CcTreeNode)CcElements.UltraTree.ActiveNode).CcObject);
+                Assert.False(Field<Button>(grid, "cmdLastObject").Enabled);
+
+                Field<Button>(grid, "cmdFirstObject").PerformClick();
+                Application.DoEvents();
+                Assert.Same(sites[0], ((CcElements.CcTreeNode)CcElements.UltraTree.ActiveNode).CcObject);
+                CloseAll();
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ChildRows_AreListedInLayoutOrder_AndDoubleClickGoesToOne()
+        {
+            using (var form = Start())
+            {
+                var grid = Grid(form);
+                var project = Ws.ActiveDocument.Project;
+                Select(grid, project.Sites);
+                var rows = Field<UltraGrid>(grid, "ugCc");
+                Assert.Equal(new[] { "Site 1", "Site 2" }, rows.Rows.Select(row => ((IfcSite)row.ListObject).Name));
+                // Columns follow the layout of the listed type; GlobalId and the rest are hidden.
+                Assert.Equal(new[] { "Name", "LongName", "Description" },
+                    rows.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).OrderBy(column => column.DisplayIndex).Select(column => column.Name));
+
+                rows.ActiveRow = rows.Rows[1];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(0, 1) });
+                Application.DoEvents();
+                Assert.Same(project.Sites.ElementAt(1), ((CcElements.CcTreeNode)CcElements.UltraTree.ActiveNode).CcObject);
+                Assert.Equal("Site 2", Editor<TextBox>(Field<CcDynamicUserControl>(grid, "ccDynamicUserControl1").EditPanel.Controls, "Name").Text);
+                CloseAll();
+                form.Close();
+            }
+        }
+    }
+}
