@@ -63,13 +63,7 @@ namespace lorvato.Ifc4
             var item = (T)Activator.CreateInstance(typeof(T));
             var entity = item as Entity;
             if (entity != null)
-            {
-                var document = Document;
-                entity.Id = document.GetNextSid();
-                if (entity is IfcRoot)
-                    ((IfcRoot)entity).GlobalId = document.GetNewGlobalId();
-                document.IfcXmlDocument.Items.Add(entity);
-            }
+                Document.Add(entity);
             item.Parent = this;
             Add(item);
             return item;

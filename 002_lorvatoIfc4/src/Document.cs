@@ -508,13 +508,22 @@ namespace lorvato.Ifc4
         public T AddNew<T>() where T : Entity, new()
         {
             var entity = new T();
+            Add(entity);
+            return entity;
+        }
+
+        /// <summary>
+        /// Gives the entity the next id (and a GlobalId for an IfcRoot) and adds it to the
+        /// document's items.
+        /// </summary>
+        internal void Add(Entity entity)
+        {
             entity.Document = this;
             entity.Id = GetNextSid();
             var ifcRoot = entity as IfcRoot;
             if (ifcRoot != null)
                 ifcRoot.GlobalId = GetNewGlobalId();
             m_IfcXmlDocument.Items.Add(entity);
-            return entity;
         }
 
         /// <summary>
