@@ -561,13 +561,15 @@ namespace lorvato.Ifc4
         }
 
         /// <summary>
-        /// Fills the header as a new file of this library has it.
+        /// Fills the header as a new file of this library has it. Only a document not read from a
+        /// file is named after its FullName; one read from a file (as File New reads the template's
+        /// temporary copy) gets no name.
         /// </summary>
         public void PopulateDefaultUosHeader()
         {
             m_IfcXmlDocument.Header = new UosHeader()
             {
-                Name = System.IO.Path.GetFileNameWithoutExtension(FullName ?? string.Empty),
+                Name = FileType == IfcFileType.Unknown ? System.IO.Path.GetFileNameWithoutExtension(FullName ?? string.Empty) : null,
                 TimeStamp = System.DateTime.Now,
                 Author = System.Environment.UserName,
                 Organization = "Example Vendor",
@@ -579,8 +581,8 @@ namespace lorvato.Ifc4
         }
 
         /// <summary>
-        /// Drops every element that refers to an id no element of the document carries. Gives a
-        /// line for each dropped reference.
+        /// Drops every element that refers to an id no element of the document carries, and the
+        /// wrapper element it leaves empty. Gives a line for each dropped reference.
         /// </summary>
         internal List<string> RemoveMissingReferences()
         {
@@ -598,7 +600,11 @@ namespace lorvato.Ifc4
             foreach (var element in missing)
             {
                 removed.Add(string.Format("Reference to the missing id '{0}' removed ({1} in {2}).{3}", (string)element.Attribute("ref"), element.Name.LocalName, element.Parent != null ? element.Parent.Name.LocalName : string.Empty, System.Environment.NewLine));
+                var parent = element.Parent;
                 element.Remove();
+                // Read back, an empty wrapper would be an object without its item; absent, it is null.
+                if (!parent.HasElements && !parent.HasAttributes)
+                    parent.Remove();
             }
             if (removed.Any())
             {

@@ -30,6 +30,7 @@ namespace lorvato.Ifc4 {
         private string[] m_PosField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "id", DataType = "ID")]
+        [System.ComponentModel.Browsable(false)]
         [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_ENTITY_PROPERTY_ID_DisplayName", "Id")]
         public string Id {
             get {
@@ -46,6 +47,7 @@ namespace lorvato.Ifc4 {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "ref", DataType = "IDREF")]
+        [System.ComponentModel.Browsable(false)]
         [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_ENTITY_PROPERTY_REF_DisplayName", "Ref")]
         public string Ref {
             get {
@@ -61,6 +63,7 @@ namespace lorvato.Ifc4 {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "href", DataType = "anyURI")]
+        [System.ComponentModel.Browsable(false)]
         [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_ENTITY_PROPERTY_HREF_DisplayName", "Href")]
         public string Href {
             get {
@@ -76,6 +79,7 @@ namespace lorvato.Ifc4 {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "path", DataType = "NMTOKENS")]
+        [System.ComponentModel.Browsable(false)]
         [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_ENTITY_PROPERTY_PATH_DisplayName", "Path")]
         public string Path {
             get {
@@ -91,6 +95,7 @@ namespace lorvato.Ifc4 {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "pos", DataType = "integer")]
+        [System.ComponentModel.Browsable(false)]
         [lorvato.Ifc4.Attributes.CustomDisplayName("CLASS_ENTITY_PROPERTY_POS_DisplayName", "Pos")]
         public string[] Pos {
             get {

@@ -200,7 +200,8 @@ namespace CafmConnect.Tests
 
         /// <summary>
         /// Full validation is offered for cleaned files only (and new ones, see below); Clean up
-        /// saves the file and opens it again as cleaned.
+        /// drops the references to missing ids (here the single one in a wrapper and one in a
+        /// list), saves the file, opens it again as cleaned and logs what it removed.
         /// </summary>
         [Fact]
         public void CleanUp_ReopensTheFileAndValidateLogsTheResult()
@@ -209,26 +210,83 @@ namespace CafmConnect.Tests
             using (var form = StartWithDocument(out fullName))
             {
                 Assert.False(Enabled(form, "ToolsDataValidate"));
+                var items = Ws.ActiveDocument.IfcXmlDocument.Items;
+                items.OfType<IfcClassificationReference>().Single(item => item.Identification == "200").ReferencedSource.Item.Ref = "i888";
+                items.OfType<IfcRelAssociatesClassification>().First().RelatedObjects.Items.Add(new IfcProject { Ref = "i999" });
 
-                Call(form, "DataCleanUp");
-
-                Assert.Equal(fullName, Ws.ActiveDocument.FullName);
-                Assert.Equal(Document.IfcFileType.Preprocessed, Ws.ActiveDocument.FileType);
-                Assert.True(Enabled(form, "ToolsDataValidate"));
-
-                var types = new System.Collections.Generic.List<MessageLogType>();
-                Workspace.MessageLoggedEventHandler logged = (s, e) => types.Add(e.Type);
-                Ws.MessageLogged += logged;
+                var logged = new System.Collections.Generic.List<MessageLoggedEventArgs>();
+                Workspace.MessageLoggedEventHandler handler = (s, e) => logged.Add(e);
+                Ws.MessageLogged += handler;
                 try
                 {
+                    Call(form, "DataCleanUp");
+
+                    Assert.Equal(fullName, Ws.ActiveDocument.FullName);
+                    Assert.Equal(Document.IfcFileType.Preprocessed, Ws.ActiveDocument.FileType);
+                    Assert.True(Enabled(form, "ToolsDataValidate"));
+                    Assert.Equal(new[] { "Object types", "Space types", "Document types" }, Catalogues());
+                    var removed = string.Concat(logged.Single(item => item.Type == MessageLogType.Warning).Messages);
+                    Assert.Contains("'i888'", removed);
+                    Assert.Contains("'i999'", removed);
+
+                    logged.Clear();
                     ClickTool(form, "ToolsDataValidate");
                 }
                 finally
                 {
-                    Ws.MessageLogged -= logged;
+                    Ws.MessageLogged -= handler;
                 }
-                Assert.Equal(MessageLogType.Valid, Assert.Single(types));
+                Assert.Equal(MessageLogType.Valid, Assert.Single(logged).Type);
                 form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Answers every message box shown while action runs, as a click on the button of the
+        /// answer does; gives the boxes' captions.
+        /// </summary>
+        private static string[] Answering(DialogResult answer, Action action)
+        {
+            var captions = new System.Collections.Generic.List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        captions.Add(box.Text);
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions.ToArray();
+        }
+
+        /// <summary>
+        /// A changed document with a catalogue entry in the data pane (a type without a form layout
+        /// list): one close asks once, saves and exits.
+        /// </summary>
+        [Fact]
+        public void Close_WithACatalogueEntryShown_ExitsAfterThePrompt()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Ws.ActiveDocument.Project.Name = "Changed project";
+                var objectTypes = CcElements.UltraTree.Nodes[CcElements.UltraTree.Nodes.Count - 1].Nodes[0];
+                objectTypes.Expanded = true;
+                CcElements.UltraTree.ActiveNode = objectTypes.Nodes[0];
+                objectTypes.Nodes[0].Selected = true;
+                Application.DoEvents();
+                Assert.Equal("100 - Heating and air conditioning", objectTypes.Nodes[0].Text);
+
+                var boxes = Answering(DialogResult.Yes, form.Close);
+
+                Assert.Equal(new[] { CafmConnectEditor.FORM_MAIN_SAVE }, boxes);
+                Assert.True(form.IsDisposed);
+                Assert.DoesNotMatch(" (id|ref|href|path)=\"\"", File.ReadAllText(fullName));
             }
         }
 
@@ -239,13 +297,16 @@ namespace CafmConnect.Tests
             using (var form = StartWithDocument(out fullName))
             {
                 Ws.CloseDocument();
-                // As File New opens the chosen template and drops its temporary name.
+                // As File New opens the chosen template, fills a default header and drops its
+                // temporary name (here Start).
                 var document = form.UiOpenDocument(fullName, Document.IfcFileType.StandardEntity);
+                document.PopulateDefaultUosHeader();
                 document.FullName = string.Empty;
 
                 Ws.SaveDocument(System.IO.Path.Combine(m_Folder, "New.ifcxml"), new Workspace.SaveOptions());
 
                 Assert.True(Enabled(form, "ToolsDataValidate"));
+                Assert.DoesNotContain("Start", File.ReadAllText(System.IO.Path.Combine(m_Folder, "New.ifcxml")));
                 form.Close();
             }
         }

@@ -225,6 +225,8 @@ namespace lorvato.Ifc4.Tests
         {
             var document = CreateSample(FileName("a.ifcxml"), "i999");
             var siteId = document.IfcXmlDocument.Items.OfType<IfcSite>().Single().Id;
+            // the single reference in its wrapper
+            document.AddNew<IfcClassificationReference>().ReferencedSource = new IfcClassificationReferenceReferencedSource { Item = new IfcClassification { Ref = "i888" } };
             Ws.SaveDocument();
 
             Ws.CleanUpDocument();
@@ -233,6 +235,7 @@ namespace lorvato.Ifc4.Tests
             Assert.Equal(Document.IfcFileType.Preprocessed, cleaned.FileType);
             var related = cleaned.IfcXmlDocument.Items.OfType<IfcRelAggregates>().Single().RelatedObjects.Items;
             Assert.Equal(new[] { siteId }, related.Select(item => item.Ref));
+            Assert.Null(cleaned.IfcXmlDocument.Items.OfType<IfcClassificationReference>().Single().ReferencedSource);
         }
 
         [Fact]
