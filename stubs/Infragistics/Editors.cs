@@ -187,8 +187,20 @@ namespace Infragistics.Win.UltraWinEditors
                 bool changed = !Equals(m_Value, value);
                 m_Value = value;
                 ShowValue();
-                if (changed) ValueChanged?.Invoke(this, EventArgs.Empty);
+                if (changed) RaiseValueChanged();
             }
+        }
+
+        /// <summary>
+        /// A binding hears ValueChanged only while it is in DataBindings: Mono keeps a binding
+        /// subscribed after it is taken out, and it would go on writing to its old object.
+        /// </summary>
+        private void RaiseValueChanged()
+        {
+            if (ValueChanged == null) return;
+            foreach (EventHandler handler in ValueChanged.GetInvocationList())
+                if (!(handler.Target is Binding) || DataBindings.Cast<Binding>().Contains(handler.Target))
+                    handler(this, EventArgs.Empty);
         }
 
         private static object DataValueOf(object item)
@@ -222,7 +234,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (!Equals(value, m_Value))
             {
                 m_Value = value;
-                ValueChanged?.Invoke(this, EventArgs.Empty);
+                RaiseValueChanged();
             }
         }
 

@@ -410,6 +410,8 @@ namespace Infragistics.Win.UltraWinGrid
 
                 InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
                 ApplyLayout(band);
+                // The DataGridView makes the first cell current; no row is active until one is activated.
+                CurrentCell = null;
                 foreach (var row in DataRows) InitializeRow?.Invoke(this, new InitializeRowEventArgs(row));
                 if (EventManager.IsEnabled(GridEventIds.InitializeTemplateAddRow) && DisplayLayout.Override.AllowAddNew != AllowAddNew.No)
                     InitializeTemplateAddRow?.Invoke(this, new InitializeTemplateAddRowEventArgs());
@@ -443,6 +445,11 @@ namespace Infragistics.Win.UltraWinGrid
                 ordered[i].DisplayIndex = i;
             base.Columns.AddRange(ordered);
             RefitColumns();
+            // Mono sizes no rows by AutoSizeRowsMode itself, and it paints a cell's text inside the
+            // cell's borders, so a row just as high as its text loses the last line.
+            if (AutoSizeRowsMode == DataGridViewAutoSizeRowsMode.None) return;
+            AutoResizeRows();
+            foreach (DataGridViewRow row in base.Rows) row.Height += 4;
         }
 
         private bool m_FillColumns;
@@ -581,6 +588,24 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.RowIndex < 0) return;
             var row = new UltraGridRow(this, base.Rows[e.RowIndex]);
             DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(row, e.ColumnIndex >= 0 ? RowArea.DataArea : RowArea.RowSelectorArea));
+        }
+
+        /// <summary>
+        /// A cell shows its value as the column's editor does: a combo editor the text of its value list
+        /// item, a formatted text editor the text without its markup.
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            var column = ColumnsInOrder.FirstOrDefault(c => c.m_Column.Index == e.ColumnIndex);
+            var combo = column != null ? column.EditorComponent as UltraComboEditor : null;
+            var item = combo != null && combo.ValueList != null ? combo.ValueList.ValueListItems.Cast<ValueListItem>().FirstOrDefault(i => Equals(i.DataValue, e.Value)) : null;
+            if (item != null) { e.Value = item.DisplayText; e.FormattingApplied = true; }
+            if (column != null && column.EditorComponent is FormattedLinkLabel.UltraFormattedTextEditor && e.Value is string)
+            {
+                e.Value = UltraWinToolTip.UltraToolTipManager.StripMarkup((string)e.Value);
+                e.FormattingApplied = true;
+            }
         }
 
         protected override void OnCellClick(DataGridViewCellEventArgs e)

@@ -73,10 +73,16 @@ namespace CafmConnect.Tests
             }
         }
 
+        /// <summary>
+        /// Closes every open document, also one another test class left open behind the active one.
+        /// </summary>
         private static void CloseAll()
         {
-            while (Ws.ActiveDocument != null)
+            foreach (var document in Ws.Documents.ToList())
+            {
+                typeof(Workspace).GetProperty("ActiveDocument").SetValue(Ws, document);
                 Ws.CloseDocument();
+            }
         }
 
         private MainForm Start()
@@ -179,6 +185,81 @@ namespace CafmConnect.Tests
                 Assert.Equal(12.5, properties["NominalFlowRate"].GetValue(asset));
                 CloseAll();
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void CatalogueTypes_PickedForTwoSpacesAndADocument_StayWithEachObject()
+        {
+            using (var form = Start())
+            {
+                var grid = Grid(form);
+                var project = Ws.ActiveDocument.Project;
+                var storey = project.Sites.First().Buildings.Single().BuildingStoreys.Single();
+                var spaces = new[] { storey.Spaces.Single(), storey.Spaces.AddNewSpace() };
+                bool exists;
+                var documents = new[] { "manual.pdf", "plan.pdf" }.Select(name => project.DocumentContainer.AddNewDocumentInformation(name, null, spaces[0], out exists)).ToList();
+
+                Pick(Editor<UltraComboEditor>(Select(grid, spaces[0]), "IfcClassificationReference"), "2 - Meeting room");
+                // The second type is picked in the "..." drop-down tree.
+                var combo = Editor<UltraComboEditor>(Select(grid, spaces[1]), "IfcClassificationReference");
+                var button = (DropDownEditorButton)combo.ButtonsRight[0];
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(combo.Controls.Cast<Control>().Single(control => control.GetType().Name == "EditorButtonControl"), new object[] { EventArgs.Empty });
+                CcElements.AllCatalogue02Nodes.Single(node => ((IfcClassificationReference)node.CcObject).Name == "Corridor").Selected = true;
+                button.CloseUp();
+                Pick(Editor<UltraComboEditor>(Select(grid, documents[0]), "IfcClassificationReference"), "01 - Manual");
+                Select(grid, documents[1]);
+
+                // The storey's grid lists the spaces with their types.
+                Select(grid, storey);
+                var rows = Field<UltraGrid>(grid, "ugCc");
+                Assert.Equal(new[] { "2 - Meeting room", "3 - Corridor" }, rows.Rows.Select(row => row.Cells["IfcClassificationReference"].Text.Trim()));
+                // The type cell drops the tree down for its row; then a space is shown again.
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["IfcClassificationReference"].Index, 0) });
+                button.CloseUp();
+                Select(grid, spaces[1]);
+                Ws.SaveDocument();
+
+                project = Reopen();
+                var reopened = project.Sites.First().Buildings.Single().BuildingStoreys.Single().Spaces.ToList();
+                Assert.Equal("Meeting room", reopened[0].IfcClassificationReference.Name);
+                Assert.Equal("Corridor", reopened[1].IfcClassificationReference.Name);
+                Assert.Equal("Manual", project.DocumentContainer.First().IfcClassificationReference.Name);
+                Assert.Null(project.DocumentContainer.Last().IfcClassificationReference);
+                CloseAll();
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FileNew_OkWithNoProfilePicked_SaysSo_AndTakesThePickedOne()
+        {
+            using (var dialog = new CafmConnect.UIForms.FormFileNew())
+            {
+                dialog.Show();
+                Application.DoEvents();
+                // The profiles are looked for next to the running exe, which here is the test
+                // host; the list is filled as the dialog fills it from two profiles.
+                var table = new System.Data.DataTable();
+                table.Columns.Add("KEY");
+                table.Columns.Add("TEXT");
+                table.Rows.Add("A.ifcxml", "A.ifcxml<br/><b><font size='+1'>Profile A</font></b><br/>Author<br/>");
+                table.Rows.Add("B.ifcxml", "B.ifcxml<br/><b><font size='+1'>Profile B</font></b><br/>Author<br/>");
+                var list = Field<UltraGrid>(dialog, "ugBimProfile");
+                list.DataSource = table;
+                Application.DoEvents();
+                Assert.Equal(string.Join(System.Environment.NewLine, "A.ifcxml", "Profile A", "Author", ""), list.Rows[0].Cells["TEXT"].Text);
+
+                var ok = Field<Infragistics.Win.Misc.UltraButton>(dialog, "cmdOK");
+                ok.PerformClick();
+                Assert.Equal("Kein BIM Profil ausgewählt", Field<Infragistics.Win.Misc.UltraLabel>(dialog, "lblInfo").Text);
+                Assert.Null(dialog.SelectedBimTemplateFullName);
+
+                list.ActiveRow = list.Rows[1];
+                ok.PerformClick();
+                Assert.Equal("B.ifcxml", dialog.SelectedBimTemplateFullName);
             }
         }
 

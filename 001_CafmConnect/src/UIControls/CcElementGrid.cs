@@ -1535,8 +1535,9 @@ namespace CafmConnect.UIControls {
 
             if (m_SpaceOccupancyComboEditor != null) {
                 m_SpaceOccupancyComboEditor.Font = font;
-                // Clears the value left from the previous object before it is bound to the new
-                // one.
+                // Takes the editor off the previous object, then clears the value left from it
+                // before it is bound to the new one.
+                m_SpaceOccupancyComboEditor.DataBindings.Clear();
                 m_SpaceOccupancyComboEditor.Value = null;
                 m_SpaceOccupancyComboEditor.Width = width;
                 if (!point.IsEmpty) {
@@ -1614,6 +1615,7 @@ namespace CafmConnect.UIControls {
 
             if (m_DocumentTypeComboEditor != null) {
                 m_DocumentTypeComboEditor.Font = font;
+                m_DocumentTypeComboEditor.DataBindings.Clear();
                 m_DocumentTypeComboEditor.Value = null;
                 m_DocumentTypeComboEditor.Width = width;
                 if (!point.IsEmpty) {
