@@ -2,7 +2,7 @@ namespace lorvato.Ifc4 {
     using System.Xml.Serialization;
     using System;
 
-    // The element list of Items is written by /work/tools/gen_ifcxml.py: one element per concrete entity class.
+    // The element list of Items holds one element per concrete entity class.
 
     /// <summary>
     /// The root element of an ifcXML file: the header of the unit of serialization and all entities.

@@ -289,9 +289,17 @@ namespace Infragistics.Win.UltraWinDock
                     t.Item1.BringToFront();
                     t.Item1.Invalidate();
                 }
+                else if (!t.Item2.Closed)
+                {
+                    // Behind the selected tab a pane stays shown, off the area (see OnLayout).
+                    t.Item1.Dock = DockStyle.None;
+                    if (t.Item2.Control != null) { t.Item2.Control.Dock = DockStyle.Fill; t.Item2.Control.Visible = true; }
+                    t.Item1.Visible = true;
+                }
                 else
                     t.Item1.Visible = false;
             }
+            PerformLayout();
             if (open.Count > 1)
             {
                 int x = Padding.Left;
@@ -304,6 +312,19 @@ namespace Infragistics.Win.UltraWinDock
                 }
             }
             Invalidate();
+        }
+
+        /// <summary>
+        /// Panes behind the selected tab lie at (-10000, 0), where the designer code places them, at the size of the
+        /// selected pane, so what they lay out while behind comes out as it does in front.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            var front = Controls.OfType<DockableWindow>().FirstOrDefault(w => w.Dock == DockStyle.Fill);
+            if (front == null) return;
+            foreach (var window in Controls.OfType<DockableWindow>().Where(w => w.Dock == DockStyle.None))
+                window.Bounds = new Rectangle(-10000, 0, front.Width, front.Height);
         }
 
         protected override void OnPaint(PaintEventArgs e)

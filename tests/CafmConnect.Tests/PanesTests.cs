@@ -114,6 +114,41 @@ namespace CafmConnect.Tests
             }
         }
 
+        /// <summary>
+        /// A site selected in the tree while the Log stands in front of the data pane: the data
+        /// pane comes forward laid out as when it was in front, with the site's fields and help.
+        /// </summary>
+        [Fact]
+        public void DataPane_SelectedBehindTheLog_ShowsTheSitesFields()
+        {
+            Document document = CreateSavedDocument("Behind");
+            document.Project.Sites.AddNewSite();
+            Ws.SaveDocument();
+            using (var form = new MainForm(new[] { document.FullName }))
+            {
+                form.Show();
+                Application.DoEvents();
+                var main = (CcMain)typeof(MainForm).GetField("ccMain1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                main.ShowLogWindow();
+                Application.DoEvents();
+
+                var node = CcElements.UltraTree.GetNodeByKey(Ws.ActiveDocument.Project.Sites.Single().TempId.ToString("N"));
+                CcElements.UltraTree.ActiveNode = node;
+                node.Selected = true;
+                Application.DoEvents();
+
+                var grid = (CcElementGrid)main.Controls.Find("ccElementGrid1", true)[0];
+                var fields = (Control)typeof(CcElementGrid).GetField("ccDynamicUserControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                var name = fields.Controls.OfType<TextBox>().Single(control => control.DataBindings[0].BindingMemberInfo.BindingField == "Name");
+                var formArea = ((SplitContainer)grid.Controls.Find("splitContainer1", true)[0]).Panel1;
+                Assert.True(grid.Visible);
+                Assert.True(formArea.Height > fields.Top + name.Bottom, "the form area shows the site's fields");
+                Assert.Contains("IfcSite", grid.Controls.Find("ufteHelp", true)[0].Text);
+                CloseAll();
+                form.Close();
+            }
+        }
+
         [Fact]
         public void IfcSourcePane_ShowsTheActiveDocumentsFile()
         {

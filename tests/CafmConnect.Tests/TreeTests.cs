@@ -324,8 +324,14 @@ namespace CafmConnect.Tests
             Application.DoEvents();
             var bounds = linked.Bounds;
             Assert.Same(linked, Tree.GetNodeFromPoint(bounds.X + 2, bounds.Y + 2));
-            Call("utCc_MouseDoubleClick", Tree, new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 2, bounds.Y + 2, 0));
-            string opened = WaitForHostLog("plan.txt").Trim().Replace("browser: ", "");
+            // One double-click as the mouse gives it to the tree (down, up, double-click, up) opens it once.
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int message in new[] { 0x201, 0x202, 0x203, 0x202 })
+                wndProc.Invoke(Tree, new object[] { Message.Create(Tree.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)((bounds.Y + 2) << 16 | (bounds.X + 2))) });
+            Application.DoEvents();
+            WaitForHostLog("plan.txt");
+            Thread.Sleep(500);
+            string opened = File.ReadAllLines(m_HostLog).Single().Replace("browser: ", "");
             Assert.Equal("plan", File.ReadAllText(opened));
             Assert.NotEqual(plan, opened);
 
