@@ -185,7 +185,7 @@ namespace CafmConnect.Tests
 
                 Assert.Same(catalogue, CcElements.UltraTree.ActiveNode);
                 Assert.True(Field<CcElementGrid>(main, "ccElementGrid1").Visible);
-                Assert.False(box.Visible);
+                Assert.False(Field<Infragistics.Win.UltraWinDock.UltraDockManager>(main, "udmManager").PaneFromControl(Field<CcLog>(main, "ccLog1")).IsSelectedTab);
                 Close(form);
             }
         }

@@ -144,6 +144,9 @@ namespace CafmConnect.Tests
                 Assert.True(grid.Visible);
                 Assert.True(formArea.Height > fields.Top + name.Bottom, "the form area shows the site's fields");
                 Assert.Contains("IfcSite", grid.Controls.Find("ufteHelp", true)[0].Text);
+                main.ShowPropertiesWindow();
+                Application.DoEvents();
+                Assert.InRange(grid.Controls.Find("ufteHelp", true)[0].Width, 50, grid.Width);
                 CloseAll();
                 form.Close();
             }

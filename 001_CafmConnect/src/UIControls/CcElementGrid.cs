@@ -179,6 +179,9 @@ namespace CafmConnect.UIControls {
 
             // On resize the form area keeps its height and the grid takes the change.
             splitContainer1.FixedPanel = FixedPanel.Panel1;
+            // A pane docked beside this one (e.g. Properties) changes its width; the form then
+            // takes its share again, so the help area stays in view.
+            SizeChanged += (s, a) => { if (IsHelpVisible) SetHelpArea(true); };
 
             InitializeControl(null);
         }
