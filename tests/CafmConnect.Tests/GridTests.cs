@@ -211,9 +211,20 @@ namespace CafmConnect.Tests
                 Pick(Editor<UltraComboEditor>(Select(grid, documents[0]), "IfcClassificationReference"), "01 - Manual");
                 Select(grid, documents[1]);
 
+                // The Documents grid shows the documents' types; its type cell drops down the document
+                // types, and the one picked goes to that row's document.
+                Select(grid, project.DocumentContainer);
+                var rows = Field<UltraGrid>(grid, "ugCc");
+                Assert.Equal(new[] { "01 - Manual", "" }, rows.Rows.Select(row => row.Cells["IfcClassificationReference"].Text.Trim()));
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["IfcClassificationReference"].Index, 1) });
+                var documentType = (UltraComboEditor)rows.DisplayLayout.Bands.Single().Columns.Single(column => column.Key == "IfcClassificationReference").EditorComponent;
+                CcElements.AllCatalogue03Nodes.Single(node => ((IfcClassificationReference)node.CcObject).Name == "Drawing").Selected = true;
+                ((DropDownEditorButton)documentType.ButtonsRight[0]).CloseUp();
+                Assert.Equal("Drawing", documents[1].IfcClassificationReference.Name);
+
                 // The storey's grid lists the spaces with their types.
                 Select(grid, storey);
-                var rows = Field<UltraGrid>(grid, "ugCc");
                 Assert.Equal(new[] { "2 - Meeting room", "3 - Corridor" }, rows.Rows.Select(row => row.Cells["IfcClassificationReference"].Text.Trim()));
                 // The type cell drops the tree down for its row; then a space is shown again.
                 typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -227,7 +238,7 @@ namespace CafmConnect.Tests
                 Assert.Equal("Meeting room", reopened[0].IfcClassificationReference.Name);
                 Assert.Equal("Corridor", reopened[1].IfcClassificationReference.Name);
                 Assert.Equal("Manual", project.DocumentContainer.First().IfcClassificationReference.Name);
-                Assert.Null(project.DocumentContainer.Last().IfcClassificationReference);
+                Assert.Equal("Drawing", project.DocumentContainer.Last().IfcClassificationReference.Name);
                 CloseAll();
                 form.Close();
             }

@@ -2478,7 +2478,9 @@ namespace CafmConnect.UIControls {
                     ugColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
                     // Point(0, 0) is Point.Empty, so the shared editor keeps its current location.
                     // This editor is used only as the column's cell editor.
-                    UltraComboEditor uceo = GetSpaceOccupancyTypeControl(ugColumn.CellSizeResolved.Width, m_PropertyFont, new System.Drawing.Point(0, 0));
+                    UltraComboEditor uceo = GetGenericType() == typeof(IfcDocumentInformation)
+                        ? GetDocumentTypeControl(ugColumn.CellSizeResolved.Width, m_PropertyFont, new System.Drawing.Point(0, 0))
+                        : GetSpaceOccupancyTypeControl(ugColumn.CellSizeResolved.Width, m_PropertyFont, new System.Drawing.Point(0, 0));
                     // Kept hidden and parented to the grid; it only appears through the column's
                     // EditButton style.
                     uceo.Visible = false;
