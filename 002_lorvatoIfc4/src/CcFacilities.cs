@@ -83,7 +83,10 @@ namespace lorvato.Ifc4
         {
             var facility = (T)Activator.CreateInstance(typeof(T));
             if (ifcObjectDefinition is IfcSystem)
+            {
                 facility.IfcSystem = (IfcSystem)ifcObjectDefinition;
+                facility.IfcSystem.Parent = facility;
+            }
             else
                 facility.IfcObjectDefinition = ifcObjectDefinition;
             facility.Parent = this;

@@ -311,6 +311,17 @@ namespace CafmConnect.Tests
                 Application.DoEvents();
                 Assert.Same(project.Sites.ElementAt(1), ((CcElements.CcTreeNode)CcElements.UltraTree.ActiveNode).CcObject);
                 Assert.Equal("Site 2", Editor<TextBox>(Field<CcDynamicUserControl>(grid, "ccDynamicUserControl1").EditPanel.Controls, "Name").Text);
+
+                // An object-type row stands for its facility: the double-click selects the facility.
+                var objectType = project.Facilities.Single();
+                objectType.Number = "Pumps";
+                Select(grid, project.Facilities);
+                rows.ActiveRow = rows.Rows[0];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Application.DoEvents();
+                Assert.Same(objectType, ((CcElements.CcTreeNode)CcElements.UltraTree.ActiveNode).CcObject);
+                Assert.Equal("Pumps", Editor<TextBox>(Field<CcDynamicUserControl>(grid, "ccDynamicUserControl1").EditPanel.Controls, "Name").Text);
                 CloseAll();
                 form.Close();
             }
