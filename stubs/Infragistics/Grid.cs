@@ -618,6 +618,9 @@ namespace Infragistics.Win.UltraWinGrid
             var button = editor.ButtonsRight.OfType<DropDownEditorButton>().FirstOrDefault();
             if (button == null) return;
             var cell = new UltraGridCell(new UltraGridRow(this, base.Rows[e.RowIndex]), column);
+            // The editor edits the cell: a text box the click opened on the current cell is closed, or it
+            // would go on showing the old value after the editor has written the new one.
+            CancelEdit();
             editor.DropDownButton(button, cell, this, GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false));
         }
         #endregion

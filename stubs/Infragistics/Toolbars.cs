@@ -565,6 +565,13 @@ namespace Infragistics.Win.UltraWinToolbars
         void ISupportInitialize.BeginInit() { BeginUpdate(); }
         void ISupportInitialize.EndInit() { EndUpdate(); }
 
+        /// <summary>The drop-downs made for container tools go with the manager, with the controls they host.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var dropDown in m_ControlDropDowns.Values) dropDown.Dispose();
+            base.Dispose(disposing);
+        }
+
         internal void Register(UltraToolbarsDockArea area)
         {
             if (!m_DockAreas.Contains(area)) m_DockAreas.Add(area);
