@@ -64,15 +64,41 @@ namespace Infragistics.Win.UltraWinDock
         public bool IsActive { get { return IsInView && Control.ContainsFocus; } }
         public bool IsFlyoutPaneDisplayed { get { return false; } }
 
+        /// <summary>Whether the control that has the window's focus, or gets it back with the window, is in this pane.</summary>
+        internal bool HoldsFocus
+        {
+            get
+            {
+                Control active = Control?.FindForm();
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                    active = ((ContainerControl)active).ActiveControl;
+                return active != null && (active == Control || Control.Contains(active));
+            }
+        }
+
+        /// <summary>Brings the pane forward; not in front of another pane holding the focus, which Activate leaves first.</summary>
         public void Show()
         {
+            var front = m_Parent?.SelectedPane;
+            if (front != null && front != this && front.HoldsFocus) return;
             m_Closed = false;
             if (m_Parent != null) m_Parent.m_SelectedPane = this;
             Owner?.Relayout();
         }
 
+        /// <summary>
+        /// Takes the focus to the pane's docking area first, which lets the focused field validate; while the field
+        /// refuses its value, the panes and the focus stay where they are.
+        /// </summary>
         public void Activate()
         {
+            var area = Control?.Parent?.Parent;
+            if (area != null && !HoldsFocus)
+            {
+                var container = area.GetContainerControl();
+                container.ActiveControl = area;
+                if (container.ActiveControl != area) return;
+            }
             Show();
             if (Control != null) Control.Focus();
         }
@@ -236,7 +262,7 @@ namespace Infragistics.Win.UltraWinDock
         {
             base.OnMouseDown(e);
             var pane = Pane;
-            if (pane != null && pane.Control != null && e.Y < CaptionHeight) pane.Control.Focus();
+            if (pane != null && pane.Control != null && e.Y < CaptionHeight) pane.Activate();
         }
     }
 

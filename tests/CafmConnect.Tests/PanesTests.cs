@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CafmConnect.Properties;
 using CafmConnect.UIControls;
 using CafmConnect.UIForms;
+using Infragistics.Win.UltraWinDock;
 using lorvato.Ifc4;
 using Xunit;
 
@@ -150,6 +151,75 @@ namespace CafmConnect.Tests
                 CloseAll();
                 form.Close();
             }
+        }
+
+        /// <summary>
+        /// A building's field holding a value it refuses keeps the focus and the data pane in
+        /// front when the Log is asked for, with the field's message; once corrected, the Log
+        /// comes forward.
+        /// </summary>
+        [Fact]
+        public void LogPane_AskedForWhileAFieldRefusesItsValue_ComesOnceCorrected()
+        {
+            Document document = CreateSavedDocument("Refused");
+            document.Project.Sites.AddNewSite().Buildings.AddNewBuilding();
+            Ws.SaveDocument();
+            using (var form = new MainForm(new[] { document.FullName }))
+            {
+                form.Show();
+                Application.DoEvents();
+                var main = (CcMain)typeof(MainForm).GetField("ccMain1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var building = Ws.ActiveDocument.Project.Sites.Single().Buildings.Single();
+                var node = CcElements.UltraTree.GetNodeByKey(building.TempId.ToString("N"));
+                CcElements.UltraTree.ActiveNode = node;
+                node.Selected = true;
+                Application.DoEvents();
+                var grid = (CcElementGrid)main.Controls.Find("ccElementGrid1", true)[0];
+                var fields = (Control)typeof(CcElementGrid).GetField("ccDynamicUserControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                var storeys = fields.Controls.OfType<TextBox>().Single(control => control.DataBindings[0].BindingMemberInfo.BindingField == "NumberOfStoreys");
+                var log = ((UltraDockManager)typeof(CcMain).GetField("udmManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PaneFromControl(main.Controls.Find("ccLog1", true)[0]);
+                storeys.Focus();
+                storeys.Text = "three";
+
+                Assert.Equal(new[] { CafmConnectEditor.STD_ERROR }, Answering(main.ShowLogWindow));
+                // Where the window's focus goes back to once the box has closed.
+                Control active = form;
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                    active = ((ContainerControl)active).ActiveControl;
+                Assert.Same(storeys, active);
+                Assert.False(log.IsSelectedTab);
+
+                storeys.Text = "3";
+                Assert.Empty(Answering(main.ShowLogWindow));
+                Assert.True(log.IsSelectedTab);
+                Assert.Equal(3, building.NumberOfStoreys);
+                CloseAll();
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Answers every message box shown while action runs with OK, as a click on OK does, and
+        /// lets the messages posted meanwhile run; gives the boxes' captions.
+        /// </summary>
+        private static string[] Answering(Action action)
+        {
+            var captions = new System.Collections.Generic.List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        captions.Add(box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+                Application.DoEvents();
+            }
+            return captions.ToArray();
         }
 
         [Fact]
