@@ -243,9 +243,9 @@ namespace CafmConnect.Tests
 
         /// <summary>
         /// Answers every message box shown while action runs, as a click on the button of the
-        /// answer does; gives the boxes' captions.
+        /// answer does, and lets the messages posted meanwhile run; gives the boxes' captions.
         /// </summary>
-        private static string[] Answering(DialogResult answer, Action action)
+        internal static string[] Answering(DialogResult answer, Action action)
         {
             var captions = new System.Collections.Generic.List<string>();
             using (var timer = new Timer { Interval = 100 })
@@ -260,6 +260,7 @@ namespace CafmConnect.Tests
                 };
                 timer.Start();
                 action();
+                Application.DoEvents();
             }
             return captions.ToArray();
         }

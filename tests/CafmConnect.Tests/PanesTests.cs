@@ -181,7 +181,7 @@ namespace CafmConnect.Tests
                 storeys.Focus();
                 storeys.Text = "three";
 
-                Assert.Equal(new[] { CafmConnectEditor.STD_ERROR }, Answering(main.ShowLogWindow));
+                Assert.Equal(new[] { CafmConnectEditor.STD_ERROR }, MainFormTests.Answering(DialogResult.OK, main.ShowLogWindow));
                 // Where the window's focus goes back to once the box has closed.
                 Control active = form;
                 while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
@@ -190,36 +190,12 @@ namespace CafmConnect.Tests
                 Assert.False(log.IsSelectedTab);
 
                 storeys.Text = "3";
-                Assert.Empty(Answering(main.ShowLogWindow));
+                Assert.Empty(MainFormTests.Answering(DialogResult.OK, main.ShowLogWindow));
                 Assert.True(log.IsSelectedTab);
                 Assert.Equal(3, building.NumberOfStoreys);
                 CloseAll();
                 form.Close();
             }
-        }
-
-        /// <summary>
-        /// Answers every message box shown while action runs with OK, as a click on OK does, and
-        /// lets the messages posted meanwhile run; gives the boxes' captions.
-        /// </summary>
-        private static string[] Answering(Action action)
-        {
-            var captions = new System.Collections.Generic.List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        captions.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                action();
-                Application.DoEvents();
-            }
-            return captions.ToArray();
         }
 
         [Fact]
