@@ -109,7 +109,7 @@ namespace CafmConnect.Tests
         /// <summary>
         /// Selects the object as the structure tree does and returns the pane's editors.
         /// </summary>
-        private static Control.ControlCollection Select(CcElementGrid grid, BaseObject ccObject)
+        internal static Control.ControlCollection Select(CcElementGrid grid, BaseObject ccObject)
         {
             Ws.RaiseObjectSelected(null, new Workspace.ObjectSelectedEventArgs(ccObject));
             Application.DoEvents();
@@ -119,7 +119,7 @@ namespace CafmConnect.Tests
         /// <summary>
         /// The editor bound to the property; its value is written as the editor writes it.
         /// </summary>
-        private static T Editor<T>(Control.ControlCollection editors, string property) where T : Control =>
+        internal static T Editor<T>(Control.ControlCollection editors, string property) where T : Control =>
             editors.OfType<T>().Single(control => control.DataBindings.Count > 0 && control.DataBindings[0].BindingMemberInfo.BindingField == property);
 
         private static void Type(Control.ControlCollection editors, string property, string text)

@@ -170,13 +170,8 @@ namespace CafmConnect.Tests
                 Application.DoEvents();
                 var main = (CcMain)typeof(MainForm).GetField("ccMain1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 var building = Ws.ActiveDocument.Project.Sites.Single().Buildings.Single();
-                var node = CcElements.UltraTree.GetNodeByKey(building.TempId.ToString("N"));
-                CcElements.UltraTree.ActiveNode = node;
-                node.Selected = true;
-                Application.DoEvents();
                 var grid = (CcElementGrid)main.Controls.Find("ccElementGrid1", true)[0];
-                var fields = (Control)typeof(CcElementGrid).GetField("ccDynamicUserControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
-                var storeys = fields.Controls.OfType<TextBox>().Single(control => control.DataBindings[0].BindingMemberInfo.BindingField == "NumberOfStoreys");
+                var storeys = GridTests.Editor<TextBox>(GridTests.Select(grid, building), "NumberOfStoreys");
                 var log = ((UltraDockManager)typeof(CcMain).GetField("udmManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PaneFromControl(main.Controls.Find("ccLog1", true)[0]);
                 storeys.Focus();
                 storeys.Text = "three";
