@@ -650,7 +650,7 @@ namespace Infragistics.Win.UltraWinToolbars
             var area = TopArea;
             if (area == null) return;
             foreach (var tool in Tools) tool.SharedProps.m_Shown.Clear();
-            foreach (var owner in m_ControlDropDownOwners) owner.DropDown = null;
+            foreach (var owner in m_ControlDropDownOwners) owner.DropDown = new ToolStripDropDown();
             m_ControlDropDownOwners.Clear();
             area.SuspendLayout();
             var old = area.Controls.Cast<Control>().ToList();

@@ -193,6 +193,45 @@ namespace CafmConnect.Tests
             }
         }
 
+        /// <summary>
+        /// Once File ▸ Options has dropped down, a click on the Home tab still builds the ribbon
+        /// again: opening and closing a document enables and disables its Close, and Options drops
+        /// down the settings.
+        /// </summary>
+        [Fact]
+        public void Ribbon_AfterTheOptionsDropDown_FollowsTheDocumentsState()
+        {
+            Document document = CreateSavedDocument("Options");
+            CloseAll();
+            using (var form = new MainForm(new string[0]))
+            {
+                form.Show();
+                Application.DoEvents();
+                Func<ToolStrip, string, ToolStripItem> item = (strip, text) => strip.Items.Cast<ToolStripItem>().Single(shown => shown.Text == text);
+                Func<ToolStripMenuItem> showOptions = () =>
+                {
+                    var fileMenu = (ToolStripDropDownButton)((ToolStrip)form.Controls.Find("RibbonTabs", true)[0]).Items["ApplicationMenu"];
+                    fileMenu.ShowDropDown();
+                    var options = (ToolStripMenuItem)item(fileMenu.DropDown, CafmConnectEditor.APP_MENU_OPTIONS);
+                    options.ShowDropDown();
+                    Application.DoEvents();
+                    fileMenu.HideDropDown();
+                    return options;
+                };
+                showOptions();
+                item((ToolStrip)form.Controls.Find("RibbonTabs", true)[0], CafmConnectEditor.TLB_RIBBON_HOME).PerformClick();
+                Application.DoEvents();
+
+                form.UiOpenDocument(document.FullName);
+                var close = item((ToolStrip)form.Controls.Find("RibbonTabHomeGroupFile", true)[0], CafmConnectEditor.TLB_FILECLOSE);
+                Assert.True(close.Enabled);
+                CloseAll();
+                Assert.False(close.Enabled);
+                Assert.IsType<CcSettings>(((ToolStripControlHost)showOptions().DropDown.Items[0]).Control);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void IfcSourcePane_ShowsTheActiveDocumentsFile()
         {
