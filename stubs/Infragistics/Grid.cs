@@ -621,7 +621,19 @@ namespace Infragistics.Win.UltraWinGrid
             // The editor edits the cell: a text box the click opened on the current cell is closed, or it
             // would go on showing the old value after the editor has written the new one.
             CancelEdit();
+            button.AfterCloseUp -= OnCellButtonCloseUp;
+            button.AfterCloseUp += OnCellButtonCloseUp;
             editor.DropDownButton(button, cell, this, GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false));
+        }
+
+        /// <summary>
+        /// The editor writes its pick to the row's object through its binding, which the grid does not
+        /// hear: the cell it dropped down for is painted again, or it shows the old value until repainted.
+        /// </summary>
+        private void OnCellButtonCloseUp(object sender, EditorButtonEventArgs e)
+        {
+            var cell = e.Context as UltraGridCell;
+            if (cell != null && cell.Row.m_Row.DataGridView == this) InvalidateCell(cell.GridCell);
         }
         #endregion
 

@@ -138,6 +138,36 @@ namespace CafmConnect.Tests
             typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Clicks the type cell of the row as the mouse does: the cell becomes the current one and the
+        /// grid is painted so, then the click drops its editor's tree down.
+        /// </summary>
+        private static void ClickType(UltraGrid rows, int row)
+        {
+            rows.CurrentCell = rows["IfcClassificationReference", row];
+            rows.Update();
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["IfcClassificationReference"].Index, row) });
+        }
+
+        /// <summary>
+        /// The text the grid paints in the row's type cell when it paints what is due (null if it
+        /// paints nothing there; Mono raises CellPainting for cells outside the painted area too).
+        /// </summary>
+        private static string PaintedType(UltraGrid rows, int row)
+        {
+            string text = null;
+            DataGridViewCellPaintingEventHandler painting = (sender, e) =>
+            {
+                if (e.RowIndex == row && e.ColumnIndex == rows.Columns["IfcClassificationReference"].Index && e.ClipBounds.IntersectsWith(e.CellBounds))
+                    text = Convert.ToString(e.FormattedValue).Trim();
+            };
+            rows.CellPainting += painting;
+            rows.Update();
+            rows.CellPainting -= painting;
+            return text;
+        }
+
         [Fact]
         public void Fields_EditedInThePane_AreKeptAfterSaveAndReopen()
         {
@@ -216,27 +246,32 @@ namespace CafmConnect.Tests
                 Select(grid, project.DocumentContainer);
                 var rows = Field<UltraGrid>(grid, "ugCc");
                 Assert.Equal(new[] { "01 - Manual", "" }, rows.Rows.Select(row => row.Cells["IfcClassificationReference"].Text.Trim()));
-                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["IfcClassificationReference"].Index, 1) });
+                ClickType(rows, 1);
                 var documentType = (UltraComboEditor)rows.DisplayLayout.Bands.Single().Columns.Single(column => column.Key == "IfcClassificationReference").EditorComponent;
                 CcElements.AllCatalogue03Nodes.Single(node => ((IfcClassificationReference)node.CcObject).Name == "Drawing").Selected = true;
                 ((DropDownEditorButton)documentType.ButtonsRight[0]).CloseUp();
                 Assert.Equal("Drawing", documents[1].IfcClassificationReference.Name);
+                // The cell of the last row shows the pick as soon as the tree closes.
+                Assert.Equal("02 - Drawing", PaintedType(rows, 1));
 
                 // The storey's grid lists the spaces with their types.
                 Select(grid, storey);
                 Assert.Equal(new[] { "2 - Meeting room", "3 - Corridor" }, rows.Rows.Select(row => row.Cells["IfcClassificationReference"].Text.Trim()));
                 // The type cell drops the tree down for its row; then a space is shown again.
-                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["IfcClassificationReference"].Index, 0) });
+                ClickType(rows, 0);
                 button.CloseUp();
+                // The last row's type is changed in the tree, and its cell shows the new one at once.
+                ClickType(rows, 1);
+                CcElements.AllCatalogue02Nodes.Single(node => ((IfcClassificationReference)node.CcObject).Name == "Office").Selected = true;
+                button.CloseUp();
+                Assert.Equal("1 - Office", PaintedType(rows, 1));
                 Select(grid, spaces[1]);
                 Ws.SaveDocument();
 
                 project = Reopen();
                 var reopened = project.Sites.First().Buildings.Single().BuildingStoreys.Single().Spaces.ToList();
                 Assert.Equal("Meeting room", reopened[0].IfcClassificationReference.Name);
-                Assert.Equal("Corridor", reopened[1].IfcClassificationReference.Name);
+                Assert.Equal("Office", reopened[1].IfcClassificationReference.Name);
                 Assert.Equal("Manual", project.DocumentContainer.First().IfcClassificationReference.Name);
                 Assert.Equal("Drawing", project.DocumentContainer.Last().IfcClassificationReference.Name);
                 CloseAll();
