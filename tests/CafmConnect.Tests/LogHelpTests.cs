@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CafmConnect.Properties;
 using CafmConnect.UIControls;
@@ -37,17 +36,7 @@ namespace CafmConnect.Tests
             while (Ws.ActiveDocument != null)
                 Ws.CloseDocument();
             DropClosedWindows();
-
-            // The browser stand-in is found on the PATH, as the README's start command sets it.
-            var directory = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms")))
-                directory = directory.Parent;
-            string hostPrograms = System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms");
-            string path = System.Environment.GetEnvironmentVariable("PATH");
-            if (!path.StartsWith(hostPrograms))
-                System.Environment.SetEnvironmentVariable("PATH", hostPrograms + System.IO.Path.PathSeparator + path);
-            m_HostLog = System.IO.Path.Combine(m_Folder, "host.log");
-            System.Environment.SetEnvironmentVariable("CAFMCONNECT_HOSTLOG", m_HostLog);
+            m_HostLog = PanesTests.UseHostPrograms(m_Folder);
         }
 
         public void Dispose()
@@ -239,12 +228,7 @@ namespace CafmConnect.Tests
 
                 ToolItem(Field<CcHelp>(main, "ccHelp1"), CafmConnectEditor.DW_DYNAMICHELP_HELP).PerformClick();
 
-                string log = string.Empty;
-                for (int i = 0; i < 50 && !log.Contains("browser:"); i++)
-                {
-                    Thread.Sleep(100);
-                    log = File.Exists(m_HostLog) ? File.ReadAllText(m_HostLog) : string.Empty;
-                }
+                string log = PanesTests.WaitForHostLog(m_HostLog, "browser:");
                 Assert.Equal("browser: http://www.help-portal.example", log.Trim());
                 Close(form);
             }

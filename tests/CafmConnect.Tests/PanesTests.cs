@@ -33,17 +33,25 @@ namespace CafmConnect.Tests
             m_Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PanesTests_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(m_Folder);
             CloseAll();
+            m_HostLog = UseHostPrograms(m_Folder);
+        }
 
-            // The stand-ins are found on the PATH, as the README's start command sets it.
-            var directory = new DirectoryInfo(System.IO.Path.GetDirectoryName(new Uri(typeof(PanesTests).Assembly.CodeBase).LocalPath));
+        /// <summary>
+        /// The stand-ins (stubs/HostPrograms) are found on the PATH, as the README's start command sets
+        /// it, and log what they were asked to open to the returned file in the folder.
+        /// </summary>
+        internal static string UseHostPrograms(string folder)
+        {
+            var directory = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms")))
                 directory = directory.Parent;
             string hostPrograms = System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms");
             string path = System.Environment.GetEnvironmentVariable("PATH");
             if (!path.StartsWith(hostPrograms))
                 System.Environment.SetEnvironmentVariable("PATH", hostPrograms + System.IO.Path.PathSeparator + path);
-            m_HostLog = System.IO.Path.Combine(m_Folder, "host.log");
-            System.Environment.SetEnvironmentVariable("CAFMCONNECT_HOSTLOG", m_HostLog);
+            string hostLog = System.IO.Path.Combine(folder, "host.log");
+            System.Environment.SetEnvironmentVariable("CAFMCONNECT_HOSTLOG", hostLog);
+            return hostLog;
         }
 
         public void Dispose()
@@ -74,13 +82,13 @@ namespace CafmConnect.Tests
         /// <summary>
         /// The stand-ins run apart from the test, so their log is awaited for a while.
         /// </summary>
-        private string WaitForHostLog(string expected)
+        internal static string WaitForHostLog(string hostLog, string expected)
         {
             string text = string.Empty;
             for (int i = 0; i < 50 && !text.Contains(expected); i++)
             {
                 Thread.Sleep(100);
-                text = File.Exists(m_HostLog) ? File.ReadAllText(m_HostLog) : string.Empty;
+                text = File.Exists(hostLog) ? File.ReadAllText(hostLog) : string.Empty;
             }
             return text;
         }
@@ -349,7 +357,7 @@ namespace CafmConnect.Tests
             {
                 Assert.Equal(CafmConnect.Path.MyDocumentsCompanyProductVersionDocumentsDirectoryFullName, System.IO.Path.GetDirectoryName(reportName));
                 Assert.Contains("Reported", File.ReadAllText(reportName));
-                Assert.Contains("browser: " + reportName, WaitForHostLog(reportName));
+                Assert.Contains("browser: " + reportName, WaitForHostLog(m_HostLog, reportName));
             }
             finally
             {
@@ -364,7 +372,7 @@ namespace CafmConnect.Tests
 
             FileHelper.OpenExplorerDialog(document.FullName, true);
 
-            Assert.Contains("explorer: /e,/select," + document.FullName, WaitForHostLog(document.FullName));
+            Assert.Contains("explorer: /e,/select," + document.FullName, WaitForHostLog(m_HostLog, document.FullName));
         }
     }
 }

@@ -38,17 +38,7 @@ namespace CafmConnect.Tests
             Directory.CreateDirectory(m_Folder);
             while (Ws.ActiveDocument != null)
                 Ws.CloseDocument();
-            // The stand-in browser (stubs/HostPrograms) is found on the PATH, as the README's start
-            // command sets it, and logs what it was asked to open.
-            var directory = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms")))
-                directory = directory.Parent;
-            string hostPrograms = System.IO.Path.Combine(directory.FullName, "stubs", "HostPrograms");
-            string path = System.Environment.GetEnvironmentVariable("PATH");
-            if (!path.StartsWith(hostPrograms))
-                System.Environment.SetEnvironmentVariable("PATH", hostPrograms + System.IO.Path.PathSeparator + path);
-            m_HostLog = System.IO.Path.Combine(m_Folder, "host.log");
-            System.Environment.SetEnvironmentVariable("CAFMCONNECT_HOSTLOG", m_HostLog);
+            m_HostLog = PanesTests.UseHostPrograms(m_Folder);
             string fullName = System.IO.Path.Combine(m_Folder, "Start.ifcxml");
             File.Copy(Template, fullName);
             m_Form = new MainForm(new[] { fullName });
@@ -329,7 +319,7 @@ namespace CafmConnect.Tests
             foreach (int message in new[] { 0x201, 0x202, 0x203, 0x202 })
                 wndProc.Invoke(Tree, new object[] { Message.Create(Tree.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)((bounds.Y + 2) << 16 | (bounds.X + 2))) });
             Application.DoEvents();
-            WaitForHostLog("plan.txt");
+            PanesTests.WaitForHostLog(m_HostLog, "plan.txt");
             Thread.Sleep(500);
             string opened = File.ReadAllLines(m_HostLog).Single().Replace("browser: ", "");
             Assert.Equal("plan", File.ReadAllText(opened));
@@ -342,17 +332,6 @@ namespace CafmConnect.Tests
             Assert.Empty(site.Nodes);
             Assert.Equal(0, site.LeftImages.Count);
             Assert.Empty(Ws.ActiveDocument.Project.DocumentContainer);
-        }
-
-        private string WaitForHostLog(string expected)
-        {
-            string text = string.Empty;
-            for (int i = 0; i < 50 && !text.Contains(expected); i++)
-            {
-                Thread.Sleep(100);
-                text = File.Exists(m_HostLog) ? File.ReadAllText(m_HostLog) : string.Empty;
-            }
-            return text;
         }
     }
 }
