@@ -165,8 +165,8 @@ namespace CafmConnect
                 extension = fileInfo.Name;
             }
             Icon icon;
-            // The cache is only read here. Icons from SHGetFileInfo are never added, so each miss
-            // calls the shell again.
+            // The cache is read here first. Icons from SHGetFileInfo are added under the same key,
+            // so only a miss calls the shell.
             if (IconHelper.TryGetIconFromFileExtension(extension, shellIconSize, out icon))
             {
                 return icon;
@@ -177,6 +177,7 @@ namespace CafmConnect
             {
                 SHGetFileInfo(fullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), (uint)shellIconSize);
                 icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
+                AddIconFromFileExtension(extension, icon, shellIconSize);
             }
             catch
             {
