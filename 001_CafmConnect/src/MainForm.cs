@@ -1050,7 +1050,7 @@ namespace CafmConnect
         /// <summary>
         /// Gives false only when the user cancels the save prompt. After Yes or No, the active
         /// document is closed, so callers can replace it. Choosing Yes saves first, and a failed
-        /// save does not stop the close.
+        /// or cancelled save gives false and keeps the document open.
         /// </summary>
         bool ChangeDocumentAllowed()
         {
@@ -1065,6 +1065,8 @@ namespace CafmConnect
                     else if (result == System.Windows.Forms.DialogResult.Yes)
                     {
                         FileSave();
+                        if (Workspace.CurrentWorkspace.ActiveDocument != null && Workspace.CurrentWorkspace.ActiveDocument.IsDirty)
+                            return false;
                     }
                 }
                 // The close happens even for a clean document. Every caller that gets true
