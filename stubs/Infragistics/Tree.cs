@@ -245,8 +245,7 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         /// <summary>
-        /// Moves this node next to the given node. Given this node itself, Next and Previous move it one place
-        /// down or up among its siblings.
+        /// Moves this node next to the given node: before it for Previous, after it for Next.
         /// </summary>
         public void Reposition(UltraTreeNode node, NodePosition position)
         {
@@ -254,18 +253,8 @@ namespace Infragistics.Win.UltraWinTree
             if (collection == null) return;
             bool selected = Selected;
             int index = collection.IndexOf(node);
-            if (node == this)
-            {
-                if (position == NodePosition.Next) index++;
-                else if (position == NodePosition.Previous) index--;
-                else if (position == NodePosition.First) index = 0;
-                else index = collection.Count - 1;
-            }
-            else
-            {
-                if (m_Collection == collection && collection.IndexOf(this) < index) index--;
-                if (position == NodePosition.Next) index++;
-            }
+            if (m_Collection == collection && collection.IndexOf(this) < index) index--;
+            if (position == NodePosition.Next) index++;
             collection.Insert(index, this);
             if (selected) Selected = true;
         }

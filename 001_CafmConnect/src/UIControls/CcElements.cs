@@ -1439,7 +1439,7 @@ namespace CafmConnect.UIControls
 			{
 				if (activeNode.HasSibling(NodePosition.Next) && ccFacility.Reposition(objectPosition))
 				{
-					activeNode.Reposition(activeNode, NodePosition.Next);
+					activeNode.Reposition(activeNode.GetSibling(NodePosition.Next), NodePosition.Next);
 					SetNodeActive(activeNode);
 					Workspace.CurrentWorkspace.RaiseDocumentModified(this, new Workspace.DocumentModifiedEventArgs(Workspace.CurrentWorkspace.ActiveDocument));
 				}
@@ -1448,7 +1448,7 @@ namespace CafmConnect.UIControls
 			{
 				if (activeNode.HasSibling(NodePosition.Previous) && ccFacility.Reposition(objectPosition))
 				{
-					activeNode.Reposition(activeNode, NodePosition.Previous);
+					activeNode.Reposition(activeNode.GetSibling(NodePosition.Previous), NodePosition.Previous);
 					SetNodeActive(activeNode);
 					Workspace.CurrentWorkspace.RaiseDocumentModified(this, new Workspace.DocumentModifiedEventArgs(Workspace.CurrentWorkspace.ActiveDocument));
 				}
@@ -2121,7 +2121,7 @@ namespace CafmConnect.UIControls
 						item.IfcObjectDefinition.HasDocumentInformations(out ifcDocumentInformation);
 						ifcDocumentInformationCheckedForRemove.AddRange(ifcDocumentInformation);
 
-						foreach (var process in ccFacility.Processes)
+						foreach (var process in item.Processes)
 						{
 							foreach (var task in process.IfcTaskItems)
 							{
