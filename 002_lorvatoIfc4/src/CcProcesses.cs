@@ -65,6 +65,7 @@ namespace lorvato.Ifc4
                                 process.IfcEventItems.Add(ifcEvent);
                                 break;
                         }
+                        break;
                     }
                 }
             }
