@@ -92,7 +92,7 @@ namespace lorvato.Ifc4 {
         [XmlTextAttribute(DataType="string")]    [CustomDisplayNameAttribute("CLASS_IFCBOOLEANWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
         public string InvariantStringValue {
             get {
-                return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                return Value ? "true" : "false";
             }
             set {
                 bool v;
