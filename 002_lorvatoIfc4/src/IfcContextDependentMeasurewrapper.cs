@@ -98,7 +98,7 @@ namespace lorvato.Ifc4 {
             set {
                 double v;
                 if (((((m_InvariantStringValue != value) 
-                            && double.TryParse(value, NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out v)) 
+                            && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out v)) 
                             && true) 
                             && true)) {
                     this.RaisePropertyChanging("InvariantStringValue");
