@@ -54,6 +54,8 @@ namespace lorvato.Ifc4
 
                 this.RaisePropertyChanging( "AddressLinesAsText" );
 
+                m_Text = value;
+
                 if( !string.IsNullOrEmpty( value ) )
                 {                    
                     foreach( string line in value.Split( new char[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries ) )
