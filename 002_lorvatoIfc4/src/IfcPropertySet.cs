@@ -39,6 +39,10 @@ namespace lorvato.Ifc4
                     }
                     else
                     {
+                        if (!(ifcPropertyTmp is T))
+                        {
+                            continue;
+                        }
                         ifcProperty = ifcPropertyTmp;
                     }
                     yield return (T)ifcProperty;
