@@ -227,9 +227,9 @@ namespace lorvato.Ifc4 {
             }
             set {
                 double parsed;
-                // NumberStyles.Number accepts a sign, thousands separators and a decimal point but
-                // no exponent, so "1e-3" fails to parse.
-                var parseRes = double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsed);
+                // NumberStyles.Number accepts a sign, thousands separators and a decimal point;
+                // AllowExponent adds exponent notation such as "1e-3".
+                var parseRes = double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed);
 
                 // Text that fails to parse is silently ignored, and Value and the stored text keep
                 // their previous contents.
