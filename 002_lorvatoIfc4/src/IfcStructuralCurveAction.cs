@@ -40,8 +40,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ProjectedOrTrue");
                     this.m_ProjectedOrTrueField = value;
                     this.RaisePropertyChanged("ProjectedOrTrue");
-                    m_ProjectedOrTrueFieldSpecified = true;
                 }
+                m_ProjectedOrTrueFieldSpecified = true;
             }
         }
         
@@ -81,8 +81,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    m_PredefinedTypeFieldSpecified = true;
                 }
+                m_PredefinedTypeFieldSpecified = true;
             }
         }
         
