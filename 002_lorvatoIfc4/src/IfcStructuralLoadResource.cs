@@ -90,7 +90,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
