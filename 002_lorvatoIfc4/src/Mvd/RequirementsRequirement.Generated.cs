@@ -25,8 +25,8 @@ namespace lorvato.Ifc4.Mvd
 		private RequirementsRequirementRequirement m_RequirementField;
 		private applicability m_ApplicabilityField;
 		/// <summary>
-		/// Tells the serializer whether the applicability attribute is present. It is set only by
-		/// an Applicability change or explicitly.
+		/// Tells the serializer whether the applicability attribute is present. It is set by any
+		/// Applicability assignment or explicitly.
 		/// </summary>
 		private bool m_ApplicabilityFieldSpecified;
 		private string m_ValueField;
@@ -52,9 +52,9 @@ namespace lorvato.Ifc4.Mvd
 		public applicability Applicability
 		{
 		    get{return this.m_ApplicabilityField;}
-		    // Setting Applicability to its current value does not mark it specified. The first
-		    // assignment of the default enum value is therefore not written.
-		    set { if ( this.m_ApplicabilityField != value ) { RaisePropertyChanging("applicability"); this.m_ApplicabilityField = value; RaisePropertyChanged("applicability"); this.m_ApplicabilityFieldSpecified = true; } }
+		    // Any assignment marks Applicability specified, including the default enum value,
+		    // so it is always written once set.
+		    set { if ( this.m_ApplicabilityField != value ) { RaisePropertyChanging("applicability"); this.m_ApplicabilityField = value; RaisePropertyChanged("applicability"); } this.m_ApplicabilityFieldSpecified = true; }
 		}
 		/// <summary>
 		/// The &lt;name&gt;Specified flag read by XmlSerializer for applicability. It is excluded
