@@ -53,8 +53,8 @@ namespace lorvato.Ifc4.Mvd
 		{
 		    get{return this.m_OperatorField;}
 		    // Operator is written only once it has been marked specified. Assigning the enum's
-		    // current value does not set that mark.
-		    set { if ( this.m_OperatorField != value ) { RaisePropertyChanging("operator"); this.m_OperatorField = value; RaisePropertyChanged("operator"); this.m_OperatorFieldSpecified = true; } }
+		    // current value also sets that mark.
+		    set { if ( this.m_OperatorField != value ) { RaisePropertyChanging("operator"); this.m_OperatorField = value; RaisePropertyChanged("operator"); } this.m_OperatorFieldSpecified = true; }
 		}
 		/// <summary>
 		/// The &lt;name&gt;Specified flag for operator. It is not serialized itself and is hidden
