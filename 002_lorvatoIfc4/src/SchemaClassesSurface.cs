@@ -804,7 +804,7 @@ namespace lorvato.Ifc4 {
             set {
                 double InvariantValue;
                 if ((this.m_InvariantStringValueField != value)) {
-                    if (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out InvariantValue)) {
+                    if (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out InvariantValue)) {
                         this.RaisePropertyChanging("InvariantStringValue");
                         this.m_InvariantStringValueField = value;
                         this.RaisePropertyChanged("InvariantStringValue");
