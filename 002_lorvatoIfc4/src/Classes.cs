@@ -92,7 +92,7 @@ namespace lorvato.Ifc4
             set {
                 double parsed;
                 if (((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -375,7 +375,7 @@ namespace lorvato.Ifc4
             set {
                 double parsed;
                 if (((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");

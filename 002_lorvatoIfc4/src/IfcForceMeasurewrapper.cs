@@ -123,7 +123,7 @@ namespace lorvato.Ifc4
 				if(this.m_InvariantStringValue!=value)
 				{
 					double val;
-					var parseResult = Double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out val);
+					var parseResult = Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val);
 					if(parseResult)
 					{
 						this.RaisePropertyChanging("InvariantStringValue");

@@ -110,7 +110,7 @@ namespace lorvato.Ifc4
 				if(this.m_InvariantStringValue != value) 
 				{
 					double asConvertedValue;
-					if( Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out asConvertedValue ) ) {
+					if( Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out asConvertedValue ) ) {
 						RaisePropertyChanging("InvariantStringValue");
 						this.m_InvariantStringValue = value;
 						RaisePropertyChanged("InvariantStringValue");

@@ -189,7 +189,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -288,7 +288,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -387,7 +387,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -486,7 +486,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -585,7 +585,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -684,7 +684,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -783,7 +783,7 @@ namespace lorvato.Ifc4
             }
             set {
                 if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");

@@ -93,7 +93,7 @@ namespace lorvato.Ifc4 {
             set {
                 if (m_InvariantStringValue != value) {
                     double temp;
-                    if (double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out temp)) {
+                    if (double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out temp)) {
                         RaisePropertyChanging("InvariantStringValue");
                         m_InvariantStringValue = value;
                         RaisePropertyChanged("InvariantStringValue");
