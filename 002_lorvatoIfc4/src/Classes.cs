@@ -91,7 +91,7 @@ namespace lorvato.Ifc4
             }
             set {
                 double parsed;
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -374,7 +374,7 @@ namespace lorvato.Ifc4
             }
             set {
                 double parsed;
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

@@ -124,7 +124,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -248,7 +248,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -372,7 +372,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -499,7 +499,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -623,7 +623,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -747,7 +747,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -873,7 +873,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -1000,7 +1000,7 @@ namespace lorvato.Ifc4
 			set
 			{
 				double doubleOut;
-				if (m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
+				if (InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out doubleOut))
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;

@@ -96,7 +96,7 @@ namespace lorvato.Ifc4 {
             }
             set {
                 double v;
-                if (((((m_InvariantStringValue != value) 
+                if (((((InvariantStringValue != value) 
                             && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out v)) 
                             && true) 
                             && true)) {

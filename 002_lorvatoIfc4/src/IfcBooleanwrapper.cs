@@ -96,7 +96,7 @@ namespace lorvato.Ifc4 {
             }
             set {
                 bool v;
-                if (((((m_InvariantStringValue != value) 
+                if (((((InvariantStringValue != value) 
                             && bool.TryParse(value, out v)) 
                             && true) 
                             && true)) {

@@ -99,7 +99,7 @@ namespace lorvato.Ifc4 {
             }
             set {
                 double tempValue;
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tempValue))) {
 							this.RaisePropertyChanging("InvariantStringValue");
 							this.m_InvariantStringValue = value;

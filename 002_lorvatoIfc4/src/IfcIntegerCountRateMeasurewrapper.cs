@@ -104,7 +104,7 @@ namespace lorvato.Ifc4
             }
             set {
                 long tempValue;
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && long.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tempValue))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

@@ -84,7 +84,7 @@ namespace lorvato.Ifc4 {
 				return Value.GetXmlEnumAttributeValue();
 			}
 			set{
-				if ( this.m_InvariantStringValue != value ) {
+				if ( this.InvariantStringValue != value ) {
 					bool val;
 					if(bool.TryParse(value, out val)) {
 						RaisePropertyChanging( "InvariantStringValue");

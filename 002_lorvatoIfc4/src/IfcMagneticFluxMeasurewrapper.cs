@@ -84,7 +84,7 @@ namespace lorvato.Ifc4 {
 				return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			}
 			set{
-				if ( this.m_InvariantStringValue != value ) {
+				if ( this.InvariantStringValue != value ) {
 					double val;
 					if(double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val)) {
 						RaisePropertyChanging( "InvariantStringValue");

@@ -107,7 +107,7 @@ namespace lorvato.Ifc4
 			}
 		    set 
 			{
-				if(this.m_InvariantStringValue != value) 
+				if(this.InvariantStringValue != value) 
 				{
 					double asConvertedValue;
 					if( Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out asConvertedValue ) ) {

@@ -93,7 +93,7 @@ namespace lorvato.Ifc4
             set
             {
                 double convertedValue = 0;
-                if (m_InvariantStringValue != value && System.Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out convertedValue))
+                if (InvariantStringValue != value && System.Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out convertedValue))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     m_InvariantStringValue = value;

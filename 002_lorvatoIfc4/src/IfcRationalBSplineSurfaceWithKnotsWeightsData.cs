@@ -233,7 +233,7 @@ namespace lorvato.Ifc4 {
 
                 // Text that fails to parse is silently ignored, and Value and the stored text keep
                 // their previous contents.
-                if (this.m_InvariantStringValue != value && parseRes) {
+                if (this.InvariantStringValue != value && parseRes) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");

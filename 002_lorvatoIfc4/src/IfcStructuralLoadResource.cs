@@ -89,7 +89,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -188,7 +188,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -287,7 +287,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -386,7 +386,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -485,7 +485,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -584,7 +584,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -683,7 +683,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -782,7 +782,7 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
+                if (((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

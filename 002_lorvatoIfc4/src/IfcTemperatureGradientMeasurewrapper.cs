@@ -112,7 +112,7 @@ namespace lorvato.Ifc4
             }
             set
             {
-                if (((this.m_InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var tempPrim)))
+                if (((this.InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var tempPrim)))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

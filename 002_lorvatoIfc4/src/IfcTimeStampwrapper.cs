@@ -101,7 +101,7 @@ namespace lorvato.Ifc4 {
 
             set {
                 long val;
-                if ((this.m_InvariantStringValue != value) 
+                if ((this.InvariantStringValue != value) 
                             && (long.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out val) == true)) {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;                       

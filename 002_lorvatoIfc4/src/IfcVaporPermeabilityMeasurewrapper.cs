@@ -106,7 +106,7 @@ namespace lorvato.Ifc4 {
 
             set {
                 double val;
-                if ((this.m_InvariantStringValue != value) 
+                if ((this.InvariantStringValue != value) 
                             && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val) == true)) {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;                       

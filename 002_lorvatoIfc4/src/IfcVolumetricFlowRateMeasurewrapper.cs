@@ -91,7 +91,7 @@ namespace lorvato.Ifc4 {
                 return Value.ToString(CultureInfo.InvariantCulture);
             }
             set {
-                if (m_InvariantStringValue != value) {
+                if (InvariantStringValue != value) {
                     double temp;
                     if (double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out temp)) {
                         RaisePropertyChanging("InvariantStringValue");
