@@ -76,8 +76,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ConcentrationExponent");
                     this.m_ConcentrationExponentField = value;
                     this.RaisePropertyChanged("ConcentrationExponent");
-                    this.m_ConcentrationExponentFieldSpecified = true;
                 }
+                this.m_ConcentrationExponentFieldSpecified = true;
             }
         }
         
@@ -110,8 +110,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("SpreadAngle");
                     this.m_SpreadAngleField = value;
                     this.RaisePropertyChanged("SpreadAngle");
-                    this.m_SpreadAngleFieldSpecified = true;
                 }
+                this.m_SpreadAngleFieldSpecified = true;
             }
         }
         
@@ -144,8 +144,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("BeamWidthAngle");
                     this.m_BeamWidthAngleField = value;
                     this.RaisePropertyChanged("BeamWidthAngle");
-                    this.m_BeamWidthAngleFieldSpecified = true;
                 }
+                this.m_BeamWidthAngleFieldSpecified = true;
             }
         }
         

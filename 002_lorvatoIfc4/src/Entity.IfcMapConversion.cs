@@ -54,8 +54,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Eastings");
                     this.m_EastingsField = value;
                     this.RaisePropertyChanged("Eastings");
-                    this.m_EastingsFieldSpecified = true;
                 }
+                this.m_EastingsFieldSpecified = true;
             }
         }
         
@@ -85,8 +85,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Northings");
                     this.m_NorthingsField = value;
                     this.RaisePropertyChanged("Northings");
-                    this.m_NorthingsFieldSpecified = true;
                 }
+                this.m_NorthingsFieldSpecified = true;
             }
         }
         
@@ -116,8 +116,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("OrthogonalHeight");
                     this.m_OrthogonalHeightField = value;
                     this.RaisePropertyChanged("OrthogonalHeight");
-                    this.m_OrthogonalHeightFieldSpecified = true;
                 }
+                this.m_OrthogonalHeightFieldSpecified = true;
             }
         }
         
@@ -150,8 +150,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("XAxisAbscissa");
                     this.m_XAxisAbscissaField = value;
                     this.RaisePropertyChanged("XAxisAbscissa");
-                    this.m_XAxisAbscissaFieldSpecified = true;
                 }
+                this.m_XAxisAbscissaFieldSpecified = true;
             }
         }
         
@@ -184,8 +184,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("XAxisOrdinate");
                     this.m_XAxisOrdinateField = value;
                     this.RaisePropertyChanged("XAxisOrdinate");
-                    this.m_XAxisOrdinateFieldSpecified = true;
                 }
+                this.m_XAxisOrdinateFieldSpecified = true;
             }
         }
         
@@ -218,8 +218,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Scale");
                     this.m_ScaleField = value;
                     this.RaisePropertyChanged("Scale");
-                    this.m_ScaleFieldSpecified = true;
                 }
+                this.m_ScaleFieldSpecified = true;
             }
         }
         

@@ -66,8 +66,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LayerSetDirection");
                     this.m_LayerSetDirectionField = value;
                     this.RaisePropertyChanged("LayerSetDirection");
-                    this.m_LayerSetDirectionFieldSpecified = true;
                 }
+                this.m_LayerSetDirectionFieldSpecified = true;
             }
         }
         
@@ -100,8 +100,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("DirectionSense");
                     this.m_DirectionSenseField = value;
                     this.RaisePropertyChanged("DirectionSense");
-                    this.m_DirectionSenseFieldSpecified = true;
                 }
+                this.m_DirectionSenseFieldSpecified = true;
             }
         }
         
@@ -134,8 +134,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("OffsetFromReferenceLine");
                     this.m_OffsetFromReferenceLineField = value;
                     this.RaisePropertyChanged("OffsetFromReferenceLine");
-                    this.m_OffsetFromReferenceLineFieldSpecified = true;
                 }
+                this.m_OffsetFromReferenceLineFieldSpecified = true;
             }
         }
         
@@ -165,8 +165,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ReferenceExtent");
                     this.m_ReferenceExtentField = value;
                     this.RaisePropertyChanged("ReferenceExtent");
-                    this.m_ReferenceExtentFieldSpecified = true;
                 }
+                this.m_ReferenceExtentFieldSpecified = true;
             }
         }
         

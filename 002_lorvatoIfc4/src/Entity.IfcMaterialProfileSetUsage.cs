@@ -63,8 +63,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("CardinalPoint");
                     this.m_CardinalPointField = value;
                     this.RaisePropertyChanged("CardinalPoint");
-                    this.m_CardinalPointFieldSpecified = true;
                 }
+                this.m_CardinalPointFieldSpecified = true;
             }
         }
         
@@ -97,8 +97,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ReferenceExtent");
                     this.m_ReferenceExtentField = value;
                     this.RaisePropertyChanged("ReferenceExtent");
-                    this.m_ReferenceExtentFieldSpecified = true;
                 }
+                this.m_ReferenceExtentFieldSpecified = true;
             }
         }
         

@@ -54,8 +54,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("CardinalEndPoint");
                     this.m_CardinalEndPointField = value;
                     this.RaisePropertyChanged("CardinalEndPoint");
-                    this.m_CardinalEndPointFieldSpecified = true;
                 }
+                this.m_CardinalEndPointFieldSpecified = true;
             }
         }
         

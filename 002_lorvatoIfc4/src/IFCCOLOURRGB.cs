@@ -33,8 +33,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Red");
                     m_RedField = value;
                     RaisePropertyChanged("Red");
-                    m_RedFieldSpecified = true;
                 }
+                m_RedFieldSpecified = true;
             }
         }
 
@@ -66,8 +66,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Green");
                     m_GreenField = value;
                     RaisePropertyChanged("Green");
-                    m_GreenFieldSpecified = true;
                 }
+                m_GreenFieldSpecified = true;
             }
         }
 
@@ -99,8 +99,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Blue");
                     m_BlueField = value;
                     RaisePropertyChanged("Blue");
-                    m_BlueFieldSpecified = true;
                 }
+                m_BlueFieldSpecified = true;
             }
         }
 

@@ -45,8 +45,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ModelorDraughting");
                     m_ModelorDraughtingField = value;
                     RaisePropertyChanged("ModelorDraughting");
-                    m_ModelorDraughtingFieldSpecified = true;
                 }
+                m_ModelorDraughtingFieldSpecified = true;
             }
         }
 

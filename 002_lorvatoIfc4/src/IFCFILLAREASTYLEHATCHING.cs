@@ -96,8 +96,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("HatchLineAngle");
                     m_HatchLineAngleField = value;
                     RaisePropertyChanged("HatchLineAngle");
-                    m_HatchLineAngleFieldSpecified = true;
                 }
+                m_HatchLineAngleFieldSpecified = true;
             }
         }
 

@@ -46,8 +46,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Magnitude");
                     m_MagnitudeField = value;
                     RaisePropertyChanged("Magnitude");
-                    m_MagnitudeFieldSpecified = true;
                 }
+                m_MagnitudeFieldSpecified = true;
             }
         }
 

@@ -36,8 +36,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("PredefinedType");
                         this.m_PredefinedTypeField = value;
 						this.RaisePropertyChanged("PredefinedType");
-						m_PredefinedTypeFieldSpecified = true;
                     }
+                    m_PredefinedTypeFieldSpecified = true;
                 }
             }
 
@@ -88,8 +88,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("PredefinedType");
                         this.m_PredefinedTypeField = value;
 						this.RaisePropertyChanged("PredefinedType");
-						m_PredefinedTypeFieldSpecified = true;
                     }
+                    m_PredefinedTypeFieldSpecified = true;
                 }
             }
 
@@ -140,8 +140,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("PredefinedType");
                         this.m_PredefinedTypeField = value;
 						this.RaisePropertyChanged("PredefinedType");
-						m_PredefinedTypeFieldSpecified = true;
                     }
+                    m_PredefinedTypeFieldSpecified = true;
                 }
             }
 
@@ -218,8 +218,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("Depth");
                         this.m_DepthField = value;
 						this.RaisePropertyChanged("Depth");
-						m_DepthFieldSpecified = true;
                     }
+                    m_DepthFieldSpecified = true;
                 }
             }
 
@@ -259,8 +259,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("FlangeWidth");
                         this.m_FlangeWidthField = value;
 						this.RaisePropertyChanged("FlangeWidth");
-						m_FlangeWidthFieldSpecified = true;
                     }
+                    m_FlangeWidthFieldSpecified = true;
                 }
             }
 
@@ -300,8 +300,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("WebThickness");
                         this.m_WebThicknessField = value;
 						this.RaisePropertyChanged("WebThickness");
-						m_WebThicknessFieldSpecified = true;
                     }
+                    m_WebThicknessFieldSpecified = true;
                 }
             }
 
@@ -341,8 +341,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("FlangeThickness");
                         this.m_FlangeThicknessField = value;
 						this.RaisePropertyChanged("FlangeThickness");
-						m_FlangeThicknessFieldSpecified = true;
                     }
+                    m_FlangeThicknessFieldSpecified = true;
                 }
             }
 
@@ -382,8 +382,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("FilletRadius");
                         this.m_FilletRadiusField = value;
 						this.RaisePropertyChanged("FilletRadius");
-						m_FilletRadiusFieldSpecified = true;
                     }
+                    m_FilletRadiusFieldSpecified = true;
                 }
             }
 
@@ -423,8 +423,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("FlangeEdgeRadius");
                         this.m_FlangeEdgeRadiusField = value;
 						this.RaisePropertyChanged("FlangeEdgeRadius");
-						m_FlangeEdgeRadiusFieldSpecified = true;
                     }
+                    m_FlangeEdgeRadiusFieldSpecified = true;
                 }
             }
 
@@ -464,8 +464,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("WebEdgeRadius");
                         this.m_WebEdgeRadiusField = value;
 						this.RaisePropertyChanged("WebEdgeRadius");
-						m_WebEdgeRadiusFieldSpecified = true;
                     }
+                    m_WebEdgeRadiusFieldSpecified = true;
                 }
             }
 
@@ -505,8 +505,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("WebSlope");
                         this.m_WebSlopeField = value;
 						this.RaisePropertyChanged("WebSlope");
-						m_WebSlopeFieldSpecified = true;
                     }
+                    m_WebSlopeFieldSpecified = true;
                 }
             }
 
@@ -546,8 +546,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("FlangeSlope");
                         this.m_FlangeSlopeField = value;
 						this.RaisePropertyChanged("FlangeSlope");
-						m_FlangeSlopeFieldSpecified = true;
                     }
+                    m_FlangeSlopeFieldSpecified = true;
                 }
             }
 
@@ -598,8 +598,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("PredefinedType");
                         this.m_PredefinedTypeField = value;
 						this.RaisePropertyChanged("PredefinedType");
-						m_PredefinedTypeFieldSpecified = true;
                     }
+                    m_PredefinedTypeFieldSpecified = true;
                 }
             }
 
@@ -650,8 +650,8 @@ namespace lorvato.Ifc4
 						this.RaisePropertyChanging("PredefinedType");
                         this.m_PredefinedTypeField = value;
 						this.RaisePropertyChanged("PredefinedType");
-						m_PredefinedTypeFieldSpecified = true;
                     }
+                    m_PredefinedTypeFieldSpecified = true;
                 }
             }
 

@@ -145,8 +145,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("IsHeading");
                     this.m_IsHeadingField = value;
                     this.RaisePropertyChanged("IsHeading");
-                    this.m_IsHeadingFieldSpecified = true;
                 }
+                this.m_IsHeadingFieldSpecified = true;
             }
         }
         

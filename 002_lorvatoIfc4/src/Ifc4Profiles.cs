@@ -228,8 +228,8 @@ public class IfcTrimmedCurve : IfcBoundedCurve {
 				this.RaisePropertyChanging("SenseAgreement");
 				this.m_SenseAgreementField = value;
 				this.RaisePropertyChanged("SenseAgreement");
-				this.m_SenseAgreementFieldSpecified = true;
 			}
+			this.m_SenseAgreementFieldSpecified = true;
         }
     }
     
@@ -259,8 +259,8 @@ public class IfcTrimmedCurve : IfcBoundedCurve {
 				this.RaisePropertyChanging("MasterRepresentation");
 				this.m_MasterRepresentationField = value;
 				this.RaisePropertyChanged("MasterRepresentation");
-				this.m_MasterRepresentationFieldSpecified = true;
 			}
+			this.m_MasterRepresentationFieldSpecified = true;
         }
     }
     
@@ -581,8 +581,8 @@ public class IfcConnectionPointEccentricity : IfcConnectionPointGeometry {
 				this.RaisePropertyChanging("EccentricityInX");
 				this.m_EccentricityInXField = value;
 				this.RaisePropertyChanged("EccentricityInX");
-				this.m_EccentricityInXFieldSpecified = true;
 			}
+			this.m_EccentricityInXFieldSpecified = true;
         }
     }
     
@@ -612,8 +612,8 @@ public class IfcConnectionPointEccentricity : IfcConnectionPointGeometry {
 				this.RaisePropertyChanging("EccentricityInY");
 				this.m_EccentricityInYField = value;
 				this.RaisePropertyChanged("EccentricityInY");
-				this.m_EccentricityInYFieldSpecified = true;
 			}
+			this.m_EccentricityInYFieldSpecified = true;
         }
     }
     
@@ -643,8 +643,8 @@ public class IfcConnectionPointEccentricity : IfcConnectionPointGeometry {
 				this.RaisePropertyChanging("EccentricityInZ");
 				this.m_EccentricityInZField = value;
 				this.RaisePropertyChanged("EccentricityInZ");
-				this.m_EccentricityInZFieldSpecified = true;
 			}
+			this.m_EccentricityInZFieldSpecified = true;
         }
     }
     

@@ -29,8 +29,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Role");
                     this.m_RoleField = value;
                     this.RaisePropertyChanged("Role");
-                    this.m_RoleFieldSpecified = true;
                 }
+                this.m_RoleFieldSpecified = true;
             }
         }
         

@@ -24,8 +24,8 @@ public class IfcActuatorType : IfcDistributionControlElementType {
                     RaisePropertyChanging("PredefinedType");
                     m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                    m_PredefinedTypeFieldSpecified = true;
                 }
+                m_PredefinedTypeFieldSpecified = true;
             }
         }
         [System.ComponentModel.Browsable(false)]

@@ -31,8 +31,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Purpose");
 			        this.m_PurposeField = value;
                     this.RaisePropertyChanged("Purpose");
-                    this._PurposeSpecified = true;
                 }
+                this._PurposeSpecified = true;
 			}
 		}
         

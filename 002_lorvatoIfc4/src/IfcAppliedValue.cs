@@ -183,8 +183,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ArithmeticOperator");
 			        this.m_ArithmeticOperatorField = value;
                     this.RaisePropertyChanged("ArithmeticOperator");
-                    this._ArithmeticOperatorSpecified = true;
                 }
+                this._ArithmeticOperatorSpecified = true;
 			}
 		}
         

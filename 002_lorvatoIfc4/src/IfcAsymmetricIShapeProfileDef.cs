@@ -81,8 +81,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("BottomFlangeWidth");
                     this.m_BottomFlangeWidthField = value;
                     RaisePropertyChanged("BottomFlangeWidth");
-                    this.m_BottomFlangeWidthFieldSpecified = true;
                 }
+                this.m_BottomFlangeWidthFieldSpecified = true;
             }
         }
         
@@ -120,8 +120,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("OverallDepth");
                     this.m_OverallDepthField = value;
                     RaisePropertyChanged("OverallDepth");
-                    this.m_OverallDepthFieldSpecified = true;
                 }
+                this.m_OverallDepthFieldSpecified = true;
             }
         }
         
@@ -159,8 +159,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("WebThickness");
                     this.m_WebThicknessField = value;
                     RaisePropertyChanged("WebThickness");
-                    this.m_WebThicknessFieldSpecified = true;
                 }
+                this.m_WebThicknessFieldSpecified = true;
             }
         }
         
@@ -198,8 +198,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("BottomFlangeThickness");
                     this.m_BottomFlangeThicknessField = value;
                     RaisePropertyChanged("BottomFlangeThickness");
-                    this.m_BottomFlangeThicknessFieldSpecified = true;
                 }
+                this.m_BottomFlangeThicknessFieldSpecified = true;
             }
         }
         
@@ -237,8 +237,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("BottomFlangeFilletRadius");
                     this.m_BottomFlangeFilletRadiusField = value;
                     RaisePropertyChanged("BottomFlangeFilletRadius");
-                    this.m_BottomFlangeFilletRadiusFieldSpecified = true;
                 }
+                this.m_BottomFlangeFilletRadiusFieldSpecified = true;
             }
         }
         
@@ -276,8 +276,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("TopFlangeWidth");
                     this.m_TopFlangeWidthField = value;
                     RaisePropertyChanged("TopFlangeWidth");
-                    this.m_TopFlangeWidthFieldSpecified = true;
                 }
+                this.m_TopFlangeWidthFieldSpecified = true;
             }
         }
         
@@ -315,8 +315,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("TopFlangeThickness");
                     this.m_TopFlangeThicknessField = value;
                     RaisePropertyChanged("TopFlangeThickness");
-                    this.m_TopFlangeThicknessFieldSpecified = true;
                 }
+                this.m_TopFlangeThicknessFieldSpecified = true;
             }
         }
         
@@ -354,8 +354,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("TopFlangeFilletRadius");
                     this.m_TopFlangeFilletRadiusField = value;
                     RaisePropertyChanged("TopFlangeFilletRadius");
-                    this.m_TopFlangeFilletRadiusFieldSpecified = true;
                 }
+                this.m_TopFlangeFilletRadiusFieldSpecified = true;
             }
         }
         
@@ -393,8 +393,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("BottomFlangeEdgeRadius");
                     this.m_BottomFlangeEdgeRadiusField = value;
                     RaisePropertyChanged("BottomFlangeEdgeRadius");
-                    this.m_BottomFlangeEdgeRadiusFieldSpecified = true;
                 }
+                this.m_BottomFlangeEdgeRadiusFieldSpecified = true;
             }
         }
         
@@ -432,8 +432,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("BottomFlangeSlope");
                     this.m_BottomFlangeSlopeField = value;
                     RaisePropertyChanged("BottomFlangeSlope");
-                    this.m_BottomFlangeSlopeFieldSpecified = true;
                 }
+                this.m_BottomFlangeSlopeFieldSpecified = true;
             }
         }
         
@@ -471,8 +471,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("TopFlangeEdgeRadius");
                     this.m_TopFlangeEdgeRadiusField = value;
                     RaisePropertyChanged("TopFlangeEdgeRadius");
-                    this.m_TopFlangeEdgeRadiusFieldSpecified = true;
                 }
+                this.m_TopFlangeEdgeRadiusFieldSpecified = true;
             }
         }
         
@@ -510,8 +510,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("TopFlangeSlope");
                     this.m_TopFlangeSlopeField = value;
                     RaisePropertyChanged("TopFlangeSlope");
-                    this.m_TopFlangeSlopeFieldSpecified = true;
                 }
+                this.m_TopFlangeSlopeFieldSpecified = true;
             }
         }
         

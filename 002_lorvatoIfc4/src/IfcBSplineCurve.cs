@@ -69,8 +69,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("Degree");
 					this.m_DegreeField = value;
 					this.RaisePropertyChanged("Degree");
-					this.m_DegreeFieldSpecified = true;
 				}
+				this.m_DegreeFieldSpecified = true;
 			}
 		}
 
@@ -108,8 +108,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("CurveForm");
 					this.m_CurveFormField = value;
 					this.RaisePropertyChanged("CurveForm");
-					this.m_CurveFormFieldSpecified = true;
 				}
+				this.m_CurveFormFieldSpecified = true;
 			}
 		}
 
@@ -147,8 +147,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("ClosedCurve");
 					this.m_ClosedCurveField = value;
 					this.RaisePropertyChanged("ClosedCurve");
-					this.m_ClosedCurveFieldSpecified = true;
 				}
+				this.m_ClosedCurveFieldSpecified = true;
 			}
 		}
 
@@ -186,8 +186,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SelfIntersect");
 					this.m_SelfIntersectField = value;
 					this.RaisePropertyChanged("SelfIntersect");
-					this.m_SelfIntersectFieldSpecified = true;
 				}
+				this.m_SelfIntersectFieldSpecified = true;
 			}
 		}
 

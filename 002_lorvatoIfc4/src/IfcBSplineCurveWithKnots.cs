@@ -82,8 +82,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("KnotSpec");
 					this.m_KnotSpecField = value;
 					this.RaisePropertyChanged("KnotSpec");
-					this.m_KnotSpecFieldSpecified = true;
 				}
+				this.m_KnotSpecFieldSpecified = true;
 			}
 		}
 

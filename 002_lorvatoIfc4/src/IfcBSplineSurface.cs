@@ -74,8 +74,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("UDegree");
 					this.m_UDegreeField = value;
 					this.RaisePropertyChanged("UDegree");
-					this.m_UDegreeFieldSpecified = true;
 				}
+				this.m_UDegreeFieldSpecified = true;
 			}
 		}
 
@@ -113,8 +113,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("VDegree");
 					this.m_VDegreeField = value;
 					this.RaisePropertyChanged("VDegree");
-					this.m_VDegreeFieldSpecified = true;
 				}
+				this.m_VDegreeFieldSpecified = true;
 			}
 		}
 
@@ -152,8 +152,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SurfaceForm");
 					this.m_SurfaceFormField = value;
 					this.RaisePropertyChanged("SurfaceForm");
-					this.m_SurfaceFormFieldSpecified = true;
 				}
+				this.m_SurfaceFormFieldSpecified = true;
 			}
 		}
 
@@ -191,8 +191,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("UClosed");
 					this.m_UClosedField = value;
 					this.RaisePropertyChanged("UClosed");
-					this.m_UClosedFieldSpecified = true;
 				}
+				this.m_UClosedFieldSpecified = true;
 			}
 		}
 
@@ -230,8 +230,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("VClosed");
 					this.m_VClosedField = value;
 					this.RaisePropertyChanged("VClosed");
-					this.m_VClosedFieldSpecified = true;
 				}
+				this.m_VClosedFieldSpecified = true;
 			}
 		}
 
@@ -269,8 +269,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SelfIntersect");
 					this.m_SelfIntersectField = value;
 					this.RaisePropertyChanged("SelfIntersect");
-					this.m_SelfIntersectFieldSpecified = true;
 				}
+				this.m_SelfIntersectFieldSpecified = true;
 			}
 		}
 

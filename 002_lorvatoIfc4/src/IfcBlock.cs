@@ -38,9 +38,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("XLength");
                     this.m_XLengthField = value;
                     this.RaisePropertyChanged("XLength");
-
-                    this.m_XLengthFieldSpecified = true;
                 }
+                this.m_XLengthFieldSpecified = true;
             }
         }
         
@@ -70,9 +69,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("YLength");
                     this.m_YLengthField = value;
                     this.RaisePropertyChanged("YLength");
-
-                    this.m_YLengthFieldSpecified = true;
                 }
+                this.m_YLengthFieldSpecified = true;
             }
         }
         
@@ -102,9 +100,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ZLength");
                     this.m_ZLengthField = value;
                     this.RaisePropertyChanged("ZLength");
-
-                    this.m_ZLengthFieldSpecified = true;
                 }
+                this.m_ZLengthFieldSpecified = true;
             }
         }
         

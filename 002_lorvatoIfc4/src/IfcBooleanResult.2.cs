@@ -60,8 +60,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("U1");
                         this.m_U1Field = value;
                         this.RaisePropertyChanged("U1");
-                        this.m_U1FieldSpecified = true;
                     }
+                    this.m_U1FieldSpecified = true;
                 }
             }
         
@@ -91,8 +91,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("V1");
                         this.m_V1Field = value;
                         this.RaisePropertyChanged("V1");
-                        this.m_V1FieldSpecified = true;
                     }
+                    this.m_V1FieldSpecified = true;
                 }
             }
         
@@ -122,8 +122,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("U2");
                         this.m_U2Field = value;
                         this.RaisePropertyChanged("U2");
-                        this.m_U2FieldSpecified = true;
                     }
+                    this.m_U2FieldSpecified = true;
                 }
             }
         
@@ -153,8 +153,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("V2");
                         this.m_V2Field = value;
                         this.RaisePropertyChanged("V2");
-                        this.m_V2FieldSpecified = true;
                     }
+                    this.m_V2FieldSpecified = true;
                 }
             }
         
@@ -184,8 +184,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("Usense");
                         this.m_UsenseField = value;
                         this.RaisePropertyChanged("Usense");
-                        this.m_UsenseFieldSpecified = true;
                     }
+                    this.m_UsenseFieldSpecified = true;
                 }
             }
         
@@ -215,8 +215,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("Vsense");
                         this.m_VsenseField = value;
                         this.RaisePropertyChanged("Vsense");
-                        this.m_VsenseFieldSpecified = true;
                     }
+                    this.m_VsenseFieldSpecified = true;
                 }
             }
         
@@ -281,8 +281,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("TotalCrossSectionArea");
                         this.m_TotalCrossSectionAreaField = value;
                         this.RaisePropertyChanged("TotalCrossSectionArea");
-                        this.m_TotalCrossSectionAreaFieldSpecified = true;
                     }
+                    this.m_TotalCrossSectionAreaFieldSpecified = true;
                 }
             }
         
@@ -327,8 +327,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("BarSurface");
                         this.m_BarSurfaceField = value;
                         this.RaisePropertyChanged("BarSurface");
-                        this.m_BarSurfaceFieldSpecified = true;
                     }
+                    this.m_BarSurfaceFieldSpecified = true;
                 }
             }
         
@@ -358,8 +358,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("EffectiveDepth");
                         this.m_EffectiveDepthField = value;
                         this.RaisePropertyChanged("EffectiveDepth");
-                        this.m_EffectiveDepthFieldSpecified = true;
                     }
+                    this.m_EffectiveDepthFieldSpecified = true;
                 }
             }
         
@@ -389,8 +389,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("NominalBarDiameter");
                         this.m_NominalBarDiameterField = value;
                         this.RaisePropertyChanged("NominalBarDiameter");
-                        this.m_NominalBarDiameterFieldSpecified = true;
                     }
+                    this.m_NominalBarDiameterFieldSpecified = true;
                 }
             }
         
@@ -420,8 +420,8 @@ namespace lorvato.Ifc4 {
                         this.RaisePropertyChanging("BarCount");
                         this.m_BarCountField = value;
                         this.RaisePropertyChanged("BarCount");
-                        this.m_BarCountFieldSpecified = true;
                     }
+                    this.m_BarCountFieldSpecified = true;
                 }
             }
         
@@ -660,8 +660,8 @@ namespace lorvato.Ifc4 {
                             this.RaisePropertyChanging("LongitudinalStartPosition");
                             this.m_LongitudinalStartPositionField = value;
                             this.RaisePropertyChanged("LongitudinalStartPosition");
-                            this.m_LongitudinalStartPositionFieldSpecified = true;
                         }
+                        this.m_LongitudinalStartPositionFieldSpecified = true;
                     }
                 }
             
@@ -691,8 +691,8 @@ namespace lorvato.Ifc4 {
                             this.RaisePropertyChanging("LongitudinalEndPosition");
                             this.m_LongitudinalEndPositionField = value;
                             this.RaisePropertyChanged("LongitudinalEndPosition");
-                            this.m_LongitudinalEndPositionFieldSpecified = true;
                         }
+                        this.m_LongitudinalEndPositionFieldSpecified = true;
                     }
                 }
             
@@ -722,8 +722,8 @@ namespace lorvato.Ifc4 {
                             this.RaisePropertyChanging("TransversePosition");
                             this.m_TransversePositionField = value;
                             this.RaisePropertyChanged("TransversePosition");
-                            this.m_TransversePositionFieldSpecified = true;
                         }
+                        this.m_TransversePositionFieldSpecified = true;
                     }
                 }
             
@@ -753,8 +753,8 @@ namespace lorvato.Ifc4 {
                             this.RaisePropertyChanging("ReinforcementRole");
                             this.m_ReinforcementRoleField = value;
                             this.RaisePropertyChanged("ReinforcementRole");
-                            this.m_ReinforcementRoleFieldSpecified = true;
                         }
+                        this.m_ReinforcementRoleFieldSpecified = true;
                     }
                 }
             

@@ -63,9 +63,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Operator");
                     this.m_OperatorField = value;
                     this.RaisePropertyChanged("Operator");
-
-                    this.m_OperatorFieldSpecified = true;
                 }
+                this.m_OperatorFieldSpecified = true;
             }
         }
         

@@ -60,8 +60,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("XDim");
                     this.m_XDimField = value;
                     this.RaisePropertyChanged("XDim");
-                    this.m_XDimFieldSpecified = true;
                 }
+                this.m_XDimFieldSpecified = true;
             }
         }
 
@@ -99,8 +99,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("YDim");
                     this.m_YDimField = value;
                     this.RaisePropertyChanged("YDim");
-                    this.m_YDimFieldSpecified = true;
                 }
+                this.m_YDimFieldSpecified = true;
             }
         }
 
@@ -138,8 +138,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ZDim");
                     this.m_ZDimField = value;
                     this.RaisePropertyChanged("ZDim");
-                    this.m_ZDimFieldSpecified = true;
                 }
+                this.m_ZDimFieldSpecified = true;
             }
         }
 

@@ -77,8 +77,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ElevationOfRefHeight");
                     this.m_ElevationOfRefHeightField = value;
                     RaisePropertyChanged("ElevationOfRefHeight");
-                    this.m_ElevationOfRefHeightFieldSpecified = true;
                 }
+                this.m_ElevationOfRefHeightFieldSpecified = true;
             }
         }
 
@@ -116,8 +116,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ElevationOfTerrain");
                     this.m_ElevationOfTerrainField = value;
                     RaisePropertyChanged("ElevationOfTerrain");
-                    this.m_ElevationOfTerrainFieldSpecified = true;
                 }
+                this.m_ElevationOfTerrainFieldSpecified = true;
             }
         }
 

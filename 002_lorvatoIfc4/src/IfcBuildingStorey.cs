@@ -71,8 +71,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Elevation");
                     this.m_ElevationField = value;
                     RaisePropertyChanged("Elevation");
-                    this.m_ElevationFieldSpecified = true;
                 }
+                this.m_ElevationFieldSpecified = true;
             }
         }
 

@@ -62,8 +62,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Depth");
 					this.m_DepthField = value;
 					RaisePropertyChanged("Depth");
-					this.m_DepthFieldSpecified = true;
 				}
+				this.m_DepthFieldSpecified = true;
 			}
 		}
 
@@ -103,8 +103,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Width");
 					this.m_WidthField = value;
 					RaisePropertyChanged("Width");
-					this.m_WidthFieldSpecified = true;
 				}
+				this.m_WidthFieldSpecified = true;
 			}
 		}
 
@@ -144,8 +144,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("WallThickness");
 					this.m_WallThicknessField = value;
 					RaisePropertyChanged("WallThickness");
-					this.m_WallThicknessFieldSpecified = true;
 				}
+				this.m_WallThicknessFieldSpecified = true;
 			}
 		}
 
@@ -185,8 +185,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Girth");
 					this.m_GirthField = value;
 					RaisePropertyChanged("Girth");
-					this.m_GirthFieldSpecified = true;
 				}
+				this.m_GirthFieldSpecified = true;
 			}
 		}
 
@@ -226,8 +226,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("InternalFilletRadius");
 					this.m_InternalFilletRadiusField = value;
 					RaisePropertyChanged("InternalFilletRadius");
-					this.m_InternalFilletRadiusFieldSpecified = true;
 				}
+				this.m_InternalFilletRadiusFieldSpecified = true;
 			}
 		}
 

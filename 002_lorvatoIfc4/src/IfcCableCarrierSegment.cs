@@ -50,8 +50,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					RaisePropertyChanged("PredefinedType");
-					this.m_PredefinedTypeFieldSpecified = true;
 				}
+				this.m_PredefinedTypeFieldSpecified = true;
 			}
 		}
 

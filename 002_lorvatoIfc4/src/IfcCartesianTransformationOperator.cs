@@ -79,8 +79,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Scale");
                     this.m_ScaleField = value;
                     this.RaisePropertyChanged("Scale");
-                    this.m_ScaleFieldSpecified = true;
                 }
+                this.m_ScaleFieldSpecified = true;
             }
         }
         

@@ -24,8 +24,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Scale2");
                     this.m_Scale2Field = value;
                     this.RaisePropertyChanged("Scale2");
-                    this.m_Scale2FieldSpecified = true;
                 }
+                this.m_Scale2FieldSpecified = true;
             }
         }
         

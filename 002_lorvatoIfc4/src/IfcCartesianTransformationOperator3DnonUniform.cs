@@ -28,8 +28,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Scale2");
                     this.m_Scale2Field = value;
                     this.RaisePropertyChanged("Scale2");
-                    this.m_Scale2FieldSpecified = true;
                 }
+                this.m_Scale2FieldSpecified = true;
             }
         }
         
@@ -59,8 +59,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Scale3");
                     this.m_Scale3Field = value;
                     this.RaisePropertyChanged("Scale3");
-                    this.m_Scale3FieldSpecified = true;
                 }
+                this.m_Scale3FieldSpecified = true;
             }
         }
         

@@ -24,8 +24,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Thickness");
                     this.m_ThicknessField = value;
                     this.RaisePropertyChanged("Thickness");
-                    this.m_ThicknessFieldSpecified = true;
                 }
+                this.m_ThicknessFieldSpecified = true;
             }
         }
         

@@ -24,8 +24,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Radius");
                     this.m_RadiusField = value;
                     this.RaisePropertyChanged("Radius");
-                    this.m_RadiusFieldSpecified = true;
                 }
+                this.m_RadiusFieldSpecified = true;
             }
         }
         

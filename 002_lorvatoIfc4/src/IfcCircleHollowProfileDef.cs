@@ -24,8 +24,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("WallThickness");
                     this.m_WallThicknessField = value;
                     this.RaisePropertyChanged("WallThickness");
-                    this.m_WallThicknessFieldSpecified = true;
                 }
+                this.m_WallThicknessFieldSpecified = true;
             }
         }
         

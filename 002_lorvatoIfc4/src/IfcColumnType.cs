@@ -28,8 +28,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

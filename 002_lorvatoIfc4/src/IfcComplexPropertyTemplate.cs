@@ -66,8 +66,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TemplateType");
                     this.m_TemplateTypeField = value;
                     this.RaisePropertyChanged("TemplateType");
-                    this.m_TemplateTypeFieldSpecified = true;
                 }
+                this.m_TemplateTypeFieldSpecified = true;
             }
         }
         

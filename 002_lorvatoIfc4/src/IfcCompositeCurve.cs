@@ -60,8 +60,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("SelfIntersect");
 					this.m_SelfIntersectField = value;
 					RaisePropertyChanged("SelfIntersect");
-					this.m_SelfIntersectFieldSpecified = true;
                 }
+                this.m_SelfIntersectFieldSpecified = true;
             }
         }
         

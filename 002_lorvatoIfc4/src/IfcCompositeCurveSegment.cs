@@ -63,8 +63,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Transition");
 					this.m_TransitionField = value;
 					RaisePropertyChanged("Transition");
-					this.m_TransitionFieldSpecified = true;
                 }
+                this.m_TransitionFieldSpecified = true;
             }
         }
         
@@ -102,8 +102,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("SameSense");
 					this.m_SameSenseField = value;
 					RaisePropertyChanged("SameSense");
-					this.m_SameSenseFieldSpecified = true;
                 }
+                this.m_SameSenseFieldSpecified = true;
             }
         }
         

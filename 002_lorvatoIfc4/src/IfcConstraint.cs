@@ -111,8 +111,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ConstraintGrade");
                     this.m_ConstraintGradeField = value;
                     RaisePropertyChanged("ConstraintGrade");
-                    this.m_ConstraintGradeFieldSpecified = true;
                 }
+                this.m_ConstraintGradeFieldSpecified = true;
             }
         }
         

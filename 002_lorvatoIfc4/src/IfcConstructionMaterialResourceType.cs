@@ -31,8 +31,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.predefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.predefinedTypeFieldSpecified = true;
                 }
+                this.predefinedTypeFieldSpecified = true;
             }
         }
         

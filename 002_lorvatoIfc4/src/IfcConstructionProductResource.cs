@@ -29,8 +29,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.predefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.predefinedTypeFieldSpecified = true;
                 }
+                this.predefinedTypeFieldSpecified = true;
             }
         }
         

@@ -28,8 +28,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ConversionOffset");
                     this.m_ConversionOffsetField = value;
                     this.RaisePropertyChanged("ConversionOffset");
-                    this.m_ConversionOffsetFieldSpecified = true;
                 }
+                this.m_ConversionOffsetFieldSpecified = true;
             }
         }
         

@@ -82,8 +82,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ExchangeRate");
                     this.m_ExchangeRateField = value;
                     this.RaisePropertyChanged("ExchangeRate");
-                    this.m_ExchangeRateFieldSpecified = true;
                 }
+                this.m_ExchangeRateFieldSpecified = true;
             }
         }
 

@@ -59,8 +59,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ImplicitOuter");
                     this.m_ImplicitOuterField = value;
                     this.RaisePropertyChanged("ImplicitOuter");
-                    this.m_ImplicitOuterFieldSpecified = true;
                 }
+                this.m_ImplicitOuterFieldSpecified = true;
             }
         }
         

@@ -49,8 +49,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Exponent");
                     this.m_ExponentField = value;
                     this.RaisePropertyChanged("Exponent");
-                    this.m_ExponentFieldSpecified = true;
                 }
+                this.m_ExponentFieldSpecified = true;
             }
         }
         

@@ -53,8 +53,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LengthExponent");
                     this.m_LengthExponentField = value;
                     this.RaisePropertyChanged("LengthExponent");
-                    this.m_LengthExponentFieldSpecified = true;
                 }
+                this.m_LengthExponentFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("MassExponent");
                     this.m_MassExponentField = value;
                     this.RaisePropertyChanged("MassExponent");
-                    this.m_MassExponentFieldSpecified = true;
                 }
+                this.m_MassExponentFieldSpecified = true;
             }
         }
         
@@ -115,8 +115,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TimeExponent");
                     this.m_TimeExponentField = value;
                     this.RaisePropertyChanged("TimeExponent");
-                    this.m_TimeExponentFieldSpecified = true;
                 }
+                this.m_TimeExponentFieldSpecified = true;
             }
         }
         
@@ -146,8 +146,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ElectricCurrentExponent");
                     this.m_ElectricCurrentExponentField = value;
                     this.RaisePropertyChanged("ElectricCurrentExponent");
-                    this.m_ElectricCurrentExponentFieldSpecified = true;
                 }
+                this.m_ElectricCurrentExponentFieldSpecified = true;
             }
         }
         
@@ -177,8 +177,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ThermodynamicTemperatureExponent");
                     this.m_ThermodynamicTemperatureExponentField = value;
                     this.RaisePropertyChanged("ThermodynamicTemperatureExponent");
-                    this.m_ThermodynamicTemperatureExponentFieldSpecified = true;
                 }
+                this.m_ThermodynamicTemperatureExponentFieldSpecified = true;
             }
         }
         
@@ -208,8 +208,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("AmountOfSubstanceExponent");
                     this.m_AmountOfSubstanceExponentField = value;
                     this.RaisePropertyChanged("AmountOfSubstanceExponent");
-                    this.m_AmountOfSubstanceExponentFieldSpecified = true;
                 }
+                this.m_AmountOfSubstanceExponentFieldSpecified = true;
             }
         }
         
@@ -239,8 +239,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LuminousIntensityExponent");
                     this.m_LuminousIntensityExponentField = value;
                     this.RaisePropertyChanged("LuminousIntensityExponent");
-                    this.m_LuminousIntensityExponentFieldSpecified = true;
                 }
+                this.m_LuminousIntensityExponentFieldSpecified = true;
             }
         }
         

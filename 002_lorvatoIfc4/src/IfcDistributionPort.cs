@@ -53,8 +53,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FlowDirection");
                     this.m_FlowDirectionField = value;
                     this.RaisePropertyChanged("FlowDirection");
-                    this.m_FlowDirectionFieldSpecified = true;
                 }
+                this.m_FlowDirectionFieldSpecified = true;
             }
         }
 
@@ -95,8 +95,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 
@@ -140,8 +140,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("SystemType");
                     this.m_SystemTypeField = value;
                     this.RaisePropertyChanged("SystemType");
-                    this.m_SystemTypeFieldSpecified = true;
                 }
+                this.m_SystemTypeFieldSpecified = true;
             }
         }
 

@@ -369,8 +369,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Confidentiality");
                     this.m_ConfidentialityField = value;
                     RaisePropertyChanged("Confidentiality");
-                    this.m_ConfidentialityFieldSpecified = true;
                 }
+                this.m_ConfidentialityFieldSpecified = true;
             }
         }
 
@@ -408,8 +408,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Status");
                     this.m_StatusField = value;
                     RaisePropertyChanged("Status");
-                    this.m_StatusFieldSpecified = true;
                 }
+                this.m_StatusFieldSpecified = true;
             }
         }
 

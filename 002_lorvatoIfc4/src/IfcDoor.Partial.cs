@@ -39,8 +39,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OverallHeight");
                     this.m_OverallHeightField = value;
                     this.RaisePropertyChanged("OverallHeight");
-                    this.m_OverallHeightFieldSpecified = true;
                 }
+                this.m_OverallHeightFieldSpecified = true;
             }
         }
         
@@ -78,8 +78,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OverallWidth");
                     this.m_OverallWidthField = value;
                     this.RaisePropertyChanged("OverallWidth");
-                    this.m_OverallWidthFieldSpecified = true;
                 }
+                this.m_OverallWidthFieldSpecified = true;
             }
         }
         
@@ -117,8 +117,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -156,8 +156,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     this.RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
         

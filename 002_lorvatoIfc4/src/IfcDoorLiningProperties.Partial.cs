@@ -69,8 +69,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LiningDepth");
                     this.m_LiningDepthField = value;
                     this.RaisePropertyChanged("LiningDepth");
-                    this.m_LiningDepthFieldSpecified = true;
                 }
+                this.m_LiningDepthFieldSpecified = true;
             }
         }
         
@@ -108,8 +108,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LiningThickness");
                     this.m_LiningThicknessField = value;
                     this.RaisePropertyChanged("LiningThickness");
-                    this.m_LiningThicknessFieldSpecified = true;
                 }
+                this.m_LiningThicknessFieldSpecified = true;
             }
         }
         
@@ -147,8 +147,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ThresholdDepth");
                     this.m_ThresholdDepthField = value;
                     this.RaisePropertyChanged("ThresholdDepth");
-                    this.m_ThresholdDepthFieldSpecified = true;
                 }
+                this.m_ThresholdDepthFieldSpecified = true;
             }
         }
         
@@ -186,8 +186,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ThresholdThickness");
                     this.m_ThresholdThicknessField = value;
                     this.RaisePropertyChanged("ThresholdThickness");
-                    this.m_ThresholdThicknessFieldSpecified = true;
                 }
+                this.m_ThresholdThicknessFieldSpecified = true;
             }
         }
         
@@ -225,8 +225,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TransomThickness");
                     this.m_TransomThicknessField = value;
                     this.RaisePropertyChanged("TransomThickness");
-                    this.m_TransomThicknessFieldSpecified = true;
                 }
+                this.m_TransomThicknessFieldSpecified = true;
             }
         }
         
@@ -264,8 +264,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TransomOffset");
                     this.m_TransomOffsetField = value;
                     this.RaisePropertyChanged("TransomOffset");
-                    this.m_TransomOffsetFieldSpecified = true;
                 }
+                this.m_TransomOffsetFieldSpecified = true;
             }
         }
         
@@ -303,8 +303,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LiningOffset");
                     this.m_LiningOffsetField = value;
                     this.RaisePropertyChanged("LiningOffset");
-                    this.m_LiningOffsetFieldSpecified = true;
                 }
+                this.m_LiningOffsetFieldSpecified = true;
             }
         }
         
@@ -342,8 +342,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ThresholdOffset");
                     this.m_ThresholdOffsetField = value;
                     this.RaisePropertyChanged("ThresholdOffset");
-                    this.m_ThresholdOffsetFieldSpecified = true;
                 }
+                this.m_ThresholdOffsetFieldSpecified = true;
             }
         }
         
@@ -381,8 +381,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CasingThickness");
                     this.m_CasingThicknessField = value;
                     this.RaisePropertyChanged("CasingThickness");
-                    this.m_CasingThicknessFieldSpecified = true;
                 }
+                this.m_CasingThicknessFieldSpecified = true;
             }
         }
         
@@ -420,8 +420,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CasingDepth");
                     this.m_CasingDepthField = value;
                     this.RaisePropertyChanged("CasingDepth");
-                    this.m_CasingDepthFieldSpecified = true;
                 }
+                this.m_CasingDepthFieldSpecified = true;
             }
         }
         
@@ -459,8 +459,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LiningToPanelOffsetX");
                     this.m_LiningToPanelOffsetXField = value;
                     this.RaisePropertyChanged("LiningToPanelOffsetX");
-                    this.m_LiningToPanelOffsetXFieldSpecified = true;
                 }
+                this.m_LiningToPanelOffsetXFieldSpecified = true;
             }
         }
         
@@ -498,8 +498,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LiningToPanelOffsetY");
                     this.m_LiningToPanelOffsetYField = value;
                     this.RaisePropertyChanged("LiningToPanelOffsetY");
-                    this.m_LiningToPanelOffsetYFieldSpecified = true;
                 }
+                this.m_LiningToPanelOffsetYFieldSpecified = true;
             }
         }
         

@@ -53,8 +53,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelDepth");
                     this.m_PanelDepthField = value;
                     this.RaisePropertyChanged("PanelDepth");
-                    this.m_PanelDepthFieldSpecified = true;
                 }
+                this.m_PanelDepthFieldSpecified = true;
             }
         }
         
@@ -92,8 +92,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelOperation");
                     this.m_PanelOperationField = value;
                     this.RaisePropertyChanged("PanelOperation");
-                    this.m_PanelOperationFieldSpecified = true;
                 }
+                this.m_PanelOperationFieldSpecified = true;
             }
         }
         
@@ -131,8 +131,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelWidth");
                     this.m_PanelWidthField = value;
                     this.RaisePropertyChanged("PanelWidth");
-                    this.m_PanelWidthFieldSpecified = true;
                 }
+                this.m_PanelWidthFieldSpecified = true;
             }
         }
         
@@ -170,8 +170,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelPosition");
                     this.m_PanelPositionField = value;
                     this.RaisePropertyChanged("PanelPosition");
-                    this.m_PanelPositionFieldSpecified = true;
                 }
+                this.m_PanelPositionFieldSpecified = true;
             }
         }
         

@@ -41,8 +41,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
 
@@ -75,8 +75,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("ConstructionType");
                     this.m_ConstructionTypeField = value;
                     RaisePropertyChanged("ConstructionType");
-                    this.m_ConstructionTypeFieldSpecified = true;
                 }
+                this.m_ConstructionTypeFieldSpecified = true;
             }
         }
 
@@ -109,8 +109,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("ParameterTakesPrecedence");
                     this.m_ParameterTakesPrecedenceField = value;
                     RaisePropertyChanged("ParameterTakesPrecedence");
-                    this.m_ParameterTakesPrecedenceFieldSpecified = true;
                 }
+                this.m_ParameterTakesPrecedenceFieldSpecified = true;
             }
         }
 
@@ -143,8 +143,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("Sizeable");
                     this.m_SizeableField = value;
                     RaisePropertyChanged("Sizeable");
-                    this.m_SizeableFieldSpecified = true;
                 }
+                this.m_SizeableFieldSpecified = true;
             }
         }
 

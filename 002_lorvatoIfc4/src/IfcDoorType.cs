@@ -38,8 +38,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 
@@ -71,8 +71,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
 
@@ -104,8 +104,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("ParameterTakesPrecedence");
                     this.m_ParameterTakesPrecedenceField = value;
                     RaisePropertyChanged("ParameterTakesPrecedence");
-                    this.m_ParameterTakesPrecedenceFieldSpecified = true;
                 }
+                this.m_ParameterTakesPrecedenceFieldSpecified = true;
             }
         }
 

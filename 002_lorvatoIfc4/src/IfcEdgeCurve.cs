@@ -49,8 +49,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("SameSense");
                     this.m_SameSenseField = value;
                     this.RaisePropertyChanged("SameSense");
-                    this.m_SameSenseFieldSpecified = true;
                 }
+                this.m_SameSenseFieldSpecified = true;
             }
         }
         

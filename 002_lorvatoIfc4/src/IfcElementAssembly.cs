@@ -31,8 +31,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("AssemblyPlace");
                     this.m_AssemblyPlaceField = value;
                     RaisePropertyChanged("AssemblyPlace");
-                    this.m_AssemblyPlaceFieldSpecified = true;
                 }
+                this.m_AssemblyPlaceFieldSpecified = true;
             }
         }
         
@@ -62,8 +62,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

@@ -31,8 +31,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("SemiAxis1");
                     this.m_SemiAxis1Field = value;
                     RaisePropertyChanged("SemiAxis1");
-                    this.m_SemiAxis1FieldSpecified = true;
                 }
+                this.m_SemiAxis1FieldSpecified = true;
             }
         }
         
@@ -62,8 +62,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("SemiAxis2");
                     this.m_SemiAxis2Field = value;
                     RaisePropertyChanged("SemiAxis2");
-                    this.m_SemiAxis2FieldSpecified = true;
                 }
+                this.m_SemiAxis2FieldSpecified = true;
             }
         }
         

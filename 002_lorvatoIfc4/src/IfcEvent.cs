@@ -73,8 +73,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -115,8 +115,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("EventTriggerType");
                     this.m_EventTriggerTypeField = value;
                     this.RaisePropertyChanged("EventTriggerType");
-                    this.m_EventTriggerTypeFieldSpecified = true;
                 }
+                this.m_EventTriggerTypeFieldSpecified = true;
             }
         }
         

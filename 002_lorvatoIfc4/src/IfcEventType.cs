@@ -40,19 +40,18 @@ namespace lorvato.Ifc4
 				return this.m_PredefinedTypeField;
 			}set
 			{
-				// The flag is set only when the value actually changes. On a new object, assigning
-				// the enum's default value leaves PredefinedType unspecified, so the attribute is
-				// not written. Set PredefinedTypeSpecified explicitly in that case.
+				// Any assignment marks PredefinedType specified, the enum's default value on a new
+				// object too, so the attribute is written.
 				if (this.m_PredefinedTypeField != value)
 				{
 					RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					RaisePropertyChanged("PredefinedType");
-					// The flag is set directly on the field after the changed event. No
-					// notification is raised for PredefinedTypeSpecified here, and observers of
-					// PredefinedType see the flag still at its old value.
-					m_PredefinedTypeFieldSpecified = true;
 				}
+				// The flag is set directly on the field after the changed event. No
+				// notification is raised for PredefinedTypeSpecified here, and observers of
+				// PredefinedType see the flag still at its old value.
+				m_PredefinedTypeFieldSpecified = true;
 			}
 		}
 
@@ -96,8 +95,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("EventTriggerType");
 					this.m_EventTriggerTypeField = value;
 					RaisePropertyChanged("EventTriggerType");
-					m_EventTriggerTypeFieldSpecified = true;
 				}
+				m_EventTriggerTypeFieldSpecified = true;
 			}
 		}
 

@@ -50,8 +50,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Depth");
                     this.m_DepthField = value;
                     this.RaisePropertyChanged("Depth");
-                    this.m_DepthFieldSpecified = true;
                 }
+                this.m_DepthFieldSpecified = true;
             }
         }
         

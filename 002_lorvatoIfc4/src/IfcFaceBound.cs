@@ -72,8 +72,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Orientation");
                     this.m_OrientationField = value;
                     this.RaisePropertyChanged("Orientation");
-                    this.m_OrientationFieldSpecified = true;
                 }
+                this.m_OrientationFieldSpecified = true;
             }
         }
 

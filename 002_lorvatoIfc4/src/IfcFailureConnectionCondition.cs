@@ -35,8 +35,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TensionFailureX");
                     this.m_TensionFailureXField = value;
                     this.RaisePropertyChanged("TensionFailureX");
-                    this.m_TensionFailureXFieldSpecified = true;
                 }
+                this.m_TensionFailureXFieldSpecified = true;
             }
         }
 
@@ -74,8 +74,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TensionFailureY");
                     this.m_TensionFailureYField = value;
                     this.RaisePropertyChanged("TensionFailureY");
-                    this.m_TensionFailureYFieldSpecified = true;
                 }
+                this.m_TensionFailureYFieldSpecified = true;
             }
         }
 
@@ -113,8 +113,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TensionFailureZ");
                     this.m_TensionFailureZField = value;
                     this.RaisePropertyChanged("TensionFailureZ");
-                    this.m_TensionFailureZFieldSpecified = true;
                 }
+                this.m_TensionFailureZFieldSpecified = true;
             }
         }
 
@@ -152,8 +152,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CompressionFailureX");
                     this.m_CompressionFailureXField = value;
                     this.RaisePropertyChanged("CompressionFailureX");
-                    this.m_CompressionFailureXFieldSpecified = true;
                 }
+                this.m_CompressionFailureXFieldSpecified = true;
             }
         }
 
@@ -191,8 +191,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CompressionFailureY");
                     this.m_CompressionFailureYField = value;
                     this.RaisePropertyChanged("CompressionFailureY");
-                    this.m_CompressionFailureYFieldSpecified = true;
                 }
+                this.m_CompressionFailureYFieldSpecified = true;
             }
         }
 
@@ -230,8 +230,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CompressionFailureZ");
                     this.m_CompressionFailureZField = value;
                     this.RaisePropertyChanged("CompressionFailureZ");
-                    this.m_CompressionFailureZFieldSpecified = true;
                 }
+                this.m_CompressionFailureZFieldSpecified = true;
             }
         }
 

@@ -73,8 +73,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TilingScale");
                     this.m_TilingScaleField = value;
                     this.RaisePropertyChanged("TilingScale");
-                    this.m_TilingScaleFieldSpecified = true;
                 }
+                this.m_TilingScaleFieldSpecified = true;
             }
         }
         

@@ -93,8 +93,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("CoordinateSpaceDimension");
                     this.m_CoordinateSpaceDimensionField = value;
                     this.RaisePropertyChanged("CoordinateSpaceDimension");
-                    this.m_CoordinateSpaceDimensionFieldSpecified = true;
                 }
+                this.m_CoordinateSpaceDimensionFieldSpecified = true;
             }
         }
         
@@ -128,8 +128,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Precision");
                     this.m_PrecisionField = value;
                     this.RaisePropertyChanged("Precision");
-                    this.m_PrecisionFieldSpecified = true;
                 }
+                this.m_PrecisionFieldSpecified = true;
             }
         }
         

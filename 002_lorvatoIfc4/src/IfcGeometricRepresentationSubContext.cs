@@ -49,8 +49,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TargetScale");
                     this.m_TargetScaleField = value;
                     this.RaisePropertyChanged("TargetScale");
-                    this.m_TargetScaleFieldSpecified = true;
                 }
+                this.m_TargetScaleFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TargetView");
                     this.m_TargetViewField = value;
                     this.RaisePropertyChanged("TargetView");
-                    this.m_TargetViewFieldSpecified = true;
                 }
+                this.m_TargetViewFieldSpecified = true;
             }
         }
         

@@ -77,8 +77,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("SameSense");
                     this.m_SameSenseField = value;
                     RaisePropertyChanged("SameSense");
-                    this.m_SameSenseFieldSpecified = true;
                 }
+                this.m_SameSenseFieldSpecified = true;
             }
         }
 

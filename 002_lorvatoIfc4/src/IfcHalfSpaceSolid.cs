@@ -56,8 +56,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("AgreementFlag");
                     this.m_AgreementFlagField = value;
                     this.RaisePropertyChanged("AgreementFlag");
-                    this.m_AgreementFlagFieldSpecified = true;
                 }
+                this.m_AgreementFlagFieldSpecified = true;
             }
         }
 

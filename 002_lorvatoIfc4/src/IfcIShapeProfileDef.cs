@@ -28,8 +28,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("OverallWidth");
                     this.m_OverallWidthField = value;
                     this.RaisePropertyChanged("OverallWidth");
-                    this.m_OverallWidthFieldSpecified = true;
                 }
+                this.m_OverallWidthFieldSpecified = true;
             }
         }
         
@@ -63,8 +63,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("OverallDepth");
                     this.m_OverallDepthField = value;
                     this.RaisePropertyChanged("OverallDepth");
-                    this.m_OverallDepthFieldSpecified = true;
                 }
+                this.m_OverallDepthFieldSpecified = true;
             }
         }
         
@@ -98,8 +98,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("WebThickness");
                     this.m_WebThicknessField = value;
                     this.RaisePropertyChanged("WebThickness");
-                    this.m_WebThicknessFieldSpecified = true;
                 }
+                this.m_WebThicknessFieldSpecified = true;
             }
         }
         
@@ -133,8 +133,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("FlangeThickness");
                     this.m_FlangeThicknessField = value;
                     this.RaisePropertyChanged("FlangeThickness");
-                    this.m_FlangeThicknessFieldSpecified = true;
                 }
+                this.m_FlangeThicknessFieldSpecified = true;
             }
         }
         
@@ -168,8 +168,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;
                     this.RaisePropertyChanged("FilletRadius");
-                    this.m_FilletRadiusFieldSpecified = true;
                 }
+                this.m_FilletRadiusFieldSpecified = true;
             }
         }
         
@@ -203,8 +203,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("FlangeEdgeRadius");
                     this.m_FlangeEdgeRadiusField = value;
                     this.RaisePropertyChanged("FlangeEdgeRadius");
-                    this.m_FlangeEdgeRadiusFieldSpecified = true;
                 }
+                this.m_FlangeEdgeRadiusFieldSpecified = true;
             }
         }
         
@@ -238,8 +238,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("FlangeSlope");
                     this.m_FlangeSlopeField = value;
                     this.RaisePropertyChanged("FlangeSlope");
-                    this.m_FlangeSlopeFieldSpecified = true;
                 }
+                this.m_FlangeSlopeFieldSpecified = true;
             }
         }
         

@@ -49,8 +49,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Depth");
                     this.m_DepthField = value;
                     this.RaisePropertyChanged("Depth");
-                    this.m_DepthFieldSpecified = true;
                 }
+                this.m_DepthFieldSpecified = true;
             }
         }
 
@@ -88,8 +88,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Width");
                     this.m_WidthField = value;
                     this.RaisePropertyChanged("Width");
-                    this.m_WidthFieldSpecified = true;
                 }
+                this.m_WidthFieldSpecified = true;
             }
         }
 
@@ -127,8 +127,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Thickness");
                     this.m_ThicknessField = value;
                     this.RaisePropertyChanged("Thickness");
-                    this.m_ThicknessFieldSpecified = true;
                 }
+                this.m_ThicknessFieldSpecified = true;
             }
         }
 
@@ -166,8 +166,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;
                     this.RaisePropertyChanged("FilletRadius");
-                    this.m_FilletRadiusFieldSpecified = true;
                 }
+                this.m_FilletRadiusFieldSpecified = true;
             }
         }
 
@@ -205,8 +205,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("EdgeRadius");
                     this.m_EdgeRadiusField = value;
                     this.RaisePropertyChanged("EdgeRadius");
-                    this.m_EdgeRadiusFieldSpecified = true;
                 }
+                this.m_EdgeRadiusFieldSpecified = true;
             }
         }
 
@@ -244,8 +244,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LegSlope");
                     this.m_LegSlopeField = value;
                     this.RaisePropertyChanged("LegSlope");
-                    this.m_LegSlopeFieldSpecified = true;
                 }
+                this.m_LegSlopeFieldSpecified = true;
             }
         }
 

@@ -50,8 +50,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DurationType");
                     this.m_DurationTypeField = value;
                     this.RaisePropertyChanged("DurationType");
-                    this.m_DurationTypeFieldSpecified = true;
                 }
+                this.m_DurationTypeFieldSpecified = true;
             }
         }
 

@@ -40,8 +40,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("MainPlaneAngle");
                     this.m_MainPlaneAngleField = value;
                     this.RaisePropertyChanged("MainPlaneAngle");
-                    this.m_MainPlaneAngleFieldSpecified = true;
                 }
+                this.m_MainPlaneAngleFieldSpecified = true;
             }
         }
         

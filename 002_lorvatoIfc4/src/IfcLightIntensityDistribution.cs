@@ -46,8 +46,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LightDistributionCurve");
                     this.m_LightDistributionCurveField = value;
                     this.RaisePropertyChanged("LightDistributionCurve");
-                    this.m_LightDistributionCurveFieldSpecified = true;
                 }
+                this.m_LightDistributionCurveFieldSpecified = true;
             }
         }
         

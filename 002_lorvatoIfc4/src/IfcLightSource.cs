@@ -76,8 +76,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("AmbientIntensity");
 					this.m_AmbientIntensityField = value;
 					RaisePropertyChanged("AmbientIntensity");
-					this.m_AmbientIntensityFieldSpecified = true;
 				}
+				this.m_AmbientIntensityFieldSpecified = true;
 			}
 		}
 
@@ -115,8 +115,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Intensity");
 					this.m_IntensityField = value;
 					RaisePropertyChanged("Intensity");
-					this.m_IntensityFieldSpecified = true;
 				}
+				this.m_IntensityFieldSpecified = true;
 			}
 		}
 

@@ -100,8 +100,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("ColourTemperature");
 					this.m_ColourTemperatureField = value;
 					RaisePropertyChanged("ColourTemperature");
-					this.m_ColourTemperatureFieldSpecified = true;
 				}
+				this.m_ColourTemperatureFieldSpecified = true;
 			}
 		}
 
@@ -139,8 +139,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("LuminousFlux");
 					this.m_LuminousFluxField = value;
 					RaisePropertyChanged("LuminousFlux");
-					this.m_LuminousFluxFieldSpecified = true;
 				}
+				this.m_LuminousFluxFieldSpecified = true;
 			}
 		}
 
@@ -178,8 +178,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("LightEmissionSource");
 					this.m_LightEmissionSourceField = value;
 					RaisePropertyChanged("LightEmissionSource");
-					this.m_LightEmissionSourceFieldSpecified = true;
 				}
+				this.m_LightEmissionSourceFieldSpecified = true;
 			}
 		}
 

@@ -71,8 +71,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Radius");
 					this.m_RadiusField = value;
 					RaisePropertyChanged("Radius");
-					this.m_RadiusFieldSpecified = true;
 				}
+				this.m_RadiusFieldSpecified = true;
 			}
 		}
 
@@ -110,8 +110,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("ConstantAttenuation");
 					this.m_ConstantAttenuationField = value;
 					RaisePropertyChanged("ConstantAttenuation");
-					this.m_ConstantAttenuationFieldSpecified = true;
 				}
+				this.m_ConstantAttenuationFieldSpecified = true;
 			}
 		}
 
@@ -149,8 +149,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("DistanceAttenuation");
 					this.m_DistanceAttenuationField = value;
 					RaisePropertyChanged("DistanceAttenuation");
-					this.m_DistanceAttenuationFieldSpecified = true;
 				}
+				this.m_DistanceAttenuationFieldSpecified = true;
 			}
 		}
 
@@ -188,8 +188,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("QuadricAttenuation");
 					this.m_QuadricAttenuationField = value;
 					RaisePropertyChanged("QuadricAttenuation");
-					this.m_QuadricAttenuationFieldSpecified = true;
 				}
+				this.m_QuadricAttenuationFieldSpecified = true;
 			}
 		}
 

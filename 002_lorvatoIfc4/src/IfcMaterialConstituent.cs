@@ -97,8 +97,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Fraction");
                     this.m_FractionField = value;
                     this.RaisePropertyChanged("Fraction");
-                    this.m_FractionFieldSpecified = true;
                 }
+                this.m_FractionFieldSpecified = true;
             }
         }
         

@@ -69,8 +69,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("LayerThickness");
                     this.m_LayerThicknessField = value;
                     this.RaisePropertyChanged("LayerThickness");
-                    this.m_LayerThicknessFieldSpecified = true;
                 }
+                this.m_LayerThicknessFieldSpecified = true;
             }
         }
         
@@ -108,8 +108,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("IsVentilated");
                     this.m_IsVentilatedField = value;
                     this.RaisePropertyChanged("IsVentilated");
-                    this.m_IsVentilatedFieldSpecified = true;
                 }
+                this.m_IsVentilatedFieldSpecified = true;
             }
         }
         
@@ -204,8 +204,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Priority");
                     this.m_PriorityField = value;
                     this.RaisePropertyChanged("Priority");
-                    this.m_PriorityFieldSpecified = true;
                 }
+                this.m_PriorityFieldSpecified = true;
             }
         }
         

@@ -41,8 +41,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OffsetDirection");
                     this.m_OffsetDirectionField = value;
                     this.RaisePropertyChanged("OffsetDirection");
-                    this.m_OffsetDirectionFieldSpecified = true;
                 }
+                this.m_OffsetDirectionFieldSpecified = true;
             }
         }
         

@@ -120,8 +120,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Priority");
                     this.m_PriorityField = value;
                     this.RaisePropertyChanged("Priority");
-                    this.m_PriorityFieldSpecified = true;
                 }
+                this.m_PriorityFieldSpecified = true;
             }
         }
         

@@ -43,8 +43,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("NominalDiameter");
 					this.m_NominalDiameterField = value;
 					this.RaisePropertyChanged("NominalDiameter");
-					this.m_NominalDiameterFieldSpecified = true;
 				}
+				this.m_NominalDiameterFieldSpecified = true;
 			}
 		}
 		
@@ -85,8 +85,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("NominalLength");
 					this.m_NominalLengthField = value;
 					this.RaisePropertyChanged("NominalLength");
-					this.m_NominalLengthFieldSpecified = true;
 				}
+				this.m_NominalLengthFieldSpecified = true;
 			}
 		}
 		
@@ -127,8 +127,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");
-					this.m_PredefinedTypeFieldSpecified = true;
 				}
+				this.m_PredefinedTypeFieldSpecified = true;
 			}
 		}
 		

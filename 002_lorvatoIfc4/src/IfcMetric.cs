@@ -94,8 +94,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("Benchmark");
 					this.m_BenchmarkField = value;
 					this.RaisePropertyChanged("Benchmark");
-					this.m_BenchmarkFieldSpecified = true;
 				}
+				this.m_BenchmarkFieldSpecified = true;
 			}
 		}
         

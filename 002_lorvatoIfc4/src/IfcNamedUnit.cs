@@ -51,8 +51,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("UnitType");
                     this.m_UnitTypeField = value;
                     this.RaisePropertyChanged("UnitType");
-                    this.m_UnitTypeFieldSpecified = true;
                 }
+                this.m_UnitTypeFieldSpecified = true;
             }
         }
         

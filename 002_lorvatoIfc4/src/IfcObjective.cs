@@ -49,8 +49,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LogicalAggregator");
                     this.m_LogicalAggregatorField = value;
                     this.RaisePropertyChanged("LogicalAggregator");
-                    this.m_LogicalAggregatorFieldSpecified = true;
                 }
+                this.m_LogicalAggregatorFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ObjectiveQualifier");
                     this.m_ObjectiveQualifierField = value;
                     this.RaisePropertyChanged("ObjectiveQualifier");
-                    this.m_ObjectiveQualifierFieldSpecified = true;
                 }
+                this.m_ObjectiveQualifierFieldSpecified = true;
             }
         }
         

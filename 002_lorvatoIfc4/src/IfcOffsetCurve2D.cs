@@ -57,8 +57,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Distance");
                     m_DistanceField = value;
                     RaisePropertyChanged("Distance");
-                    m_DistanceFieldSpecified = true;
                 }
+                m_DistanceFieldSpecified = true;
             }
         }
         
@@ -97,8 +97,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("SelfIntersect");
                     m_SelfIntersectField = value;
                     RaisePropertyChanged("SelfIntersect");
-                    m_SelfIntersectFieldSpecified = true;
                 }
+                m_SelfIntersectFieldSpecified = true;
             }
         }
         

@@ -78,8 +78,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Distance");
                     m_DistanceField = value;
                     RaisePropertyChanged("Distance");
-                    m_DistanceFieldSpecified = true;
                 }
+                m_DistanceFieldSpecified = true;
             }
         }
         
@@ -118,8 +118,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("SelfIntersect");
                     m_SelfIntersectField = value;
                     RaisePropertyChanged("SelfIntersect");
-                    m_SelfIntersectFieldSpecified = true;
                 }
+                m_SelfIntersectFieldSpecified = true;
             }
         }
         

@@ -155,8 +155,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("State");
 					this.m_StateField = value;
 					this.RaisePropertyChanged("State");
-					m_StateFieldSpecified = true;
 				}
+				m_StateFieldSpecified = true;
 			}
 		}
 		[XmlIgnore()]
@@ -191,8 +191,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("ChangeAction");
 					this.m_ChangeActionField = value;
 					this.RaisePropertyChanged("ChangeAction");
-					m_ChangeActionFieldSpecified = true;
 				}
+				m_ChangeActionFieldSpecified = true;
 			}
 		}
 		[XmlIgnore()]
@@ -227,8 +227,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LastModifiedDate");
 					this.m_LastModifiedDateField = value;
 					this.RaisePropertyChanged("LastModifiedDate");
-					m_LastModifiedDateFieldSpecified = true;
 				}
+				m_LastModifiedDateFieldSpecified = true;
 			}
 		}
 		[XmlIgnore()]
@@ -263,8 +263,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("CreationDate");
 					this.m_CreationDateField = value;
 					this.RaisePropertyChanged("CreationDate");
-					m_CreationDateFieldSpecified = true;
 				}
+				m_CreationDateFieldSpecified = true;
 			}
 		}
 		[XmlIgnore()]

@@ -46,8 +46,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Width");
                     this.m_WidthField = value;
                     this.RaisePropertyChanged("Width");
-                    this.m_WidthFieldSpecified = true;
                 }
+                this.m_WidthFieldSpecified = true;
             }
         }
         
@@ -88,8 +88,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Height");
                     this.m_HeightField = value;
                     this.RaisePropertyChanged("Height");
-                    this.m_HeightFieldSpecified = true;
                 }
+                this.m_HeightFieldSpecified = true;
             }
         }
         
@@ -130,8 +130,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ColourComponents");
                     this.m_ColourComponentsField = value;
                     this.RaisePropertyChanged("ColourComponents");
-                    this.m_ColourComponentsFieldSpecified = true;
                 }
+                this.m_ColourComponentsFieldSpecified = true;
             }
         }
         

@@ -35,8 +35,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("SizeInX");
                     this.m_SizeInXField = value;
                     this.RaisePropertyChanged("SizeInX");
-                    this.m_SizeInXFieldSpecified = true;
                 }
+                this.m_SizeInXFieldSpecified = true;
             }
         }
         
@@ -66,8 +66,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("SizeInY");
                     this.m_SizeInYField = value;
                     this.RaisePropertyChanged("SizeInY");
-                    this.m_SizeInYFieldSpecified = true;
                 }
+                this.m_SizeInYFieldSpecified = true;
             }
         }
         

@@ -66,8 +66,8 @@ namespace lorvato.Ifc4
                 this.RaisePropertyChanging("PointParameter");
                 this.m_PointParameterField = value;
                 this.RaisePropertyChanged("PointParameter");
-        		this.m_PointParameterFieldSpecified = true;
             }
+            this.m_PointParameterFieldSpecified = true;
         }
     }
 

@@ -68,8 +68,8 @@ namespace lorvato.Ifc4
                 this.RaisePropertyChanging("PointParameterU");
                 this.m_PointParameterUField = value;
                 this.RaisePropertyChanged("PointParameterU");
-        		this.m_PointParameterUFieldSpecified = true;
             }
+            this.m_PointParameterUFieldSpecified = true;
         }
     }
 
@@ -117,8 +117,8 @@ namespace lorvato.Ifc4
                 this.RaisePropertyChanging("PointParameterV");
                 this.m_PointParameterVField = value;
                 this.RaisePropertyChanged("PointParameterV");
-        		this.m_PointParameterVFieldSpecified = true;
             }
+            this.m_PointParameterVFieldSpecified = true;
         }
     }
 

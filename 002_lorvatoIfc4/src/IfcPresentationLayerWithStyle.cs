@@ -49,8 +49,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LayerOn");
                     this.m_LayerOnField = value;
                     this.RaisePropertyChanged("LayerOn");
-                    this.m_LayerOnFieldSpecified = true;
                 }
+                this.m_LayerOnFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LayerFrozen");
                     this.m_LayerFrozenField = value;
                     this.RaisePropertyChanged("LayerFrozen");
-                    this.m_LayerFrozenFieldSpecified = true;
                 }
+                this.m_LayerFrozenFieldSpecified = true;
             }
         }
         
@@ -119,8 +119,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("LayerBlocked");
                     this.m_LayerBlockedField = value;
                     this.RaisePropertyChanged("LayerBlocked");
-                    this.m_LayerBlockedFieldSpecified = true;
                 }
+                this.m_LayerBlockedFieldSpecified = true;
             }
         }
         

@@ -77,8 +77,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ProfileType");
                     this.m_ProfileTypeField = value;
                     this.RaisePropertyChanged("ProfileType");
-                    this.m_ProfileTypeFieldSpecified = true;
                 }
+                this.m_ProfileTypeFieldSpecified = true;
             }
         }
 

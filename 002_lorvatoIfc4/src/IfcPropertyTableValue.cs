@@ -119,8 +119,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("CurveInterpolation");
                     this.m_CurveInterpolationField = value;
                     this.RaisePropertyChanged("CurveInterpolation");
-                    this.m_CurveInterpolationFieldSpecified = true;
                 }
+                this.m_CurveInterpolationFieldSpecified = true;
             }
         }
         

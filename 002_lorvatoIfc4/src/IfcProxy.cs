@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("ProxyType");
 					this.m_ProxyTypeField = value;
 					this.RaisePropertyChanged("ProxyType");
-					this.m_ProxyTypeFieldSpecified = true;
 				}
+				this.m_ProxyTypeFieldSpecified = true;
 			}
 		}
 

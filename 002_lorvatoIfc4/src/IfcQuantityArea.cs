@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("AreaValue");
 					this.m_AreaValueField = value;
 					this.RaisePropertyChanged("AreaValue");
-					this.m_AreaValueFieldSpecified = true;
 				}
+				this.m_AreaValueFieldSpecified = true;
 			}
 		}
 

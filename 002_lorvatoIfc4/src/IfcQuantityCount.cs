@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("CountValue");
 					this.m_CountValueField = value;
 					this.RaisePropertyChanged("CountValue");
-					this.m_CountValueFieldSpecified = true;
 				}
+				this.m_CountValueFieldSpecified = true;
 			}
 		}
 

@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("LengthValue");
 					this.m_LengthValueField = value;
 					this.RaisePropertyChanged("LengthValue");
-					this.m_LengthValueFieldSpecified = true;
 				}
+				this.m_LengthValueFieldSpecified = true;
 			}
 		}
 

@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("TimeValue");
 					this.m_TimeValueField = value;
 					this.RaisePropertyChanged("TimeValue");
-					this.m_TimeValueFieldSpecified = true;
 				}
+				this.m_TimeValueFieldSpecified = true;
 			}
 		}
 

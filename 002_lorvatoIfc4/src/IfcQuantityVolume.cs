@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("VolumeValue");
 					this.m_VolumeValueField = value;
 					this.RaisePropertyChanged("VolumeValue");
-					this.m_VolumeValueFieldSpecified = true;
 				}
+				this.m_VolumeValueFieldSpecified = true;
 			}
 		}
 

@@ -21,8 +21,8 @@ namespace lorvato.Ifc4 {
 					this.RaisePropertyChanging("WeightValue");
 					this.m_WeightValueField = value;
 					this.RaisePropertyChanged("WeightValue");
-					this.m_WeightValueFieldSpecified = true;
 				}
+				this.m_WeightValueFieldSpecified = true;
 			}
 		}
 

@@ -28,14 +28,14 @@ namespace lorvato.Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                // The Specified flag is set only when the value actually changes, so assigning the
-                // enum's default value to a fresh object leaves the attribute unwritten.
+                // Any assignment sets the Specified flag, the enum's default value on a fresh
+                // object too, so the attribute is written.
                 if ((this.m_PredefinedTypeField != value)) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

@@ -16,7 +16,7 @@ namespace lorvato.Ifc4 {
         private IfcRampFlightTypeEnum m_PredefinedTypeField;
         
         /// <summary>
-        /// False until PredefinedType changes to a different value or this flag is set directly;
+        /// False until PredefinedType is assigned or this flag is set directly;
         /// XmlSerializer omits the attribute while it is false.
         /// </summary>
         private bool m_PredefinedTypeFieldSpecified;
@@ -35,8 +35,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

@@ -36,14 +36,14 @@ namespace lorvato.Ifc4 {
                 return this.m_WallThicknessField;
             }
             set {
-                // The flag is set only when the value changes, so setting 0.0 on a new object
-                // leaves WallThickness unwritten unless WallThicknessSpecified is set.
+                // Any assignment sets the flag, 0.0 on a new object too, so WallThickness is
+                // written.
                 if ((this.m_WallThicknessField != value)) {
                     this.RaisePropertyChanging("WallThickness");
                     this.m_WallThicknessField = value;
                     this.RaisePropertyChanged("WallThickness");
-                    this.m_WallThicknessFieldSpecified = true;
                 }
+                this.m_WallThicknessFieldSpecified = true;
             }
         }
         
@@ -76,8 +76,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("InnerFilletRadius");
                     this.m_InnerFilletRadiusField = value;
                     this.RaisePropertyChanged("InnerFilletRadius");
-                    this.m_InnerFilletRadiusFieldSpecified = true;
                 }
+                this.m_InnerFilletRadiusFieldSpecified = true;
             }
         }
         
@@ -110,8 +110,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("OuterFilletRadius");
                     this.m_OuterFilletRadiusField = value;
                     this.RaisePropertyChanged("OuterFilletRadius");
-                    this.m_OuterFilletRadiusFieldSpecified = true;
                 }
+                this.m_OuterFilletRadiusFieldSpecified = true;
             }
         }
         

@@ -40,8 +40,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("XDim");
                     this.m_XDimField = value;
                     this.RaisePropertyChanged("XDim");
-                    this.m_XDimFieldSpecified = true;
                 }
+                this.m_XDimFieldSpecified = true;
             }
         }
         
@@ -73,8 +73,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("YDim");
                     this.m_YDimField = value;
                     this.RaisePropertyChanged("YDim");
-                    this.m_YDimFieldSpecified = true;
                 }
+                this.m_YDimFieldSpecified = true;
             }
         }
         

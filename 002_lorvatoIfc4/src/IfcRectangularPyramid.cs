@@ -39,8 +39,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("XLength");
                     this.m_XLengthField = value;
                     this.RaisePropertyChanged("XLength");
-                    this.m_XLengthFieldSpecified = true;
                 }
+                this.m_XLengthFieldSpecified = true;
             }
         }
 
@@ -78,8 +78,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("YLength");
                     this.m_YLengthField = value;
                     this.RaisePropertyChanged("YLength");
-                    this.m_YLengthFieldSpecified = true;
                 }
+                this.m_YLengthFieldSpecified = true;
             }
         }
 
@@ -117,8 +117,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Height");
                     this.m_HeightField = value;
                     this.RaisePropertyChanged("Height");
-                    this.m_HeightFieldSpecified = true;
                 }
+                this.m_HeightFieldSpecified = true;
             }
         }
 

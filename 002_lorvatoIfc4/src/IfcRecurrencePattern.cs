@@ -32,8 +32,8 @@ public class IfcRecurrencePattern : Entity
 					this.RaisePropertyChanging("Interval");
 					this.m_IntervalField = value;
 					this.RaisePropertyChanged("Interval");
-					this.m_IntervalFieldSpecified = true;
 				}
+				this.m_IntervalFieldSpecified = true;
 			}
 		}
 		
@@ -75,8 +75,8 @@ public class IfcRecurrencePattern : Entity
 					this.RaisePropertyChanging("Occurrences");
 					this.m_OccurrencesField = value;
 					this.RaisePropertyChanged("Occurrences");
-					this.m_OccurrencesFieldSpecified = true;
 				}
+				this.m_OccurrencesFieldSpecified = true;
 			}
 		}
 		
@@ -223,8 +223,8 @@ public class IfcRecurrencePattern : Entity
 					this.RaisePropertyChanging("Position");
 					this.m_PositionField = value;
 					this.RaisePropertyChanged("Position");
-					this.m_PositionFieldSpecified = true;
 				}
+				this.m_PositionFieldSpecified = true;
 			}
 		}
 		
@@ -297,8 +297,8 @@ public class IfcRecurrencePattern : Entity
 					this.RaisePropertyChanging("RecurrenceType");
 					this.m_RecurrenceTypeField = value;
 					this.RaisePropertyChanged("RecurrenceType");
-					this.m_RecurrenceTypeFieldSpecified = true;
 				}
+				this.m_RecurrenceTypeFieldSpecified = true;
 			}
 		}
 		

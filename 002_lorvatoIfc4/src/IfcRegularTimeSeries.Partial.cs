@@ -64,8 +64,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("TimeStep");
 					this.m_TimeStepField = value;
 					this.RaisePropertyChanged("TimeStep");
-					this.m_TimeStepFieldSpecified = true;
 				}
+				this.m_TimeStepFieldSpecified = true;
 			}
 		}
         

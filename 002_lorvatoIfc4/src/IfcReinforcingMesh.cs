@@ -64,8 +64,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("MeshLength");
                     this.m_MeshLengthField = value;
                     base.RaisePropertyChanged("MeshLength");
-                    this.m_MeshLengthFieldSpecified = true;
                 }
+                this.m_MeshLengthFieldSpecified = true;
             }
         }
 
@@ -103,8 +103,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("MeshWidth");
                     this.m_MeshWidthField = value;
                     base.RaisePropertyChanged("MeshWidth");
-                    this.m_MeshWidthFieldSpecified = true;
                 }
+                this.m_MeshWidthFieldSpecified = true;
             }
         }
 
@@ -142,8 +142,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarNominalDiameter");
                     this.m_LongitudinalBarNominalDiameterField = value;
                     base.RaisePropertyChanged("LongitudinalBarNominalDiameter");
-                    this.m_LongitudinalBarNominalDiameterFieldSpecified = true;
                 }
+                this.m_LongitudinalBarNominalDiameterFieldSpecified = true;
             }
         }
 
@@ -181,8 +181,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarNominalDiameter");
                     this.m_TransverseBarNominalDiameterField = value;
                     base.RaisePropertyChanged("TransverseBarNominalDiameter");
-                    this.m_TransverseBarNominalDiameterFieldSpecified = true;
                 }
+                this.m_TransverseBarNominalDiameterFieldSpecified = true;
             }
         }
 
@@ -220,8 +220,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarCrossSectionArea");
                     this.m_LongitudinalBarCrossSectionAreaField = value;
                     base.RaisePropertyChanged("LongitudinalBarCrossSectionArea");
-                    this.m_LongitudinalBarCrossSectionAreaFieldSpecified = true;
                 }
+                this.m_LongitudinalBarCrossSectionAreaFieldSpecified = true;
             }
         }
 
@@ -259,8 +259,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarCrossSectionArea");
                     this.m_TransverseBarCrossSectionAreaField = value;
                     base.RaisePropertyChanged("TransverseBarCrossSectionArea");
-                    this.m_TransverseBarCrossSectionAreaFieldSpecified = true;
                 }
+                this.m_TransverseBarCrossSectionAreaFieldSpecified = true;
             }
         }
 
@@ -298,8 +298,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarSpacing");
                     this.m_LongitudinalBarSpacingField = value;
                     base.RaisePropertyChanged("LongitudinalBarSpacing");
-                    this.m_LongitudinalBarSpacingFieldSpecified = true;
                 }
+                this.m_LongitudinalBarSpacingFieldSpecified = true;
             }
         }
 
@@ -337,8 +337,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarSpacing");
                     this.m_TransverseBarSpacingField = value;
                     base.RaisePropertyChanged("TransverseBarSpacing");
-                    this.m_TransverseBarSpacingFieldSpecified = true;
                 }
+                this.m_TransverseBarSpacingFieldSpecified = true;
             }
         }
 
@@ -376,8 +376,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     base.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 

@@ -87,8 +87,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     base.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 
@@ -126,8 +126,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("MeshLength");
                     this.m_MeshLengthField = value;
                     base.RaisePropertyChanged("MeshLength");
-                    this.m_MeshLengthFieldSpecified = true;
                 }
+                this.m_MeshLengthFieldSpecified = true;
             }
         }
 
@@ -165,8 +165,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("MeshWidth");
                     this.m_MeshWidthField = value;
                     base.RaisePropertyChanged("MeshWidth");
-                    this.m_MeshWidthFieldSpecified = true;
                 }
+                this.m_MeshWidthFieldSpecified = true;
             }
         }
 
@@ -204,8 +204,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarNominalDiameter");
                     this.m_LongitudinalBarNominalDiameterField = value;
                     base.RaisePropertyChanged("LongitudinalBarNominalDiameter");
-                    this.m_LongitudinalBarNominalDiameterFieldSpecified = true;
                 }
+                this.m_LongitudinalBarNominalDiameterFieldSpecified = true;
             }
         }
 
@@ -243,8 +243,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarNominalDiameter");
                     this.m_TransverseBarNominalDiameterField = value;
                     base.RaisePropertyChanged("TransverseBarNominalDiameter");
-                    this.m_TransverseBarNominalDiameterFieldSpecified = true;
                 }
+                this.m_TransverseBarNominalDiameterFieldSpecified = true;
             }
         }
 
@@ -282,8 +282,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarCrossSectionArea");
                     this.m_LongitudinalBarCrossSectionAreaField = value;
                     base.RaisePropertyChanged("LongitudinalBarCrossSectionArea");
-                    this.m_LongitudinalBarCrossSectionAreaFieldSpecified = true;
                 }
+                this.m_LongitudinalBarCrossSectionAreaFieldSpecified = true;
             }
         }
 
@@ -321,8 +321,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarCrossSectionArea");
                     this.m_TransverseBarCrossSectionAreaField = value;
                     base.RaisePropertyChanged("TransverseBarCrossSectionArea");
-                    this.m_TransverseBarCrossSectionAreaFieldSpecified = true;
                 }
+                this.m_TransverseBarCrossSectionAreaFieldSpecified = true;
             }
         }
 
@@ -360,8 +360,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("LongitudinalBarSpacing");
                     this.m_LongitudinalBarSpacingField = value;
                     base.RaisePropertyChanged("LongitudinalBarSpacing");
-                    this.m_LongitudinalBarSpacingFieldSpecified = true;
                 }
+                this.m_LongitudinalBarSpacingFieldSpecified = true;
             }
         }
 
@@ -399,8 +399,8 @@ namespace lorvato.Ifc4 {
                     base.RaisePropertyChanging("TransverseBarSpacing");
                     this.m_TransverseBarSpacingField = value;
                     base.RaisePropertyChanged("TransverseBarSpacing");
-                    this.m_TransverseBarSpacingFieldSpecified = true;
                 }
+                this.m_TransverseBarSpacingFieldSpecified = true;
             }
         }
 

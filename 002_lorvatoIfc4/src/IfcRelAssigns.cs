@@ -53,8 +53,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RelatedObjectsType");
                     this.m_RelatedObjectsTypeField = value;
                     this.RaisePropertyChanged("RelatedObjectsType");
-					m_RelatedObjectsTypeFieldSpecified = true;
                 }
+                m_RelatedObjectsTypeFieldSpecified = true;
             }
         }
 		[XmlIgnore()]

@@ -27,8 +27,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("Factor");
                     this.m_FactorField = value;
                     RaisePropertyChanged("Factor");
-					this.m_FactorFieldSpecified = true;
                 }
+                this.m_FactorFieldSpecified = true;
             }
         }
         

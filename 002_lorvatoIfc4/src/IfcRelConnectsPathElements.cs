@@ -103,8 +103,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RelatedConnectionType");
                     this.m_RelatedConnectionTypeField = value;
                     this.RaisePropertyChanged("RelatedConnectionType");
-                    this.m_RelatedConnectionTypeFieldSpecified = true;
                 }
+                this.m_RelatedConnectionTypeFieldSpecified = true;
             }
         }
 
@@ -145,8 +145,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RelatingConnectionType");
                     this.m_RelatingConnectionTypeField = value;
                     this.RaisePropertyChanged("RelatingConnectionType");
-                    this.m_RelatingConnectionTypeFieldSpecified = true;
                 }
+                this.m_RelatingConnectionTypeFieldSpecified = true;
             }
         }
 

@@ -153,8 +153,8 @@ namespace lorvato.Ifc4
                 RaisePropertyChanging("SupportedLength");
                  this.m_SupportedLengthField = value;
                     RaisePropertyChanged("SupportedLength");
-                        this.m_SupportedLengthFieldSpecified = true;
               }
+              this.m_SupportedLengthFieldSpecified = true;
             }
         }
         /// <summary>

@@ -119,8 +119,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ImpliedOrder");
                     m_ImpliedOrderField = value;
                     RaisePropertyChanged("ImpliedOrder");
-                    m_ImpliedOrderFieldSpecified = true;
                 }
+                m_ImpliedOrderFieldSpecified = true;
             }
         }
 

@@ -108,8 +108,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SequenceType");
 					this.m_SequenceTypeField = value;
 					this.RaisePropertyChanged("SequenceType");
-					this.m_SequenceTypeFieldSpecified = true;
 				}
+				this.m_SequenceTypeFieldSpecified = true;
 			}
 		}
 		

@@ -111,8 +111,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PhysicalOrVirtualBoundary");
 					this.m_PhysicalOrVirtualBoundaryField = value;
 					this.RaisePropertyChanged("PhysicalOrVirtualBoundary");
-					this.m_PhysicalOrVirtualBoundaryFieldSpecified = true;
 				}
+				this.m_PhysicalOrVirtualBoundaryFieldSpecified = true;
 			}
 		}
 		
@@ -151,8 +151,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("InternalOrExternalBoundary");
 					this.m_InternalOrExternalBoundaryField = value;
 					this.RaisePropertyChanged("InternalOrExternalBoundary");
-					this.m_InternalOrExternalBoundaryFieldSpecified = true;
 				}
+				this.m_InternalOrExternalBoundaryFieldSpecified = true;
 			}
 		}
 		

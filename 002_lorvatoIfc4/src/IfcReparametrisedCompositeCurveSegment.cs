@@ -37,8 +37,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("ParamLength");
 					this.m_ParamLengthField = value;
 					RaisePropertyChanged("ParamLength");
-					this.m_ParamLengthFieldSpecified = true;
                 }
+                this.m_ParamLengthFieldSpecified = true;
             }
         }
         

@@ -95,8 +95,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ScheduleUsage");
                     this.m_ScheduleUsageField = value;
                     RaisePropertyChanged("ScheduleUsage");
-                    this.m_ScheduleUsageFieldSpecified = true;
                 }
+                this.m_ScheduleUsageFieldSpecified = true;
             }
         }
         
@@ -210,8 +210,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("IsOverAllocated");
                     this.m_IsOverAllocatedField = value;
                     RaisePropertyChanged("IsOverAllocated");
-                    this.m_IsOverAllocatedFieldSpecified = true;
                 }
+                this.m_IsOverAllocatedFieldSpecified = true;
             }
         }
         
@@ -287,8 +287,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ActualUsage");
                     this.m_ActualUsageField = value;
                     RaisePropertyChanged("ActualUsage");
-                    this.m_ActualUsageFieldSpecified = true;
                 }
+                this.m_ActualUsageFieldSpecified = true;
             }
         }
         
@@ -383,8 +383,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("RemainingUsage");
                     this.m_RemainingUsageField = value;
                     RaisePropertyChanged("RemainingUsage");
-                    this.m_RemainingUsageFieldSpecified = true;
                 }
+                this.m_RemainingUsageFieldSpecified = true;
             }
         }
         
@@ -422,8 +422,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Completion");
                     this.m_CompletionField = value;
                     RaisePropertyChanged("Completion");
-                    this.m_CompletionFieldSpecified = true;
                 }
+                this.m_CompletionFieldSpecified = true;
             }
         }
         

@@ -47,8 +47,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Angle");
                     this.m_AngleField = value;
                     this.RaisePropertyChanged("Angle");
-                    this.m_AngleFieldSpecified = true;
                 }
+                this.m_AngleFieldSpecified = true;
             }
         }
         

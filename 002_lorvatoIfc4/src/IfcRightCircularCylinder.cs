@@ -36,8 +36,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Height");
                     this.m_HeightField = value;
                     this.RaisePropertyChanged("Height");
-                    this.m_HeightFieldSpecified = true;
                 }
+                this.m_HeightFieldSpecified = true;
             }
         }
 
@@ -75,8 +75,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Radius");
                     this.m_RadiusField = value;
                     this.RaisePropertyChanged("Radius");
-                    this.m_RadiusFieldSpecified = true;
                 }
+                this.m_RadiusFieldSpecified = true;
             }
         }
 

@@ -29,8 +29,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RoundingRadius");
                     this.m_RoundingRadiusField = value;
                     this.RaisePropertyChanged("RoundingRadius");
-                    this.m_RoundingRadiusFieldSpecified = true;
                 }
+                this.m_RoundingRadiusFieldSpecified = true;
             }
         }
         

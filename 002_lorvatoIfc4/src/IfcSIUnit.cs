@@ -28,8 +28,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Prefix");
                     this.m_PrefixField = value;
                     this.RaisePropertyChanged("Prefix");
-                    this.m_PrefixFieldSpecified = true;
                 }
+                this.m_PrefixFieldSpecified = true;
             }
         }
         
@@ -63,8 +63,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Name");
                     this.m_NameField = value;
                     this.RaisePropertyChanged("Name");
-                    this.m_NameFieldSpecified = true;
                 }
+                this.m_NameFieldSpecified = true;
             }
         }
         

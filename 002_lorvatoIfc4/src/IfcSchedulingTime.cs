@@ -69,8 +69,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("DataOrigin");
                     this.m_DataOriginField = value;
                     RaisePropertyChanged("DataOrigin");
-                    this.m_DataOriginFieldSpecified = true;
                 }
+                this.m_DataOriginFieldSpecified = true;
             }
         }
         

@@ -80,8 +80,8 @@ public class IfcShapeAspect : Entity
 					this.RaisePropertyChanging("ProductDefinitional");
 					this.m_ProductDefinitionalField = value;
 					this.RaisePropertyChanged("ProductDefinitional");
-					this.m_ProductDefinitionalFieldSpecified = true;
 				}
+				this.m_ProductDefinitionalFieldSpecified = true;
 			}
 		}
 		

@@ -85,8 +85,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("TemplateType");
                     this.m_TemplateTypeField = value;
                     this.RaisePropertyChanged("TemplateType");
-                    this.m_TemplateTypeFieldSpecified = true;
                 }
+                this.m_TemplateTypeFieldSpecified = true;
             }
         }
         
@@ -161,8 +161,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("AccessState");
                     this.m_AccessStateField = value;
                     this.RaisePropertyChanged("AccessState");
-                    this.m_AccessStateFieldSpecified = true;
                 }
+                this.m_AccessStateFieldSpecified = true;
             }
         }
         

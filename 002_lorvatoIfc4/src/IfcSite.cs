@@ -133,8 +133,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("RefElevation");
                     this.m_RefElevationField = value;
                     RaisePropertyChanged("RefElevation");
-                    this.m_RefElevationFieldSpecified = true;
                 }
+                this.m_RefElevationFieldSpecified = true;
             }
         }
 

@@ -50,8 +50,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SlippageX");
 					this.m_SlippageXField = value;
 					this.RaisePropertyChanged("SlippageX");
-					this.m_SlippageXFieldSpecified = true;
 				}
+				this.m_SlippageXFieldSpecified = true;
 			}
 		}
 
@@ -89,8 +89,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SlippageY");
 					this.m_SlippageYField = value;
 					this.RaisePropertyChanged("SlippageY");
-					this.m_SlippageYFieldSpecified = true;
 				}
+				this.m_SlippageYFieldSpecified = true;
 			}
 		}
 
@@ -128,8 +128,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SlippageZ");
 					this.m_SlippageZField = value;
 					this.RaisePropertyChanged("SlippageZ");
-					this.m_SlippageZFieldSpecified = true;
 				}
+				this.m_SlippageZFieldSpecified = true;
 			}
 		}
 

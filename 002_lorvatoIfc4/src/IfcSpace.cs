@@ -59,8 +59,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 
@@ -98,8 +98,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("ElevationWithFlooring");
                     this.m_ElevationWithFlooringField = value;
                     RaisePropertyChanged("ElevationWithFlooring");
-                    this.m_ElevationWithFlooringFieldSpecified = true;
                 }
+                this.m_ElevationWithFlooringFieldSpecified = true;
             }
         }
 

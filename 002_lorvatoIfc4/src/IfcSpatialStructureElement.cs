@@ -54,8 +54,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("CompositionType");
                     this.m_CompositionTypeField = value;
                     RaisePropertyChanged("CompositionType");
-                    this.m_CompositionTypeFieldSpecified = true;
                 }
+                this.m_CompositionTypeFieldSpecified = true;
             }
         }
 

@@ -61,8 +61,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NumberOfRiser");
                     this.m_NumberOfRiserField = value;
                     this.RaisePropertyChanged("NumberOfRiser");
-                    this.m_NumberOfRiserFieldSpecified = true;
                 }
+                this.m_NumberOfRiserFieldSpecified = true;
             }
         }
         
@@ -106,8 +106,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NumberOfTreads");
                     this.m_NumberOfTreadsField = value;
                     this.RaisePropertyChanged("NumberOfTreads");
-                    this.m_NumberOfTreadsFieldSpecified = true;
                 }
+                this.m_NumberOfTreadsFieldSpecified = true;
             }
         }
         
@@ -151,8 +151,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RiserHeight");
                     this.m_RiserHeightField = value;
                     this.RaisePropertyChanged("RiserHeight");
-                    this.m_RiserHeightFieldSpecified = true;
                 }
+                this.m_RiserHeightFieldSpecified = true;
             }
         }
         
@@ -199,8 +199,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TreadLength");
                     this.m_TreadLengthField = value;
                     this.RaisePropertyChanged("TreadLength");
-                    this.m_TreadLengthFieldSpecified = true;
                 }
+                this.m_TreadLengthFieldSpecified = true;
             }
         }
         
@@ -247,8 +247,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

@@ -50,8 +50,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DestabilizingLoad");
                     this.m_DestabilizingLoadField = value;
                     this.RaisePropertyChanged("DestabilizingLoad");
-                    this.m_DestabilizingLoadFieldSpecified = true;
                 }
+                this.m_DestabilizingLoadFieldSpecified = true;
             }
         }
         

@@ -75,10 +75,9 @@ namespace lorvato.Ifc4
                 RaisePropertyChanging("GlobalOrLocal");
                  this.m_GlobalOrLocalField = value;
                     RaisePropertyChanged("GlobalOrLocal");
-                        // The flag is set only when the value actually changes. Setting the
-                        // default value on a new instance leaves GlobalOrLocal unwritten.
-                        this.m_GlobalOrLocalFieldSpecified = true;
               }
+             // Any assignment marks GlobalOrLocal specified, the default value on a new instance too.
+             this.m_GlobalOrLocalFieldSpecified = true;
             }
         }
         /// <summary>

@@ -59,8 +59,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    m_PredefinedTypeFieldSpecified = true;
                 }
+                m_PredefinedTypeFieldSpecified = true;
             }
         }
         

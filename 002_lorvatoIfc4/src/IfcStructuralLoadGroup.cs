@@ -54,8 +54,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -96,8 +96,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ActionType");
                     this.m_ActionTypeField = value;
                     this.RaisePropertyChanged("ActionType");
-                    this.m_ActionTypeFieldSpecified = true;
                 }
+                this.m_ActionTypeFieldSpecified = true;
             }
         }
         
@@ -138,8 +138,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ActionSource");
                     this.m_ActionSourceField = value;
                     this.RaisePropertyChanged("ActionSource");
-                    this.m_ActionSourceFieldSpecified = true;
                 }
+                this.m_ActionSourceFieldSpecified = true;
             }
         }
         
@@ -180,8 +180,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Coefficient");
                     this.m_CoefficientField = value;
                     this.RaisePropertyChanged("Coefficient");
-                    this.m_CoefficientFieldSpecified = true;
                 }
+                this.m_CoefficientFieldSpecified = true;
             }
         }
         

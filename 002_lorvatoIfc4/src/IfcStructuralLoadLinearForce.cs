@@ -67,8 +67,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearForceX");
 					this.m_LinearForceXField = value;
 					this.RaisePropertyChanged("LinearForceX");
-					this.m_LinearForceXFieldSpecified = true;
 				}
+				this.m_LinearForceXFieldSpecified = true;
 			}
 		}
 		
@@ -111,8 +111,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearForceY");
 					this.m_LinearForceYField = value;
 					this.RaisePropertyChanged("LinearForceY");
-					this.m_LinearForceYFieldSpecified = true;
 				}
+				this.m_LinearForceYFieldSpecified = true;
 			}
 		}
 		
@@ -155,8 +155,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearForceZ");
 					this.m_LinearForceZField = value;
 					this.RaisePropertyChanged("LinearForceZ");
-					this.m_LinearForceZFieldSpecified = true;
 				}
+				this.m_LinearForceZFieldSpecified = true;
 			}
 		}
 		
@@ -199,8 +199,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearMomentX");
 					this.m_LinearMomentXField = value;
 					this.RaisePropertyChanged("LinearMomentX");
-					this.m_LinearMomentXFieldSpecified = true;
 				}
+				this.m_LinearMomentXFieldSpecified = true;
 			}
 		}
 		
@@ -243,8 +243,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearMomentY");
 					this.m_LinearMomentYField = value;
 					this.RaisePropertyChanged("LinearMomentY");
-					this.m_LinearMomentYFieldSpecified = true;
 				}
+				this.m_LinearMomentYFieldSpecified = true;
 			}
 		}
 		
@@ -287,8 +287,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LinearMomentZ");
 					this.m_LinearMomentZField = value;
 					this.RaisePropertyChanged("LinearMomentZ");
-					this.m_LinearMomentZFieldSpecified = true;
 				}
+				this.m_LinearMomentZFieldSpecified = true;
 			}
 		}
 		

@@ -55,8 +55,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PlanarForceX");
 					this.m_PlanarForceXField = value;
 					this.RaisePropertyChanged("PlanarForceX");
-					this.m_PlanarForceXFieldSpecified = true;
 				}
+				this.m_PlanarForceXFieldSpecified = true;
 			}
 		}
 		
@@ -99,8 +99,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PlanarForceY");
 					this.m_PlanarForceYField = value;
 					this.RaisePropertyChanged("PlanarForceY");
-					this.m_PlanarForceYFieldSpecified = true;
 				}
+				this.m_PlanarForceYFieldSpecified = true;
 			}
 		}
 		
@@ -143,8 +143,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PlanarForceZ");
 					this.m_PlanarForceZField = value;
 					this.RaisePropertyChanged("PlanarForceZ");
-					this.m_PlanarForceZFieldSpecified = true;
 				}
+				this.m_PlanarForceZFieldSpecified = true;
 			}
 		}
 		

@@ -57,8 +57,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DisplacementX");
                     this.m_DisplacementXField = value;
                     this.RaisePropertyChanged("DisplacementX");
-                    this.m_DisplacementXFieldSpecified = true;
                 }
+                this.m_DisplacementXFieldSpecified = true;
             }
         }
 
@@ -96,8 +96,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DisplacementY");
                     this.m_DisplacementYField = value;
                     this.RaisePropertyChanged("DisplacementY");
-                    this.m_DisplacementYFieldSpecified = true;
                 }
+                this.m_DisplacementYFieldSpecified = true;
             }
         }
 
@@ -135,8 +135,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DisplacementZ");
                     this.m_DisplacementZField = value;
                     this.RaisePropertyChanged("DisplacementZ");
-                    this.m_DisplacementZFieldSpecified = true;
                 }
+                this.m_DisplacementZFieldSpecified = true;
             }
         }
 
@@ -174,8 +174,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RotationalDisplacementRX");
                     this.m_RotationalDisplacementRXField = value;
                     this.RaisePropertyChanged("RotationalDisplacementRX");
-                    this.m_RotationalDisplacementRXFieldSpecified = true;
                 }
+                this.m_RotationalDisplacementRXFieldSpecified = true;
             }
         }
 
@@ -213,8 +213,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RotationalDisplacementRY");
                     this.m_RotationalDisplacementRYField = value;
                     this.RaisePropertyChanged("RotationalDisplacementRY");
-                    this.m_RotationalDisplacementRYFieldSpecified = true;
                 }
+                this.m_RotationalDisplacementRYFieldSpecified = true;
             }
         }
 
@@ -252,8 +252,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("RotationalDisplacementRZ");
                     this.m_RotationalDisplacementRZField = value;
                     this.RaisePropertyChanged("RotationalDisplacementRZ");
-                    this.m_RotationalDisplacementRZFieldSpecified = true;
                 }
+                this.m_RotationalDisplacementRZFieldSpecified = true;
             }
         }
 

@@ -36,8 +36,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Distortion");
                     this.m_DistortionField = value;
                     this.RaisePropertyChanged("Distortion");
-                    this.m_DistortionFieldSpecified = true;
                 }
+                this.m_DistortionFieldSpecified = true;
             }
         }
 

@@ -57,8 +57,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ForceX");
                     this.m_ForceXField = value;
                     this.RaisePropertyChanged("ForceX");
-                    this.m_ForceXFieldSpecified = true;
                 }
+                this.m_ForceXFieldSpecified = true;
             }
         }
 
@@ -96,8 +96,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ForceY");
                     this.m_ForceYField = value;
                     this.RaisePropertyChanged("ForceY");
-                    this.m_ForceYFieldSpecified = true;
                 }
+                this.m_ForceYFieldSpecified = true;
             }
         }
 
@@ -135,8 +135,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ForceZ");
                     this.m_ForceZField = value;
                     this.RaisePropertyChanged("ForceZ");
-                    this.m_ForceZFieldSpecified = true;
                 }
+                this.m_ForceZFieldSpecified = true;
             }
         }
 
@@ -174,8 +174,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("MomentX");
                     this.m_MomentXField = value;
                     this.RaisePropertyChanged("MomentX");
-                    this.m_MomentXFieldSpecified = true;
                 }
+                this.m_MomentXFieldSpecified = true;
             }
         }
 
@@ -213,8 +213,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("MomentY");
                     this.m_MomentYField = value;
                     this.RaisePropertyChanged("MomentY");
-                    this.m_MomentYFieldSpecified = true;
                 }
+                this.m_MomentYFieldSpecified = true;
             }
         }
 
@@ -252,8 +252,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("MomentZ");
                     this.m_MomentZField = value;
                     this.RaisePropertyChanged("MomentZ");
-                    this.m_MomentZFieldSpecified = true;
                 }
+                this.m_MomentZFieldSpecified = true;
             }
         }
 

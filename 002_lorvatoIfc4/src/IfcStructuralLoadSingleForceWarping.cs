@@ -36,8 +36,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("WarpingMoment");
                     this.m_WarpingMomentField = value;
                     this.RaisePropertyChanged("WarpingMoment");
-                    this.m_WarpingMomentFieldSpecified = true;
                 }
+                this.m_WarpingMomentFieldSpecified = true;
             }
         }
 

@@ -44,8 +44,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DeltaTConstant");
                     this.m_DeltaTConstantField = value;
                     this.RaisePropertyChanged("DeltaTConstant");
-                    this.m_DeltaTConstantFieldSpecified = true;
                 }
+                this.m_DeltaTConstantFieldSpecified = true;
             }
         }
 
@@ -83,8 +83,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DeltaTY");
                     this.m_DeltaTYField = value;
                     this.RaisePropertyChanged("DeltaTY");
-                    this.m_DeltaTYFieldSpecified = true;
                 }
+                this.m_DeltaTYFieldSpecified = true;
             }
         }
 
@@ -122,8 +122,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DeltaTZ");
                     this.m_DeltaTZField = value;
                     this.RaisePropertyChanged("DeltaTZ");
-                    this.m_DeltaTZFieldSpecified = true;
                 }
+                this.m_DeltaTZFieldSpecified = true;
             }
         }
 

@@ -60,8 +60,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TheoryType");
                     this.m_TheoryTypeField = value;
                     this.RaisePropertyChanged("TheoryType");
-                    m_TheoryTypeFieldSpecified = true;
                 }
+                m_TheoryTypeFieldSpecified = true;
             }
         }
         
@@ -101,8 +101,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("IsLinear");
                     this.m_IsLinearField = value;
                     this.RaisePropertyChanged("IsLinear");
-                    m_IsLinearFieldSpecified = true;
                 }
+                m_IsLinearFieldSpecified = true;
             }
         }
         

@@ -41,8 +41,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ProjectedOrTrue");
                     this.m_ProjectedOrTrueField = value;
                     this.RaisePropertyChanged("ProjectedOrTrue");
-                    this.m_ProjectedOrTrueFieldSpecified = true;
                 }
+                this.m_ProjectedOrTrueFieldSpecified = true;
             }
         }
 
@@ -80,8 +80,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 

@@ -99,8 +99,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("ShearReinforcement");
 					this.m_ShearReinforcementField = value;
 					this.RaisePropertyChanged("ShearReinforcement");
-					this.m_ShearReinforcementFieldSpecified = true;
 				}
+				this.m_ShearReinforcementFieldSpecified = true;
 			}
 		}
 		

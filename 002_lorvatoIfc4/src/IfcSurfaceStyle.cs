@@ -54,8 +54,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Side");
                     this.m_SideField = value;
                     this.RaisePropertyChanged("Side");
-                    this.m_SideFieldSpecified = true;
                 }
+                this.m_SideFieldSpecified = true;
             }
         }
         

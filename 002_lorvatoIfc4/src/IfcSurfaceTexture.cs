@@ -67,8 +67,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("RepeatS");
                     this.m_RepeatSField = value;
                     this.RaisePropertyChanged("RepeatS");
-                    this.m_RepeatSFieldSpecified = true;
                 }
+                this.m_RepeatSFieldSpecified = true;
             }
         }
         
@@ -98,8 +98,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("RepeatT");
                     this.m_RepeatTField = value;
                     this.RaisePropertyChanged("RepeatT");
-                    this.m_RepeatTFieldSpecified = true;
                 }
+                this.m_RepeatTFieldSpecified = true;
             }
         }
         

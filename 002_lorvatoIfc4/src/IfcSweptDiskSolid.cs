@@ -71,8 +71,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("Radius");
 					this.m_RadiusField = value;
 					RaisePropertyChanged("Radius");
-					this.m_RadiusFieldSpecified = true;
                 }
+                this.m_RadiusFieldSpecified = true;
             }
         }
         
@@ -110,8 +110,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("InnerRadius");
 					this.m_InnerRadiusField = value;
 					RaisePropertyChanged("InnerRadius");
-					this.m_InnerRadiusFieldSpecified = true;
                 }
+                this.m_InnerRadiusFieldSpecified = true;
             }
         }
         
@@ -149,8 +149,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("StartParam");
 					this.m_StartParamField = value;
 					RaisePropertyChanged("StartParam");
-					this.m_StartParamFieldSpecified = true;
                 }
+                this.m_StartParamFieldSpecified = true;
             }
         }
         
@@ -188,8 +188,8 @@ namespace lorvato.Ifc4
 					RaisePropertyChanging("EndParam");
 					this.m_EndParamField = value;
 					RaisePropertyChanged("EndParam");
-					this.m_EndParamFieldSpecified = true;
                 }
+                this.m_EndParamFieldSpecified = true;
             }
         }
         

@@ -84,8 +84,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("IsMilestone");
                     this.m_IsMilestoneField = value;
                     this.RaisePropertyChanged("IsMilestone");
-                    this.m_IsMilestoneFieldSpecified = true;
                 }
+                this.m_IsMilestoneFieldSpecified = true;
             }
         }
 
@@ -115,8 +115,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Priority");
                     this.m_PriorityField = value;
                     this.RaisePropertyChanged("Priority");
-                    this.m_PriorityFieldSpecified = true;
                 }
+                this.m_PriorityFieldSpecified = true;
             }
         }
 
@@ -146,8 +146,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
 

@@ -64,8 +64,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("DurationType");
                     this.m_DurationTypeField = value;
                     RaisePropertyChanged("DurationType");
-					this.m_DurationTypeFieldSpecified = true;
                 }
+                this.m_DurationTypeFieldSpecified = true;
             }
         }
         
@@ -230,8 +230,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("IsCritical");
                     this.m_IsCriticalField = value;
                     RaisePropertyChanged("IsCritical");
-					this.m_IsCriticalFieldSpecified = true;
                 }
+                this.m_IsCriticalFieldSpecified = true;
             }
         }
         
@@ -336,8 +336,8 @@ namespace lorvato.Ifc4 {
                     RaisePropertyChanging("Completion");
                     this.m_CompletionField = value;
                     RaisePropertyChanged("Completion");
-					this.m_CompletionFieldSpecified = true;
                 }
+                this.m_CompletionFieldSpecified = true;
             }
         }
         

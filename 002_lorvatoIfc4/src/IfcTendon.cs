@@ -55,8 +55,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -94,8 +94,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
                     this.RaisePropertyChanged("NominalDiameter");
-                    this.m_NominalDiameterFieldSpecified = true;
                 }
+                this.m_NominalDiameterFieldSpecified = true;
             }
         }
         
@@ -133,8 +133,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CrossSectionArea");
                     this.m_CrossSectionAreaField = value;
                     this.RaisePropertyChanged("CrossSectionArea");
-                    this.m_CrossSectionAreaFieldSpecified = true;
                 }
+                this.m_CrossSectionAreaFieldSpecified = true;
             }
         }
         
@@ -172,8 +172,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TensionForce");
                     this.m_TensionForceField = value;
                     this.RaisePropertyChanged("TensionForce");
-                    this.m_TensionForceFieldSpecified = true;
                 }
+                this.m_TensionForceFieldSpecified = true;
             }
         }
         
@@ -211,8 +211,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PreStress");
                     this.m_PreStressField = value;
                     this.RaisePropertyChanged("PreStress");
-                    this.m_PreStressFieldSpecified = true;
                 }
+                this.m_PreStressFieldSpecified = true;
             }
         }
         
@@ -250,8 +250,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FrictionCoefficient");
                     this.m_FrictionCoefficientField = value;
                     this.RaisePropertyChanged("FrictionCoefficient");
-                    this.m_FrictionCoefficientFieldSpecified = true;
                 }
+                this.m_FrictionCoefficientFieldSpecified = true;
             }
         }
         
@@ -289,8 +289,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("AnchorageSlip");
                     this.m_AnchorageSlipField = value;
                     this.RaisePropertyChanged("AnchorageSlip");
-                    this.m_AnchorageSlipFieldSpecified = true;
                 }
+                this.m_AnchorageSlipFieldSpecified = true;
             }
         }
         
@@ -328,8 +328,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("MinCurvatureRadius");
                     this.m_MinCurvatureRadiusField = value;
                     this.RaisePropertyChanged("MinCurvatureRadius");
-                    this.m_MinCurvatureRadiusFieldSpecified = true;
                 }
+                this.m_MinCurvatureRadiusFieldSpecified = true;
             }
         }
         

@@ -47,8 +47,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -86,8 +86,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
                     this.RaisePropertyChanged("NominalDiameter");
-                    this.m_NominalDiameterFieldSpecified = true;
                 }
+                this.m_NominalDiameterFieldSpecified = true;
             }
         }
         
@@ -125,8 +125,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CrossSectionArea");
                     this.m_CrossSectionAreaField = value;
                     this.RaisePropertyChanged("CrossSectionArea");
-                    this.m_CrossSectionAreaFieldSpecified = true;
                 }
+                this.m_CrossSectionAreaFieldSpecified = true;
             }
         }
         
@@ -164,8 +164,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("SheethDiameter");
                     this.m_SheethDiameterField = value;
                     this.RaisePropertyChanged("SheethDiameter");
-                    this.m_SheethDiameterFieldSpecified = true;
                 }
+                this.m_SheethDiameterFieldSpecified = true;
             }
         }
         

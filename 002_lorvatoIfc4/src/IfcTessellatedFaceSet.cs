@@ -125,8 +125,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Closed");
                     this.m_ClosedField = value;
                     this.RaisePropertyChanged("Closed");
-                    this.m_ClosedFieldSpecified = true;
                 }
+                this.m_ClosedFieldSpecified = true;
             }
         }
         

@@ -79,8 +79,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Path");
                     this.m_PathField = value;
                     this.RaisePropertyChanged("Path");
-                    this.m_PathFieldSpecified = true;
                 }
+                this.m_PathFieldSpecified = true;
             }
         }
         

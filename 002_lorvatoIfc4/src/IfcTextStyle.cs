@@ -107,8 +107,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ModelOrDraughting");
                     this.m_ModelOrDraughtingField = value;
                     this.RaisePropertyChanged("ModelOrDraughting");
-                    this.m_ModelOrDraughtingFieldSpecified = true;
                 }
+                this.m_ModelOrDraughtingFieldSpecified = true;
             }
         }
         

@@ -136,8 +136,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TimeSeriesDataType");
                     this.m_TimeSeriesDataTypeField = value;
                     this.RaisePropertyChanged("TimeSeriesDataType");
-                    this.m_TimeSeriesDataTypeFieldSpecified = true;
                 }
+                this.m_TimeSeriesDataTypeFieldSpecified = true;
             }
         }
         
@@ -169,8 +169,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("DataOrigin");
                     this.m_DataOriginField = value;
                     this.RaisePropertyChanged("DataOrigin");
-                    this.m_DataOriginFieldSpecified = true;
                 }
+                this.m_DataOriginFieldSpecified = true;
             }
         }
         

@@ -42,11 +42,10 @@ namespace lorvato.Ifc4
                 RaisePropertyChanging("PredefinedType");
                  this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                        // Setting a new value marks it specified, but assigning the enum's default
-                        // to a fresh object changes nothing, so it stays unspecified and is not
-                        // written.
-                        this.m_PredefinedTypeFieldSpecified = true;
               }
+             // Any assignment marks it specified, the enum's default on a fresh object too, so it
+             // is written.
+             this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         /// <summary>

@@ -47,8 +47,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("BottomXDim");
                     this.m_BottomXDimField = value;
                     this.RaisePropertyChanged("BottomXDim");
-                    this.m_BottomXDimFieldSpecified = true;
                 }
+                this.m_BottomXDimFieldSpecified = true;
             }
         }
         
@@ -88,8 +88,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TopXDim");
                     this.m_TopXDimField = value;
                     this.RaisePropertyChanged("TopXDim");
-                    this.m_TopXDimFieldSpecified = true;
                 }
+                this.m_TopXDimFieldSpecified = true;
             }
         }
         
@@ -129,8 +129,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("YDim");
                     this.m_YDimField = value;
                     this.RaisePropertyChanged("YDim");
-                    this.m_YDimFieldSpecified = true;
                 }
+                this.m_YDimFieldSpecified = true;
             }
         }
         
@@ -170,8 +170,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("TopXOffset");
                     this.m_TopXOffsetField = value;
                     this.RaisePropertyChanged("TopXOffset");
-                    this.m_TopXOffsetFieldSpecified = true;
                 }
+                this.m_TopXOffsetFieldSpecified = true;
             }
         }
         

@@ -28,8 +28,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Depth");
                     m_DepthField = value;
                     RaisePropertyChanged("Depth");
-                    m_DepthFieldSpecified = true;
                 }
+                m_DepthFieldSpecified = true;
             }
         }
 
@@ -68,8 +68,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FlangeWidth");
                     m_FlangeWidthField = value;
                     RaisePropertyChanged("FlangeWidth");
-                    m_FlangeWidthFieldSpecified = true;
                 }
+                m_FlangeWidthFieldSpecified = true;
             }
         }
 
@@ -108,8 +108,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("WebThickness");
                     m_WebThicknessField = value;
                     RaisePropertyChanged("WebThickness");
-                    m_WebThicknessFieldSpecified = true;
                 }
+                m_WebThicknessFieldSpecified = true;
             }
         }
 
@@ -148,8 +148,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FlangeThickness");
                     m_FlangeThicknessField = value;
                     RaisePropertyChanged("FlangeThickness");
-                    m_FlangeThicknessFieldSpecified = true;
                 }
+                m_FlangeThicknessFieldSpecified = true;
             }
         }
 
@@ -188,8 +188,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FilletRadius");
                     m_FilletRadiusField = value;
                     RaisePropertyChanged("FilletRadius");
-                    m_FilletRadiusFieldSpecified = true;
                 }
+                m_FilletRadiusFieldSpecified = true;
             }
         }
 
@@ -228,8 +228,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("EdgeRadius");
                     m_EdgeRadiusField = value;
                     RaisePropertyChanged("EdgeRadius");
-                    m_EdgeRadiusFieldSpecified = true;
                 }
+                m_EdgeRadiusFieldSpecified = true;
             }
         }
 
@@ -268,8 +268,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FlangeSlope");
                     m_FlangeSlopeField = value;
                     RaisePropertyChanged("FlangeSlope");
-                    m_FlangeSlopeFieldSpecified = true;
                 }
+                m_FlangeSlopeFieldSpecified = true;
             }
         }
 

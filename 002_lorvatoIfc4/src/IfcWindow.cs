@@ -172,8 +172,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("OverallHeight");
 					this.m_OverallHeightField = value;
 					this.RaisePropertyChanged("OverallHeight");
-					this.m_OverallHeightFieldSpecified = true;
 				}
+				this.m_OverallHeightFieldSpecified = true;
 			} 
 		} // End of Property OverallHeight
 
@@ -216,8 +216,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("OverallWidth");
 					this.m_OverallWidthField = value;
 					this.RaisePropertyChanged("OverallWidth");
-					this.m_OverallWidthFieldSpecified = true;
 				}
+				this.m_OverallWidthFieldSpecified = true;
 			} 
 		} // End of Property OverallWidth
 
@@ -258,8 +258,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");
-					this.m_PredefinedTypeFieldSpecified = true;
 				}
+				this.m_PredefinedTypeFieldSpecified = true;
 			} 
 		} // End of Property PredefinedType
 
@@ -300,8 +300,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("PartitioningType");
 					this.m_PartitioningTypeField = value;
 					this.RaisePropertyChanged("PartitioningType");
-					this.m_PartitioningTypeFieldSpecified = true;
 				}
+				this.m_PartitioningTypeFieldSpecified = true;
 			} 
 		} // End of Property PartitioningType
 
@@ -510,8 +510,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LiningDepth");
 					this.m_LiningDepthField = value;
 					this.RaisePropertyChanged("LiningDepth");
-					this.m_LiningDepthFieldSpecified = true;
 				}
+				this.m_LiningDepthFieldSpecified = true;
 			} 
 		} // End of Property LiningDepth
 
@@ -553,8 +553,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LiningThickness");
 					this.m_LiningThicknessField = value;
 					this.RaisePropertyChanged("LiningThickness");
-					this.m_LiningThicknessFieldSpecified = true;
 				}
+				this.m_LiningThicknessFieldSpecified = true;
 			} 
 		} // End of Property LiningThickness
 
@@ -595,8 +595,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("TransomThickness");
 					this.m_TransomThicknessField = value;
 					this.RaisePropertyChanged("TransomThickness");
-					this.m_TransomThicknessFieldSpecified = true;
 				}
+				this.m_TransomThicknessFieldSpecified = true;
 			} 
 		} // End of Property TransomThickness
 
@@ -634,8 +634,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("MullionThickness");
 					this.m_MullionThicknessField = value;
 					this.RaisePropertyChanged("MullionThickness");
-					this.m_MullionThicknessFieldSpecified = true;
 				}
+				this.m_MullionThicknessFieldSpecified = true;
 			} 
 		} // End of Property MullionThickness
 
@@ -674,8 +674,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("FirstTransomOffset");
 					this.m_FirstTransomOffsetField = value;
 					this.RaisePropertyChanged("FirstTransomOffset");
-					this.m_FirstTransomOffsetFieldSpecified = true;
 				}
+				this.m_FirstTransomOffsetFieldSpecified = true;
 			} 
 		} // End of Property FirstTransomOffset
 
@@ -715,8 +715,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SecondTransomOffset");
 					this.m_SecondTransomOffsetField = value;
 					this.RaisePropertyChanged("SecondTransomOffset");
-					this.m_SecondTransomOffsetFieldSpecified = true;
 				}
+				this.m_SecondTransomOffsetFieldSpecified = true;
 			} 
 		} // End of Property SecondTransomOffset
 
@@ -756,8 +756,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("FirstMullionOffset");
 					this.m_FirstMullionOffsetField = value;
 					this.RaisePropertyChanged("FirstMullionOffset");
-					this.m_FirstMullionOffsetFieldSpecified = true;
 				}
+				this.m_FirstMullionOffsetFieldSpecified = true;
 			} 
 		} // End of Property FirstMullionOffset
 
@@ -797,8 +797,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("SecondMullionOffset");
 					this.m_SecondMullionOffsetField = value;
 					this.RaisePropertyChanged("SecondMullionOffset");
-					this.m_SecondMullionOffsetFieldSpecified = true;
 				}
+				this.m_SecondMullionOffsetFieldSpecified = true;
 			} 
 		} // End of Property SecondMullionOffset
 
@@ -839,8 +839,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LiningOffset");
 					this.m_LiningOffsetField = value;
 					this.RaisePropertyChanged("LiningOffset");
-					this.m_LiningOffsetFieldSpecified = true;
 				}
+				this.m_LiningOffsetFieldSpecified = true;
 			} 
 		} // End of Property LiningOffset
 
@@ -881,8 +881,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LiningToPanelOffsetX");
 					this.m_LiningToPanelOffsetXField = value;
 					this.RaisePropertyChanged("LiningToPanelOffsetX");
-					this.m_LiningToPanelOffsetXFieldSpecified = true;
 				}
+				this.m_LiningToPanelOffsetXFieldSpecified = true;
 			} 
 		} // End of Property LiningToPanelOffsetX
 
@@ -922,8 +922,8 @@ namespace lorvato.Ifc4
 					this.RaisePropertyChanging("LiningToPanelOffsetY");
 					this.m_LiningToPanelOffsetYField = value;
 					this.RaisePropertyChanged("LiningToPanelOffsetY");
-					this.m_LiningToPanelOffsetYFieldSpecified = true;
 				}
+				this.m_LiningToPanelOffsetYFieldSpecified = true;
 			} 
 		} // End of Property LiningToPanelOffsetY
 

@@ -68,8 +68,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     this.RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
         
@@ -107,8 +107,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelPosition");
                     this.m_PanelPositionField = value;
                     this.RaisePropertyChanged("PanelPosition");
-                    this.m_PanelPositionFieldSpecified = true;
                 }
+                this.m_PanelPositionFieldSpecified = true;
             }
         }
         
@@ -146,8 +146,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FrameDepth");
                     this.m_FrameDepthField = value;
                     this.RaisePropertyChanged("FrameDepth");
-                    this.m_FrameDepthFieldSpecified = true;
                 }
+                this.m_FrameDepthFieldSpecified = true;
             }
         }
         
@@ -185,8 +185,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FrameThickness");
                     this.m_FrameThicknessField = value;
                     this.RaisePropertyChanged("FrameThickness");
-                    this.m_FrameThicknessFieldSpecified = true;
                 }
+                this.m_FrameThicknessFieldSpecified = true;
             }
         }
         

@@ -49,8 +49,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ConstructionType");
                     this.m_ConstructionTypeField = value;
                     this.RaisePropertyChanged("ConstructionType");
-                    this.m_ConstructionTypeFieldSpecified = true;
                 }
+                this.m_ConstructionTypeFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     this.RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
         
@@ -119,8 +119,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ParameterTakesPrecedence");
                     this.m_ParameterTakesPrecedenceField = value;
                     this.RaisePropertyChanged("ParameterTakesPrecedence");
-                    this.m_ParameterTakesPrecedenceFieldSpecified = true;
                 }
+                this.m_ParameterTakesPrecedenceFieldSpecified = true;
             }
         }
         
@@ -154,8 +154,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Sizeable");
                     this.m_SizeableField = value;
                     this.RaisePropertyChanged("Sizeable");
-                    this.m_SizeableFieldSpecified = true;
                 }
+                this.m_SizeableFieldSpecified = true;
             }
         }
         

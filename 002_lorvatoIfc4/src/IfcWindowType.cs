@@ -45,8 +45,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -84,8 +84,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PartitioningType");
                     this.m_PartitioningTypeField = value;
                     this.RaisePropertyChanged("PartitioningType");
-                    this.m_PartitioningTypeFieldSpecified = true;
                 }
+                this.m_PartitioningTypeFieldSpecified = true;
             }
         }
         
@@ -123,8 +123,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("ParameterTakesPrecedence");
                     this.m_ParameterTakesPrecedenceField = value;
                     this.RaisePropertyChanged("ParameterTakesPrecedence");
-                    this.m_ParameterTakesPrecedenceFieldSpecified = true;
                 }
+                this.m_ParameterTakesPrecedenceFieldSpecified = true;
             }
         }
         

@@ -32,8 +32,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("PredefinedType");
                     m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
-                    m_PredefinedTypeFieldSpecified = true;
                 }
+                m_PredefinedTypeFieldSpecified = true;
             }
         }
 

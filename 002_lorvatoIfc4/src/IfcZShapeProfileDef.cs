@@ -52,8 +52,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("Depth");
                     m_DepthField = value;
                     RaisePropertyChanged("Depth");
-                    m_DepthFieldSpecified = true;
                 }
+                m_DepthFieldSpecified = true;
             }
         }
 
@@ -91,8 +91,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FlangeWidth");
                     m_FlangeWidthField = value;
                     RaisePropertyChanged("FlangeWidth");
-                    m_FlangeWidthFieldSpecified = true;
                 }
+                m_FlangeWidthFieldSpecified = true;
             }
         }
 
@@ -130,8 +130,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("WebThickness");
                     m_WebThicknessField = value;
                     RaisePropertyChanged("WebThickness");
-                    m_WebThicknessFieldSpecified = true;
                 }
+                m_WebThicknessFieldSpecified = true;
             }
         }
 
@@ -169,8 +169,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FlangeThickness");
                     m_FlangeThicknessField = value;
                     RaisePropertyChanged("FlangeThickness");
-                    m_FlangeThicknessFieldSpecified = true;
                 }
+                m_FlangeThicknessFieldSpecified = true;
             }
         }
 
@@ -208,8 +208,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("FilletRadius");
                     m_FilletRadiusField = value;
                     RaisePropertyChanged("FilletRadius");
-                    m_FilletRadiusFieldSpecified = true;
                 }
+                m_FilletRadiusFieldSpecified = true;
             }
         }
 
@@ -247,8 +247,8 @@ namespace lorvato.Ifc4
                     RaisePropertyChanging("EdgeRadius");
                     m_EdgeRadiusField = value;
                     RaisePropertyChanged("EdgeRadius");
-                    m_EdgeRadiusFieldSpecified = true;
                 }
+                m_EdgeRadiusFieldSpecified = true;
             }
         }
 

@@ -183,8 +183,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("RefractionIndex");
                     this.m_RefractionIndexField = value;
                     this.RaisePropertyChanged("RefractionIndex");
-                    this.m_RefractionIndexFieldSpecified = true;
                 }
+                this.m_RefractionIndexFieldSpecified = true;
             }
         }
         
@@ -217,8 +217,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("DispersionFactor");
                     this.m_DispersionFactorField = value;
                     this.RaisePropertyChanged("DispersionFactor");
-                    this.m_DispersionFactorFieldSpecified = true;
                 }
+                this.m_DispersionFactorFieldSpecified = true;
             }
         }
         
@@ -376,8 +376,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("Transparency");
                     this.m_TransparencyField = value;
                     this.RaisePropertyChanged("Transparency");
-                    this.m_TransparencyFieldSpecified = true;
                 }
+                this.m_TransparencyFieldSpecified = true;
             }
         }
         
@@ -410,8 +410,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("ReflectanceMethod");
                     this.m_ReflectanceMethodField = value;
                     this.RaisePropertyChanged("ReflectanceMethod");
-                    this.m_ReflectanceMethodFieldSpecified = true;
                 }
+                this.m_ReflectanceMethodFieldSpecified = true;
             }
         }
         

@@ -54,8 +54,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("time_stamp");
                     this.m_Time_stampField = value;
                     this.RaisePropertyChanged("time_stamp");
-                    this.m_Time_stampFieldSpecified = true;
                 }
+                this.m_Time_stampFieldSpecified = true;
             }
         }
         

@@ -36,8 +36,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("AssemblyPlace");
                     this.m_AssemblyPlaceField = value;
                     this.RaisePropertyChanged("AssemblyPlace");
-                    this.m_AssemblyPlaceFieldSpecified = true;
                 }
+                this.m_AssemblyPlaceFieldSpecified = true;
             }
         }
         
@@ -73,8 +73,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

@@ -83,8 +83,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("StartParam");
                     this.m_StartParamField = value;
                     this.RaisePropertyChanged("StartParam");
-                    this.m_StartParamFieldSpecified = true;
                 }
+                this.m_StartParamFieldSpecified = true;
             }
         }
         
@@ -124,8 +124,8 @@ namespace lorvato.Ifc4 {
                     this.RaisePropertyChanging("EndParam");
                     this.m_EndParamField = value;
                     this.RaisePropertyChanged("EndParam");
-                    this.m_EndParamFieldSpecified = true;
                 }
+                this.m_EndParamFieldSpecified = true;
             }
         }
         

@@ -37,8 +37,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -68,8 +68,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Thickness");
                     this.m_ThicknessField = value;
                     this.RaisePropertyChanged("Thickness");
-                    this.m_ThicknessFieldSpecified = true;
                 }
+                this.m_ThicknessFieldSpecified = true;
             }
         }
         
@@ -129,8 +129,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -198,8 +198,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -244,8 +244,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -352,8 +352,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("StartParam");
                     this.m_StartParamField = value;
                     this.RaisePropertyChanged("StartParam");
-                    this.m_StartParamFieldSpecified = true;
                 }
+                this.m_StartParamFieldSpecified = true;
             }
         }
         
@@ -383,8 +383,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("EndParam");
                     this.m_EndParamField = value;
                     this.RaisePropertyChanged("EndParam");
-                    this.m_EndParamFieldSpecified = true;
                 }
+                this.m_EndParamFieldSpecified = true;
             }
         }
         
@@ -445,8 +445,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -506,8 +506,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("Depth");
                     this.m_DepthField = value;
                     this.RaisePropertyChanged("Depth");
-                    this.m_DepthFieldSpecified = true;
                 }
+                this.m_DepthFieldSpecified = true;
             }
         }
         
@@ -645,8 +645,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;
                     this.RaisePropertyChanged("FilletRadius");
-                    this.m_FilletRadiusFieldSpecified = true;
                 }
+                this.m_FilletRadiusFieldSpecified = true;
             }
         }
         
@@ -691,8 +691,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         

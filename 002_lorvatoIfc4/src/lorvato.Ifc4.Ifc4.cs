@@ -34,8 +34,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -87,8 +87,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -338,8 +338,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -390,8 +390,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -623,8 +623,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -707,8 +707,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     this.RaisePropertyChanged("OperationType");
-                    this.m_OperationTypeFieldSpecified = true;
                 }
+                this.m_OperationTypeFieldSpecified = true;
             }
         }
         
@@ -744,8 +744,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PanelPosition");
                     this.m_PanelPositionField = value;
                     this.RaisePropertyChanged("PanelPosition");
-                    this.m_PanelPositionFieldSpecified = true;
                 }
+                this.m_PanelPositionFieldSpecified = true;
             }
         }
         
@@ -781,8 +781,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FrameDepth");
                     this.m_FrameDepthField = value;
                     this.RaisePropertyChanged("FrameDepth");
-                    this.m_FrameDepthFieldSpecified = true;
                 }
+                this.m_FrameDepthFieldSpecified = true;
             }
         }
         
@@ -818,8 +818,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("FrameThickness");
                     this.m_FrameThicknessField = value;
                     this.RaisePropertyChanged("FrameThickness");
-                    this.m_FrameThicknessFieldSpecified = true;
                 }
+                this.m_FrameThicknessFieldSpecified = true;
             }
         }
         

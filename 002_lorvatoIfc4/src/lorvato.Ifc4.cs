@@ -54,8 +54,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("SectionType");
                     this.m_SectionTypeField = value;
                     this.RaisePropertyChanged("SectionType");
-                    this.m_SectionTypeFieldSpecified = true;
                 }
+                this.m_SectionTypeFieldSpecified = true;
             }
         }
         
@@ -251,8 +251,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
                     this.RaisePropertyChanged("NominalDiameter");
-                    this.m_NominalDiameterFieldSpecified = true;
                 }
+                this.m_NominalDiameterFieldSpecified = true;
             }
         }
         
@@ -282,8 +282,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CrossSectionArea");
                     this.m_CrossSectionAreaField = value;
                     this.RaisePropertyChanged("CrossSectionArea");
-                    this.m_CrossSectionAreaFieldSpecified = true;
                 }
+                this.m_CrossSectionAreaFieldSpecified = true;
             }
         }
         
@@ -313,8 +313,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("BarLength");
                     this.m_BarLengthField = value;
                     this.RaisePropertyChanged("BarLength");
-                    this.m_BarLengthFieldSpecified = true;
                 }
+                this.m_BarLengthFieldSpecified = true;
             }
         }
         
@@ -344,8 +344,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -375,8 +375,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("BarSurface");
                     this.m_BarSurfaceField = value;
                     this.RaisePropertyChanged("BarSurface");
-                    this.m_BarSurfaceFieldSpecified = true;
                 }
+                this.m_BarSurfaceFieldSpecified = true;
             }
         }
         
@@ -443,8 +443,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
-                    this.m_PredefinedTypeFieldSpecified = true;
                 }
+                this.m_PredefinedTypeFieldSpecified = true;
             }
         }
         
@@ -474,8 +474,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
                     this.RaisePropertyChanged("NominalDiameter");
-                    this.m_NominalDiameterFieldSpecified = true;
                 }
+                this.m_NominalDiameterFieldSpecified = true;
             }
         }
         
@@ -505,8 +505,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("CrossSectionArea");
                     this.m_CrossSectionAreaField = value;
                     this.RaisePropertyChanged("CrossSectionArea");
-                    this.m_CrossSectionAreaFieldSpecified = true;
                 }
+                this.m_CrossSectionAreaFieldSpecified = true;
             }
         }
         
@@ -536,8 +536,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("BarLength");
                     this.m_BarLengthField = value;
                     this.RaisePropertyChanged("BarLength");
-                    this.m_BarLengthFieldSpecified = true;
                 }
+                this.m_BarLengthFieldSpecified = true;
             }
         }
         
@@ -567,8 +567,8 @@ namespace lorvato.Ifc4
                     this.RaisePropertyChanging("BarSurface");
                     this.m_BarSurfaceField = value;
                     this.RaisePropertyChanged("BarSurface");
-                    this.m_BarSurfaceFieldSpecified = true;
                 }
+                this.m_BarSurfaceFieldSpecified = true;
             }
         }
         

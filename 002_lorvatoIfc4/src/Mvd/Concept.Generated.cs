@@ -127,10 +127,9 @@ namespace lorvato.Ifc4.Mvd
 		public ConceptTemplateStatus Status
 		{
 		    get{return this.m_StatusField;}
-		    // Marks the status as present only when the value changes. Assigning the enum's
-		    // current value, including the initial default, leaves Specified false, so the
-		    // attribute is still omitted. Set StatusSpecified explicitly in that case.
-		    set { if ( this.m_StatusField != value ) { RaisePropertyChanging("status"); this.m_StatusField = value; RaisePropertyChanged("status"); this.m_StatusFieldSpecified = true; } }
+		    // Any assignment marks the status as present, the enum's initial default too, so the
+		    // attribute is written.
+		    set { if ( this.m_StatusField != value ) { RaisePropertyChanging("status"); this.m_StatusField = value; RaisePropertyChanged("status"); } this.m_StatusFieldSpecified = true; }
 		}
 		/// <summary>
 		/// XmlSerializer reads this by the &lt;name&gt;Specified convention to decide whether

@@ -116,10 +116,9 @@ namespace lorvato.Ifc4.Mvd
 		public ConceptTemplateStatus Status
 		{
 		    get{return this.m_StatusField;}
-		    // The attribute is marked present only when the value actually changes. An explicit
-		    // assignment of the current or default enum value also needs StatusSpecified set to
-		    // true.
-		    set { if ( this.m_StatusField != value ) { RaisePropertyChanging("status"); this.m_StatusField = value; RaisePropertyChanged("status"); this.m_StatusFieldSpecified = true; } }
+		    // Any assignment, of the current or default enum value too, marks the attribute
+		    // present.
+		    set { if ( this.m_StatusField != value ) { RaisePropertyChanging("status"); this.m_StatusField = value; RaisePropertyChanged("status"); } this.m_StatusFieldSpecified = true; }
 		}
 		/// <summary>
 		/// The XmlSerializer &lt;name&gt;Specified companion that controls whether status is

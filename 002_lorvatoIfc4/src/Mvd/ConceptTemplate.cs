@@ -165,8 +165,8 @@ namespace lorvato.Ifc4.Mvd
                 this.RaisePropertyChanging("status");
                 this.m_StatusField = value;
                 this.RaisePropertyChanged("status");
-                this.m_StatusFieldSpecified = true;
             }
+            this.m_StatusFieldSpecified = true;
             }
         }
 

@@ -86,8 +86,8 @@ namespace lorvato.Ifc4.Mvd
                     this.RaisePropertyChanging("category");
                     this.m_CategoryField = value;
                     this.RaisePropertyChanged("category");
-                    this.m_CategoryFieldSpecified = true;
                 }
+                this.m_CategoryFieldSpecified = true;
             }
         }
 

@@ -81,8 +81,8 @@ namespace lorvato.Ifc4.Mvd
                     this.RaisePropertyChanging("applicability");
                     this.m_ApplicabilityField = value;
                     this.RaisePropertyChanged("applicability");
-                    this.m_ApplicabilityFieldSpecified = true;
                 }
+                this.m_ApplicabilityFieldSpecified = true;
             }
         }
 
@@ -203,8 +203,8 @@ namespace lorvato.Ifc4.Mvd
                     this.RaisePropertyChanging("status");
                     this.m_StatusField = value;
                     this.RaisePropertyChanged("status");
-                    this.m_StatusFieldSpecified = true;
                 }
+                this.m_StatusFieldSpecified = true;
             }
         }
 
