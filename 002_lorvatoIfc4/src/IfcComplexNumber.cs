@@ -78,7 +78,7 @@ namespace lorvato.Ifc4 {
         }
 
         /// <summary>The content of the element</summary>
-        [CustomDisplayNameAttribute("CLASS_IFCCOMPLEXNUMBER_PROPERTY_TEXT_DisplayName", "Text")]
+        [XmlIgnoreAttribute()]    [CustomDisplayNameAttribute("CLASS_IFCCOMPLEXNUMBER_PROPERTY_TEXT_DisplayName", "Text")]
         public List<double> Text {
             get {
                 return m_TextField;
@@ -89,6 +89,22 @@ namespace lorvato.Ifc4 {
                     this.m_TextField = value;
                     this.RaisePropertyChanged("Text");
                 }
+            }
+        }
+        /// <summary>The values of Text as the content of the element, separated by spaces</summary>
+        [XmlTextAttribute()]    [Browsable(false)]
+        public string InvariantStringValue {
+            get {
+                return this.Text == null ? null : string.Join(" ", this.Text.ConvertAll(item => item.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            }
+            set {
+                var values = new List<double>();
+                foreach (var item in (value ?? string.Empty).Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)) {
+                    double itemValue;
+                    if (double.TryParse(item, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out itemValue))
+                        values.Add(itemValue);
+                }
+                this.Text = values;
             }
         }
         /// <summary>Text-Property erfordert ein Serialisieren</summary>
