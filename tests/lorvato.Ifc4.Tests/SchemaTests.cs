@@ -8,8 +8,9 @@ using Xunit;
 namespace lorvato.Ifc4.Tests
 {
     /// <summary>
-    /// The ifcXML schema classes: a file with units, a property set, a classification and an item
-    /// of each kind of base is read through the document and written back unchanged.
+    /// The ifcXML schema classes: a file with units, a property set (with values in exponent
+    /// notation and a list value), a classification and an item of each kind of base is read
+    /// through the document and written back unchanged but for the one value the test sets.
     /// </summary>
     [Collection("Workspace")]
     public class SchemaTests : IDisposable
@@ -52,6 +53,15 @@ namespace lorvato.Ifc4.Tests
       </IfcPropertySingleValue>
       <IfcPropertySingleValue Name=""Open"">
         <NominalValue><IfcLogical-wrapper>true</IfcLogical-wrapper></NominalValue>
+      </IfcPropertySingleValue>
+      <IfcPropertySingleValue Name=""Cross section"">
+        <NominalValue><IfcAreaMeasure-wrapper>1.5E-05</IfcAreaMeasure-wrapper></NominalValue>
+      </IfcPropertySingleValue>
+      <IfcPropertySingleValue Name=""Air flow"">
+        <NominalValue><IfcVolumetricFlowRateMeasure-wrapper>2.5E-05</IfcVolumetricFlowRateMeasure-wrapper></NominalValue>
+      </IfcPropertySingleValue>
+      <IfcPropertySingleValue Name=""Latitude"">
+        <NominalValue><IfcCompoundPlaneAngleMeasure-wrapper>50 30 0</IfcCompoundPlaneAngleMeasure-wrapper></NominalValue>
       </IfcPropertySingleValue>
       <IfcPropertyBoundedValue Name=""Mass"">
         <UpperBoundValue><IfcMassMeasure-wrapper>12.5</IfcMassMeasure-wrapper></UpperBoundValue>
@@ -125,10 +135,13 @@ namespace lorvato.Ifc4.Tests
             Assert.Equal(-1, flow.Elements.IfcDerivedUnitElement[1].Exponent);
             Assert.Equal(3600, ((IfcTimeMeasurewrapper)((IfcConversionBasedUnit)flow.Elements.IfcDerivedUnitElement[1].Unit).ConversionFactor.ValueComponent.Item).Value);
             Assert.IsType<IfcCircleProfileDef>(document.IfcXmlDocument.Items.OfType<IfcExtrudedAreaSolid>().Single().SweptArea);
+            // The template type the file leaves out, set to the first (default) member, is written.
+            document.IfcXmlDocument.Items.OfType<IfcSimplePropertyTemplate>().Single().TemplateType = IfcSimplePropertyTemplateTypeEnum.PSinglevalue;
 
             Ws.SaveDocument(target);
 
-            Assert.Equal(Normalize(XDocument.Parse(Sample).Root), Normalize(XDocument.Load(target).Root));
+            var expected = Sample.Replace(@"id=""i17""", @"id=""i17"" TemplateType=""p_singlevalue""");
+            Assert.Equal(Normalize(XDocument.Parse(expected).Root), Normalize(XDocument.Load(target).Root));
         }
 
         /// <summary>
