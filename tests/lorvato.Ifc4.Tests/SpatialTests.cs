@@ -74,7 +74,7 @@ namespace lorvato.Ifc4.Tests
         }
 
         [Fact]
-        public void OpenFile_GivesSitesBuildingsStoreysSpacesAndFacilitiesWithTheirParents()
+        public void OpenFile_GivesSitesBuildingsStoreysSpacesAndFacilitiesWithTheirParentsAndTasks()
         {
             var document = Create();
             var project = document.Project;
@@ -122,6 +122,14 @@ namespace lorvato.Ifc4.Tests
                 rel.RelatedElements = new IfcRelContainedInSpatialStructureRelatedElements();
                 rel.RelatedElements.Items.Add(pump.RefInstance());
             });
+            var inspect = document.AddNew<IfcTask>();
+            Relate<IfcRelAssignsToProcess>(document, rel =>
+            {
+                rel.RelatingProcess = new IfcRelAssignsToProcessRelatingProcess { Item = inspect.RefInstance() };
+                rel.RelatedObjects = new IfcRelAssignsRelatedObjects();
+                rel.RelatedObjects.Items.Add(pump.RefInstance());
+                rel.RelatedObjects.Items.Add(motor.RefInstance());
+            });
 
             project = Reopen();
 
@@ -146,6 +154,7 @@ namespace lorvato.Ifc4.Tests
             Assert.Equal("P-01", asset.Key);
             Assert.Same(readSpace, asset.Location);
             Assert.Equal(motor.Id, asset.Facilities.Single().IfcObjectDefinition.Id);
+            Assert.Equal(inspect.Id, asset.Processes.Single().IfcTaskItems.Single().Id);
             List<CcFacility> located;
             Assert.True(readSpace.HasFacilities(out located));
             Assert.Same(asset, located.Single());
