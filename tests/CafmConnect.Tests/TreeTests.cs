@@ -172,7 +172,7 @@ namespace CafmConnect.Tests
         }
 
         [Fact]
-        public void MoveDown_MovesTheAsset_OrderKeptAfterSaveAndReopen()
+        public void MoveDownAndUp_MoveTheAsset_OrderKeptAfterSaveAndReopen()
         {
             var first = AddStructure();
             ((CcFacility)first.CcObject).Number = "A";
@@ -193,6 +193,11 @@ namespace CafmConnect.Tests
             var project = Reopen();
             Assert.Equal(new[] { "B", "A" }, project.Facilities.Single().Facilities.Select(item => item.Number));
             Assert.Equal(new[] { "B", "A" }, CcElements.FacilitiesNode.Nodes[0].Nodes.Select(node => node.Text.Trim()));
+
+            Select(Last(CcElements.FacilitiesNode.Nodes[0]));
+            Click("MoveUpObject");
+            Assert.Equal(new[] { "A", "B" }, project.Facilities.Single().Facilities.Select(item => item.Number));
+            Assert.Equal(new[] { "A", "B" }, CcElements.FacilitiesNode.Nodes[0].Nodes.Select(node => node.Text.Trim()));
         }
 
         [Fact]
@@ -247,6 +252,16 @@ namespace CafmConnect.Tests
             Click("ProcessAddTask");
             Click("ProcessAddEvent");
             Assert.IsType<IfcEvent>(Last(process).CcObject);
+            // An object type whose asset has a process event linked to a document is not removed.
+            Select(Last(process));
+            string plan = System.IO.Path.Combine(m_Folder, "plan.txt");
+            File.WriteAllText(plan, "plan");
+            Call("AddNewDocumentContainerItems", new object[] { new[] { plan } });
+            Select(asset.Parent);
+            Assert.Equal(new[] { CafmConnect.Properties.CafmConnectEditor.STD_ERROR }, MainFormTests.Answering(DialogResult.OK, () => Press(Keys.Shift | Keys.Delete)));
+            Assert.Same(asset, NodeOf(asset.CcObject));
+            Select(Last(Last(process)));
+            Press(Keys.Shift | Keys.Delete);
             Select(process.Nodes[0]);
             Assert.True(Toolbars.Tools["ProcessRemoveTask"].SharedProps.Enabled);
             Press(Keys.Shift | Keys.Delete);
