@@ -291,6 +291,30 @@ namespace CafmConnect.Tests
             }
         }
 
+        /// <summary>
+        /// A changed new document (no file name yet, as File New leaves it): Yes to the prompt on
+        /// closing, then a Save As dialog left without OK, keeps the window and the document with
+        /// its changes.
+        /// </summary>
+        [Fact]
+        public void Close_WhenTheSaveIsNotDone_KeepsTheChangedDocument()
+        {
+            string fullName;
+            using (var form = StartWithDocument(out fullName))
+            {
+                Ws.ActiveDocument.FullName = string.Empty;
+                Ws.ActiveDocument.Project.Name = "Changed project";
+
+                var boxes = Answering(DialogResult.Yes, form.Close);
+
+                Assert.Equal(new[] { CafmConnectEditor.FORM_MAIN_SAVE, CafmConnectEditor.DLG_SAVEFILE }, boxes);
+                Assert.False(form.IsDisposed);
+                Assert.True(Ws.ActiveDocument.IsDirty);
+                Assert.Equal("Changed project", Ws.ActiveDocument.Project.Name);
+                Answering(DialogResult.No, form.Close);
+            }
+        }
+
         [Fact]
         public void NewDocument_OnceSavedIsOfferedForValidation()
         {
