@@ -91,8 +91,8 @@ namespace lorvato.Ifc4
             }
             set {
                 double parsed;
-                if (((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
+                if (((this.InvariantStringValue != value) 
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -374,8 +374,8 @@ namespace lorvato.Ifc4
             }
             set {
                 double parsed;
-                if (((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
+                if (((this.InvariantStringValue != value) 
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsed))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");

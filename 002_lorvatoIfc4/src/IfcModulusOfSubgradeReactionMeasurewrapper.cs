@@ -107,10 +107,10 @@ namespace lorvato.Ifc4
 			}
 		    set 
 			{
-				if(this.m_InvariantStringValue != value) 
+				if(this.InvariantStringValue != value) 
 				{
 					double asConvertedValue;
-					if( Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out asConvertedValue ) ) {
+					if( Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out asConvertedValue ) ) {
 						RaisePropertyChanging("InvariantStringValue");
 						this.m_InvariantStringValue = value;
 						RaisePropertyChanged("InvariantStringValue");

@@ -89,8 +89,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -188,8 +188,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -287,8 +287,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -386,8 +386,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -485,8 +485,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -584,8 +584,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -683,8 +683,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
@@ -782,8 +782,8 @@ namespace lorvato.Ifc4
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                if (((this.m_InvariantStringValue != value) 
-                            && (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
+                if (((this.InvariantStringValue != value) 
+                            && (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out var doubleTemp) == true))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
