@@ -264,7 +264,7 @@ namespace lorvato.Ifc4
         /// </summary>
         protected internal override void OnItemsReordered()
         {
-            var ids = this.Select(item => ((IfcObjectDefinition)item.IfcSystem ?? item.IfcObjectDefinition)?.Id).ToList();
+            var ids = this.Select(item => (item.IfcSystem ?? item.IfcObjectDefinition)?.Id).ToList();
             var items = Document.IfcXmlDocument.Items;
             var lists = items.OfType<IfcRelAggregates>().Where(item => item.RelatedObjects != null).Select(item => item.RelatedObjects.Items)
                 .Concat(items.OfType<IfcRelAssigns>().Where(item => (item is IfcRelAssignsToGroup || item is IfcRelAssignsToProduct) && item.RelatedObjects != null)

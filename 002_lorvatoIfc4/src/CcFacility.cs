@@ -74,7 +74,7 @@ namespace lorvato.Ifc4
 
         private IfcObjectDefinition IfcObject
         {
-            get { return (IfcObjectDefinition)IfcSystem ?? IfcObjectDefinition; }
+            get { return IfcSystem ?? IfcObjectDefinition; }
         }
 
         /// <summary>

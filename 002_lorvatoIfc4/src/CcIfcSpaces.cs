@@ -28,7 +28,7 @@ namespace lorvato.Ifc4
         {
             Parent = parent;
             // Alle Childs des Geschosses einlesen
-            foreach (var child in Document.GetSpatialStructureChilds<T>(((Entity)(object)parent).Id))
+            foreach (var child in Document.GetSpatialStructureChilds<T>(((Entity)parent).Id))
             {
                 // Null entries from the spatial structure lookup are skipped.
                 if (child == null)

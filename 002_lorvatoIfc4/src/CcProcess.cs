@@ -134,7 +134,7 @@ namespace lorvato.Ifc4
 
                 }
 
-                return (T) (object) eProcess;
+                return (T)eProcess;
             }
             catch
             {

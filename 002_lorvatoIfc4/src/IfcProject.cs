@@ -89,17 +89,17 @@ namespace lorvato.Ifc4
             Stopwatch aStopWatch = new Stopwatch();
             aStopWatch.Start();
 
-            this.Sites.Read((BaseObject)this);
+            this.Sites.Read(this);
             aStopWatch.Stop();
 
             aStopWatch.Reset();
             aStopWatch.Start();
-            this.Facilities.Read((BaseObject)this, true);
+            this.Facilities.Read(this, true);
             aStopWatch.Stop();
 
             aStopWatch.Reset();
             aStopWatch.Start();
-            this.DocumentContainer.Read((BaseObject)this);
+            this.DocumentContainer.Read(this);
             aStopWatch.Stop();
 
             return true;
