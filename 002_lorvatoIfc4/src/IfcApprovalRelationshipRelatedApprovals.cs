@@ -96,14 +96,12 @@ namespace lorvato.Ifc4 {
         public virtual bool ShouldSerializeIfcApproval() {
 
                 {
-                    var HasItem = this.IfcApproval == null;
-                    if (HasItem)
+                    if (this.IfcApproval == null)
                         return false;
                 }
 
                 {
-                    var HasItem = this.IfcApproval.Count == 0;
-                    if (HasItem)
+                    if (this.IfcApproval.Count == 0)
                         return false;
                 }
 

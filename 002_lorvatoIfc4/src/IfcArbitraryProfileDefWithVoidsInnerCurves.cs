@@ -113,14 +113,12 @@ namespace lorvato.Ifc4 {
         public virtual bool ShouldSerializeItems() {
 
                 {
-                    var HasItem = this.Items == null;
-                    if (HasItem)
+                    if (this.Items == null)
                         return false;
                 }
 
                 {
-                    var HasItem = this.Items.Count == 0;
-                    if (HasItem)
+                    if (this.Items.Count == 0)
                         return false;
                 }
 
