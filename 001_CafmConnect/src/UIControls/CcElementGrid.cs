@@ -214,16 +214,16 @@ namespace CafmConnect.UIControls {
 
                 StringBuilder sb = new StringBuilder();
 
-                object[] attributes5 = ccObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true);
+                object[] displayNameAttributes = ccObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true);
 
-                DisplayNameAttribute displayNameAttribute = attributes5.FirstOrDefault() as DisplayNameAttribute;
+                DisplayNameAttribute displayNameAttribute = displayNameAttributes.FirstOrDefault() as DisplayNameAttribute;
 
                 if (displayNameAttribute != null) {
                     sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", displayNameAttribute.DisplayName));
                 }
-                object[] attributes4 = ccObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true);
+                object[] descriptionAttributes = ccObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true);
 
-                DescriptionAttribute descriptionAttribute = attributes4.FirstOrDefault() as DescriptionAttribute;
+                DescriptionAttribute descriptionAttribute = descriptionAttributes.FirstOrDefault() as DescriptionAttribute;
 
                 if (descriptionAttribute != null) {
                     sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
