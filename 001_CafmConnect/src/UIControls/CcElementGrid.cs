@@ -781,12 +781,10 @@ namespace CafmConnect.UIControls {
 
                 List<PropertyDescriptor> PropertyDescriptorsResult = new List<PropertyDescriptor>();
 
-                var ccObjectX = ccObject;
-
                 IEnumerable<PropertyDescriptor> propertyDescriptors =
                     (
-                        from PropertyDescriptor propertyDescriptor in System.ComponentModel.TypeDescriptor.GetProperties(ccObjectX)
-                        where TryGetFormVisiblePositionFromObject(ccObjectX, propertyDescriptor, out position)
+                        from PropertyDescriptor propertyDescriptor in System.ComponentModel.TypeDescriptor.GetProperties(ccObject)
+                        where TryGetFormVisiblePositionFromObject(ccObject, propertyDescriptor, out position)
                         select new
                         {
                             propertyDescriptor = propertyDescriptor,
