@@ -1718,7 +1718,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_DocumentTypeComboEditor != null) {
                 m_DocumentTypeComboEditor.Value = ccObject;
@@ -2220,7 +2219,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_SpaceOccupancyComboEditor != null) {
                 m_SpaceOccupancyComboEditor.Value = ccObject;
@@ -2266,7 +2264,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_FacilityLocationComboEditor != null) {
                 m_FacilityLocationComboEditor.Value = ccObject;
