@@ -2638,7 +2638,7 @@ namespace CafmConnect.UIControls {
             vl.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
 
             foreach (T item in ccObjects) {
-                BaseObject baseObject = item as BaseObject;
+                BaseObject baseObject = item;
                 // Items show the object's ToString text.
                 string text = baseObject.ToString();
                 Infragistics.Win.ValueListItem vlItem = new Infragistics.Win.ValueListItem(baseObject, text);
