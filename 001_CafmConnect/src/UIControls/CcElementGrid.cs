@@ -1129,12 +1129,12 @@ namespace CafmConnect.UIControls {
                     }
 
                     bool readOnly = false;
-                    bool sReadOnly;
+                    bool layoutReadOnly;
                     // Read-only flags come from the layout list of the main object's type, also
                     // for rows of the added address or time object. Rows without an entry stay
                     // editable.
-                    if (TryGetFormLayoutReadOnly(PropertyFormat, propertyDescriptor, out sReadOnly)) {
-                        readOnly = sReadOnly;
+                    if (TryGetFormLayoutReadOnly(PropertyFormat, propertyDescriptor, out layoutReadOnly)) {
+                        readOnly = layoutReadOnly;
                     }
 
                     //Header
@@ -2350,10 +2350,10 @@ namespace CafmConnect.UIControls {
 
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn ugColumn in ugBand.Columns) {
 
-                    bool? SReadOnly = null;
-                    bool sReadOnly;
-                    if (TryGetFormLayoutReadOnly(PropertyFormat, ugColumn.PropertyDescriptor, out sReadOnly)) {
-                        SReadOnly = sReadOnly;
+                    bool? readOnly = null;
+                    bool layoutReadOnly;
+                    if (TryGetFormLayoutReadOnly(PropertyFormat, ugColumn.PropertyDescriptor, out layoutReadOnly)) {
+                        readOnly = layoutReadOnly;
                     }
 
                     // GlobalId is never shown. Facility lists also hide ObjectTypeId and Location.
@@ -2378,7 +2378,7 @@ namespace CafmConnect.UIControls {
                     }
 
                     // ActivateOnly lets the cell be focused and its text copied, but not changed.
-                    if (SReadOnly.HasValue && SReadOnly.Value) {
+                    if (readOnly.HasValue && readOnly.Value) {
                         ugColumn.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
                     }
 
