@@ -1730,7 +1730,7 @@ namespace CafmConnect.UIControls {
 
         private void DocumentTypeComboEditor_BeforeEditorButtonDropDown(object sender, BeforeEditorButtonDropDownEventArgs e) {
 
-            object comboText = null;
+            object comboValue = null;
 
             UltraComboEditor ultraComboEditor = e.Context as UltraComboEditor;
 
@@ -1738,7 +1738,7 @@ namespace CafmConnect.UIControls {
                 var cell = e.Context as UltraGridCell;
 
                 if (cell != null) {
-                    comboText = cell.Value;
+                    comboValue = cell.Value;
                     ultraComboEditor = cell.Column.EditorComponent as UltraComboEditor;
                 }
 
@@ -1766,7 +1766,7 @@ namespace CafmConnect.UIControls {
             else {
                 // In the form, the editor is already bound, and its own value selects the tree
                 // node.
-                comboText = ultraComboEditor.Value;
+                comboValue = ultraComboEditor.Value;
             }
             DropDownEditorButton button = e.Button as DropDownEditorButton;
 
@@ -1776,11 +1776,11 @@ namespace CafmConnect.UIControls {
 
             // Only entity values have an Id to look up. Empty or non-entity values open the tree
             // with no preselection.
-            if (comboText == null || !(comboText is Entity)) {
+            if (comboValue == null || !(comboValue is Entity)) {
                 return;
             }
 
-            string newRefId = ((Entity)comboText).Id;
+            string newRefId = ((Entity)comboValue).Id;
 
             Infragistics.Win.UltraWinTree.UltraTree ultraTree = button.Control as Infragistics.Win.UltraWinTree.UltraTree;
 
@@ -2110,7 +2110,7 @@ namespace CafmConnect.UIControls {
 
         private void SpaceOccupancyComboEditor_BeforeEditorButtonDropDown(object sender, BeforeEditorButtonDropDownEventArgs e) {
 
-            object comboText = null;
+            object comboValue = null;
 
             UltraComboEditor ultraComboEditor = e.Context as UltraComboEditor;
 
@@ -2118,7 +2118,7 @@ namespace CafmConnect.UIControls {
                 var cell = e.Context as UltraGridCell;
 
                 if (cell != null) {
-                    comboText = cell.Value;
+                    comboValue = cell.Value;
                     ultraComboEditor = cell.Column.EditorComponent as UltraComboEditor;
                 }
 
@@ -2144,7 +2144,7 @@ namespace CafmConnect.UIControls {
                 }
             }
             else {
-                comboText = ultraComboEditor.Value;
+                comboValue = ultraComboEditor.Value;
             }
             DropDownEditorButton button = e.Button as DropDownEditorButton;
 
@@ -2152,11 +2152,11 @@ namespace CafmConnect.UIControls {
                 return;
             }
 
-            if (comboText == null || !(comboText is Entity)) {
+            if (comboValue == null || !(comboValue is Entity)) {
                 return;
             }
 
-            string newRefId = ((Entity)comboText).Id;
+            string newRefId = ((Entity)comboValue).Id;
 
             Infragistics.Win.UltraWinTree.UltraTree ultraTree = button.Control as Infragistics.Win.UltraWinTree.UltraTree;
 
