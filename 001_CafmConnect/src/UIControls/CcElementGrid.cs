@@ -1027,15 +1027,15 @@ namespace CafmConnect.UIControls {
                 properties.Add(addr, new PropertyDescriptorCollection(GetPropertyDescriptorsFromObject(addr)));
             }
             else if (ccObject is IfcBuilding) {
-                var si = (IfcBuilding)ccObject;
-                var addr = si.BuildingAddress;
+                var building = (IfcBuilding)ccObject;
+                var addr = building.BuildingAddress;
                 if (addr == null) {
-                    si.BuildingAddress = new IfcPostalAddress();
-                    addr = si.BuildingAddress;
-                    addr.Id = si.Document.GetNextSid();
+                    building.BuildingAddress = new IfcPostalAddress();
+                    addr = building.BuildingAddress;
+                    addr.Id = building.Document.GetNextSid();
                 }
                 if (addr != null && addr.IsRef) {
-                    addr = si.Document.IfcXmlDocument.Items.OfType<IfcPostalAddress>().FirstOrDefault(item => item.Id == addr.Ref);
+                    addr = building.Document.IfcXmlDocument.Items.OfType<IfcPostalAddress>().FirstOrDefault(item => item.Id == addr.Ref);
                 }
                 properties.Add(addr, new PropertyDescriptorCollection(GetPropertyDescriptorsFromObject(addr)));
             } else if (ccObject is IfcTask) {
