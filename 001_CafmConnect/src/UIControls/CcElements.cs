@@ -1614,8 +1614,8 @@ namespace CafmConnect.UIControls
 				var ifcProject = (IfcProject) parentCcObject;
 				IfcSite ifcSite = ifcProject.Sites.AddNewSite();
 
-				var documentInformationNode = new CcTreeNode(CafmConnectEditor.DW_STRUCTURE_NEWSITE, ifcSite, true, "Name;LongName");
-				activeNode.Nodes.Add(documentInformationNode);
+				var siteNode = new CcTreeNode(CafmConnectEditor.DW_STRUCTURE_NEWSITE, ifcSite, true, "Name;LongName");
+				activeNode.Nodes.Add(siteNode);
 
 				if (!activeNode.Expanded)
 				{
@@ -1627,8 +1627,8 @@ namespace CafmConnect.UIControls
 				var ccIfcSites = (CcIfcSites<IfcSite>) parentCcObject;
 				IfcSite ifcSite = ccIfcSites.AddNewSite();
 
-				var documentInformationNode = new CcTreeNode(CafmConnectEditor.DW_STRUCTURE_NEWSITE, ifcSite, true, "Name;LongName");
-				activeNode.Nodes.Add(documentInformationNode);
+				var siteNode = new CcTreeNode(CafmConnectEditor.DW_STRUCTURE_NEWSITE, ifcSite, true, "Name;LongName");
+				activeNode.Nodes.Add(siteNode);
 
 				if (!activeNode.Expanded)
 				{
