@@ -1285,7 +1285,7 @@ namespace CafmConnect.UIControls
 									if (item is IfcLabelwrapper)
 									{
 										IfcLabelwrapper wrapper = item as IfcLabelwrapper;
-										var childNode = new CcTreeNode(string.Format("{0}", wrapper.Value), (IfcLabelwrapper) item);
+										var childNode = new CcTreeNode(string.Format("{0}", wrapper.Value), wrapper);
 										childNode.Override.NodeAppearance.Image = ImageListHelper.GetImage("bullet_ball_yellow");
 										childNode.Override.ExpandedNodeAppearance.Image = ImageListHelper.GetImage("bullet_ball_yellow");
 										node.Nodes.Add(childNode);
