@@ -2532,14 +2532,13 @@ namespace CafmConnect.UIControls
 				// LABEL "Suche"
 				tlbManager.Toolbars[toolbarFILTER].DockedRow = 0;
 				tlbManager.Toolbars[toolbarFILTER].DockedColumn = 0;
-				const string toolFILTERLABEL = TOOL_OBJECT_FILTERLABEL;
 				string toolText = CafmConnectEditor.DW_STRUCTURE_SEARCH;
 				string toolTip = "";
 				var mouseImageSmall = (Image) null;
 				var mouseImageLarge = (Image) null;
 				var mouseImageOver = (Image) null;
 				var mouseImageSmallOver = (Image) null;
-				LabelTool toolLB = new LabelTool(toolFILTERLABEL);
+				LabelTool toolLB = new LabelTool(TOOL_OBJECT_FILTERLABEL);
 				ToolBase tool = tlbManager.AddToolBase(toolbarFILTER, toolLB, toolText, mouseImageLarge, mouseImageOver, mouseImageSmall, mouseImageSmallOver);
 				string toolFormattedText;
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
@@ -2549,12 +2548,11 @@ namespace CafmConnect.UIControls
 				tool.SharedProps.AppearancesSmall.Appearance.TextHAlign = HAlign.Left;
 
 				// Eingabe für Filterbegriff
-				const string toolFILTER = TOOL_OBJECT_FILTER;
 				toolText = "Filter: ";
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("", IconSize.Icon16x16);
 				mouseImageLarge = ImageListHelper.GetImage("", IconSize.Icon32x32);
-				TextBoxTool toolTX = new TextBoxTool(toolFILTER);
+				TextBoxTool toolTX = new TextBoxTool(TOOL_OBJECT_FILTER);
 				tool = tlbManager.AddToolBase(toolbarFILTER, toolTX, toolText, mouseImageLarge, mouseImageOver, mouseImageSmall, mouseImageSmallOver);
 				tool.SharedProps.Width = 190;
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
@@ -2563,12 +2561,11 @@ namespace CafmConnect.UIControls
 				}
 
 				// Lösche Filtereinstellungen
-				const string tool5FILTERCLEAR = TOOL_OBJECT_FILTERCLEAR;
 				toolText = CafmConnectEditor.DW_STRUCTURE_DELETEFILTER;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("funnel_delete", IconSize.Icon16x16);
 				mouseImageLarge = ImageListHelper.GetImage("funnel_delete", IconSize.Icon32x32);
-				ButtonTool toolBT = new ButtonTool(tool5FILTERCLEAR);
+				ButtonTool toolBT = new ButtonTool(TOOL_OBJECT_FILTERCLEAR);
 				tool = tlbManager.AddToolBase(toolbarFILTER, toolBT, toolText, mouseImageLarge, mouseImageOver, mouseImageSmall, mouseImageSmallOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2587,33 +2584,30 @@ namespace CafmConnect.UIControls
 				tlbManager.Toolbars[toolbarOBJECT].DockedRow = 1;
 				tlbManager.Toolbars[toolbarOBJECT].DockedColumn = 0;
 
-				const string tool6OBJECTADD = TOOL_OBJECT_ADD;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_ADDOBJECT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("branch_add", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6OBJECTADD);
+				toolBT = new ButtonTool(TOOL_OBJECT_ADD);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6OBJECTREMOVE = TOOL_OBJECT_REMOVE;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_DELETEOBJECT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("branch_delete", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6OBJECTREMOVE);
+				toolBT = new ButtonTool(TOOL_OBJECT_REMOVE);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6DOCUMENTSADD = TOOL_DOCUMENTS_ADD;
 				toolText = CafmConnectEditor.DW_DOCUMENTS_ADD;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("document_add", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6DOCUMENTSADD);
+				toolBT = new ButtonTool(TOOL_DOCUMENTS_ADD);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2621,35 +2615,32 @@ namespace CafmConnect.UIControls
 				}
 				tool.InstanceProps.IsFirstInGroup = true;
 
-				const string tool6DOCUMENTSREMOVE = TOOL_DOCUMENTS_REMOVE;
 				toolText = CafmConnectEditor.DW_DOCUMENTS_REMOVE;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("document_delete", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6DOCUMENTSREMOVE);
+				toolBT = new ButtonTool(TOOL_DOCUMENTS_REMOVE);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6DOCUMENTSONOFF = TOOL_DOCUMENTS_ONOFF;
 				toolText = "On/Off";
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("documents_checkbox_checked", IconSize.Icon16x16);
 				mouseImageOver = ImageListHelper.GetImage("documents_forbidden", IconSize.Icon16x16);
-				StateButtonTool toolSB = new StateButtonTool(tool6DOCUMENTSONOFF);
+				StateButtonTool toolSB = new StateButtonTool(TOOL_DOCUMENTS_ONOFF);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolSB, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string toolMOVEUPOBJECT = TOOL_OBJECT_MOVEUP;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_MOVEUPOBJECT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("element_up", IconSize.Icon16x16);
 				mouseImageOver = null;
-				toolBT = new ButtonTool(toolMOVEUPOBJECT);
+				toolBT = new ButtonTool(TOOL_OBJECT_MOVEUP);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2657,22 +2648,20 @@ namespace CafmConnect.UIControls
 				}
 				tool.InstanceProps.IsFirstInGroup = true;
 
-				const string toolMOVEDOWNOBJECT = TOOL_OBJECT_MOVEDOWN;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_MOVEDOWNOBJECT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("element_down", IconSize.Icon16x16);
-				toolBT = new ButtonTool(toolMOVEDOWNOBJECT);
+				toolBT = new ButtonTool(TOOL_OBJECT_MOVEDOWN);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string toolCOPYOBJECT = TOOL_OBJECT_COPY;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_COPYOBJECT + " Ctrl+C";
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("copy", IconSize.Icon16x16);
-				toolBT = new ButtonTool(toolCOPYOBJECT);
+				toolBT = new ButtonTool(TOOL_OBJECT_COPY);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2680,22 +2669,20 @@ namespace CafmConnect.UIControls
 				}
 				tool.InstanceProps.IsFirstInGroup = true;
 
-				const string toolPASTEOBJECT = TOOL_OBJECT_PASTE;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_PASTEOBJECT + " Ctrl+V";
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("paste", IconSize.Icon16x16);
-				toolBT = new ButtonTool(toolPASTEOBJECT);
+				toolBT = new ButtonTool(TOOL_OBJECT_PASTE);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string toolCUTEOBJECT = TOOL_OBJECT_CUTE;
 				toolText = CafmConnectEditor.DW_STRUCTURE_TLB_CUTEOBJECT + " Ctrl+X";
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("cut", IconSize.Icon16x16);
-				toolBT = new ButtonTool(toolCUTEOBJECT);
+				toolBT = new ButtonTool(TOOL_OBJECT_CUTE);
 				tool = tlbManager.AddToolBase(toolbarOBJECT, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2715,33 +2702,30 @@ namespace CafmConnect.UIControls
 				tlbManager.Toolbars[toolbarPROCESS].DockedRow = 2;
 				tlbManager.Toolbars[toolbarPROCESS].DockedColumn = 0;
 
-				const string tool6PROCESSADD = TOOL_PROCESS_ADD;
 				toolText = CafmConnectEditor.DW_PROCESS_ADD;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("document_gear_add", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSADD);
+				toolBT = new ButtonTool(TOOL_PROCESS_ADD);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6PROCESSREMOVE = TOOL_PROCESS_REMOVE;
 				toolText = CafmConnectEditor.DW_PROCESS_REMOVE;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("document_gear_delete", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSREMOVE);
+				toolBT = new ButtonTool(TOOL_PROCESS_REMOVE);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6PROCESSADDTASK = TOOL_PROCESS_ADDTASK;
 				toolText = CafmConnectEditor.DW_PROCESS_ADDTASK;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("gear_add", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSADDTASK);
+				toolBT = new ButtonTool(TOOL_PROCESS_ADDTASK);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2749,22 +2733,20 @@ namespace CafmConnect.UIControls
 				}
 				tool.InstanceProps.IsFirstInGroup = true;
 
-				const string tool6PROCESSREMOVETASK = TOOL_PROCESS_REMOVETASK;
 				toolText = CafmConnectEditor.DW_PROCESS_REMOVETASK;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("gear_delete", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSREMOVETASK);
+				toolBT = new ButtonTool(TOOL_PROCESS_REMOVETASK);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
 					tool.SharedProps.ToolTipTextFormatted = toolFormattedText;
 				}
 
-				const string tool6PROCESSADDEVENT = TOOL_PROCESS_ADDEVENT;
 				toolText = CafmConnectEditor.DW_PROCESS_ADDEVENT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("notebook_add", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSADDEVENT);
+				toolBT = new ButtonTool(TOOL_PROCESS_ADDEVENT);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
@@ -2772,11 +2754,10 @@ namespace CafmConnect.UIControls
 				}
 				tool.InstanceProps.IsFirstInGroup = true;
 
-				const string tool6PROCESSREMOVEEVENT= TOOL_PROCESS_REMOVEEVENT;
 				toolText = CafmConnectEditor.DW_PROCESS_REMOVEEVENT;
 				toolTip = "";
 				mouseImageSmall = ImageListHelper.GetImage("notebook_delete", IconSize.Icon16x16);
-				toolBT = new ButtonTool(tool6PROCESSREMOVEEVENT);
+				toolBT = new ButtonTool(TOOL_PROCESS_REMOVEEVENT);
 				tool = tlbManager.AddToolBase(toolbarPROCESS, toolBT, toolText, mouseImageSmall, mouseImageOver);
 				if (ToolbarHelper.TryGetFormattedTooltipText(toolText, toolTip, out toolFormattedText))
 				{
