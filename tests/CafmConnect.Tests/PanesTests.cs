@@ -246,7 +246,7 @@ namespace CafmConnect.Tests
             Document document = CreateSavedDocument("Source");
             using (var browser = new CcBrowser())
             {
-                ((ICcUserControl)browser).CcUpdate();
+                browser.CcUpdate();
 
                 Assert.Equal(File.ReadAllText(document.FullName), browser.Controls["txtSource"].Text);
                 Assert.Contains("Source", browser.Controls["txtSource"].Text);

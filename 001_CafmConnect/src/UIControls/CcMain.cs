@@ -119,7 +119,7 @@ namespace CafmConnect.UIControls
 			udmManager.ShowDockingWindow(ccBrowser1.Name);
 			// The source view is refreshed every time the pane is shown, after it has been made
 			// visible.
-			if (ccBrowser1 != null) ((ICcUserControl)ccBrowser1).CcUpdate();		
+			if (ccBrowser1 != null) ccBrowser1.CcUpdate();		
 		}
 
 		public void ShowPropertiesWindow()
