@@ -78,15 +78,15 @@ namespace CafmConnect.UIControls
 				StringBuilder sb = new StringBuilder();
 				// Attributes inherited from base types count too; only the first match is used.
 				// With neither attribute the panel stays empty.
-				DisplayNameAttribute dna1 = e.CcObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true).FirstOrDefault() as DisplayNameAttribute;
-				if (dna1 != null)
+				DisplayNameAttribute displayNameAttribute = e.CcObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true).FirstOrDefault() as DisplayNameAttribute;
+				if (displayNameAttribute != null)
 				{
-					sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", dna1.DisplayName));
+					sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", displayNameAttribute.DisplayName));
 				}
-				DescriptionAttribute da1 = e.CcObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true).FirstOrDefault() as DescriptionAttribute;
-				if (da1 != null)
+				DescriptionAttribute descriptionAttribute = e.CcObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true).FirstOrDefault() as DescriptionAttribute;
+				if (descriptionAttribute != null)
 				{
-					sb.AppendLine(string.Format("{0}", da1.Description));
+					sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
 				}
 				ufteHelp.Text = sb.ToString();
 			}
@@ -103,15 +103,15 @@ namespace CafmConnect.UIControls
 			{
 				StringBuilder sb = new StringBuilder();
 				// Attributes are read from the descriptor, not from the property's declaring type.
-				DisplayNameAttribute dna1 = e.PropertyDescriptor.Attributes.OfType<DisplayNameAttribute>().FirstOrDefault();
-				if (dna1 != null)
+				DisplayNameAttribute displayNameAttribute = e.PropertyDescriptor.Attributes.OfType<DisplayNameAttribute>().FirstOrDefault();
+				if (displayNameAttribute != null)
 				{
-					sb.AppendLine(string.Format("Aktuelles Property '{0}'", dna1.DisplayName));
+					sb.AppendLine(string.Format("Aktuelles Property '{0}'", displayNameAttribute.DisplayName));
 				}
-				DescriptionAttribute da1 = e.PropertyDescriptor.Attributes.OfType<DescriptionAttribute>().FirstOrDefault();
-				if (da1 != null)
+				DescriptionAttribute descriptionAttribute = e.PropertyDescriptor.Attributes.OfType<DescriptionAttribute>().FirstOrDefault();
+				if (descriptionAttribute != null)
 				{
-					sb.AppendLine(string.Format("{0}", da1.Description));
+					sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
 				}
 				ufteHelp.Text = sb.ToString();
 			}
