@@ -172,20 +172,20 @@ namespace CafmConnect.UIControls
 				string strToolText;
 				string strToolTipText;
 				string strFormattedToolTipText;
-				Image imageSmall;
-				Image imageDisabled;
-				Image imageMedium;
 				Image imageLarge;
+				Image pressedImageLarge;
+				Image imageSmall;
+				Image pressedImageSmall;
 				ToolBase CcTool;
 
 				strKey = TOOL_PROGRAMHELP_ONLINE;
 				strToolText = CafmConnect.Properties.CafmConnectEditor.DW_DYNAMICHELP_HELP;
 				strToolTipText = "";
-				imageMedium = ImageListHelper.GetImage("help_earth", IconSize.Icon16x16);
-				imageSmall = ImageListHelper.GetImage("help_earth", IconSize.Icon32x32);
-				imageLarge = null;
-				imageDisabled = null;
-				CcTool = tlbManager.AddToolBase(strToolbarKey, new ButtonTool(strKey), strToolText, imageSmall, imageDisabled, imageMedium, imageLarge);
+				imageSmall = ImageListHelper.GetImage("help_earth", IconSize.Icon16x16);
+				imageLarge = ImageListHelper.GetImage("help_earth", IconSize.Icon32x32);
+				pressedImageSmall = null;
+				pressedImageLarge = null;
+				CcTool = tlbManager.AddToolBase(strToolbarKey, new ButtonTool(strKey), strToolText, imageLarge, pressedImageLarge, imageSmall, pressedImageSmall);
 				// The tooltip is set only when the helper returns formatted text.
 				if (ToolbarHelper.TryGetFormattedTooltipText(strToolText, strToolTipText, out strFormattedToolTipText))
 				{

@@ -404,10 +404,10 @@ namespace CafmConnect.UIControls
                 string shortcut = "";
                 Image imageSmall = ImageListHelper.GetImage("document_delete", IconSize.Icon16x16);
                 Image imageLarge = ImageListHelper.GetImage("document_delete", IconSize.Icon32x32);
-                Image disabledImageSmall = null;
-                Image disabledImageLarge = null;
+                Image pressedImageSmall = null;
+                Image pressedImageLarge = null;
                 var buttonTool = new ButtonTool(toolBaseKey);
-                ToolBase toolBase = tlbManager.AddToolBase(toolbarKey, buttonTool, toolTipText, imageLarge, disabledImageLarge, imageSmall, disabledImageSmall);
+                ToolBase toolBase = tlbManager.AddToolBase(toolbarKey, buttonTool, toolTipText, imageLarge, pressedImageLarge, imageSmall, pressedImageSmall);
                 string formattedText;
                 if (ToolbarHelper.TryGetFormattedTooltipText(toolTipText, shortcut, out formattedText))
                 {
