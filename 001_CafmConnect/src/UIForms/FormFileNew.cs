@@ -345,7 +345,7 @@ namespace CafmConnect.UIForms
 
             if (!string.IsNullOrWhiteSpace(templateDirectoryFullName))
             {
-                string indexSelectedTemplate = null;
+                string selectedTemplateFullName = null;
 
                 // Both patterns are merged and sorted by full path, so the order shown is stable
                 // between runs.
@@ -370,7 +370,7 @@ namespace CafmConnect.UIForms
                             // x.ifczip exist, x.ifczip sorts later and is the one preselected.
                             if (templateName.Equals(name, StringComparison.OrdinalIgnoreCase))
                             {
-                                indexSelectedTemplate = fullName;
+                                selectedTemplateFullName = fullName;
                             }
                         }
                     }
@@ -382,7 +382,7 @@ namespace CafmConnect.UIForms
                 // A single template is always preselected, whatever name was remembered.
                 if (dataTable.Rows.Count == 1)
                 {
-                    indexSelectedTemplate = dataTable.Rows[0][0].ToString();
+                    selectedTemplateFullName = dataTable.Rows[0][0].ToString();
                 }
 
                 ugBimProfile.DataSource = dataTable;
@@ -391,7 +391,7 @@ namespace CafmConnect.UIForms
                 // message.
                 foreach (var row in ugBimProfile.Rows)
                 {
-                    if (row.Cells[0].Text == indexSelectedTemplate)
+                    if (row.Cells[0].Text == selectedTemplateFullName)
                     {
                         ugBimProfile.ActiveRow = row;
                         break;
