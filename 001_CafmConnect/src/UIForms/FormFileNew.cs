@@ -236,10 +236,9 @@ namespace CafmConnect.UIForms
             {
                 var settings = new XmlReaderSettings();
 
-                var fullNameAndPath = fullName;
-                if (Path.GetExtension(fullNameAndPath).Equals(".ifczip", StringComparison.OrdinalIgnoreCase))
+                if (Path.GetExtension(fullName).Equals(".ifczip", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (var zip = ZipFile.Open(fullNameAndPath, ZipArchiveMode.Read))
+                    using (var zip = ZipFile.Open(fullName, ZipArchiveMode.Read))
                     {
                         const string entryName = "Templates.ifcxml";
 
@@ -258,7 +257,7 @@ namespace CafmConnect.UIForms
                 }
                 else
                 {
-                    using (XmlReader xmlReader = XmlReader.Create(fullNameAndPath, settings))
+                    using (XmlReader xmlReader = XmlReader.Create(fullName, settings))
                     {
                         description = GetTemplateDescriptionFromXmlReader(xmlReader);
                     }
@@ -268,7 +267,7 @@ namespace CafmConnect.UIForms
                 // put in front as its first line.
                 if (!string.IsNullOrWhiteSpace(description))
                 {
-                    description = Path.GetFileName(fullNameAndPath) + "<br/>" + description;
+                    description = Path.GetFileName(fullName) + "<br/>" + description;
 
                     return true;
                 }
