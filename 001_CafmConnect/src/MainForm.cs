@@ -158,7 +158,7 @@ namespace CafmConnect
                         bool exists = File.Exists(filepath);
                         if (exists)
                         {
-                            var doc = UiOpenDocument(filepath);
+                            UiOpenDocument(filepath);
                         }
                     }
                     catch
