@@ -1467,7 +1467,7 @@ namespace CafmConnect
         }
         void FileNew(bool autoFillSample = false)
         {
-            Document discardDocument = null;
+            Document newDocument = null;
             string tempFullName = string.Empty;
 
             var formNewFile = new CafmConnect.UIForms.FormFileNew();
@@ -1481,22 +1481,22 @@ namespace CafmConnect
                     {
                         // In sample mode the sample creates and opens its own document, so no
                         // default header is filled in and the temporary name is not cleared.
-                        discardDocument = Samples.CreateAndOpenSample(tempFullName);
+                        newDocument = Samples.CreateAndOpenSample(tempFullName);
                     }
                     else
                     {
                         // New documents always start as StandardEntity, never as .ifczip or .xml.
                         Document.IfcFileType filetype = Document.IfcFileType.StandardEntity;   //don't work with *ifczip or *.xml yet
 
-                        discardDocument = UiOpenDocument(tempFullName, filetype);
+                        newDocument = UiOpenDocument(tempFullName, filetype);
 
                         // Populate a default Uos Header
-                        discardDocument.PopulateDefaultUosHeader();
+                        newDocument.PopulateDefaultUosHeader();
                         // Discard temporary name
-                        discardDocument.FullName = String.Empty;
+                        newDocument.FullName = String.Empty;
                     }
 
-                    this.SetTitle(this.GetDocumentInfo(discardDocument));
+                    this.SetTitle(this.GetDocumentInfo(newDocument));
                 }
                 catch (Exception ex)
                 {
