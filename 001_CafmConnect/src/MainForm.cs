@@ -1578,7 +1578,7 @@ namespace CafmConnect
                 extensions = new string[] { ".ifcxml", ".ifczip" };
             }
 
-            String initialDirectory = "";
+            String defaultExtension = "";
             string fullName;
             string openFullName = String.Empty;
             if (Workspace.CurrentWorkspace.ActiveDocument != null)
@@ -1586,7 +1586,7 @@ namespace CafmConnect
                 openFullName = Workspace.CurrentWorkspace.ActiveDocument.FullName;
             }
 
-            if (FileHelper.SaveFileDialog(title, filter, extensions, initialDirectory, openFullName, out fullName))
+            if (FileHelper.SaveFileDialog(title, filter, extensions, defaultExtension, openFullName, out fullName))
             {
                 var saveOptions = new Workspace.SaveOptions();
                 var saveResult = Workspace.CurrentWorkspace.SaveDocument(fullName, saveOptions);
