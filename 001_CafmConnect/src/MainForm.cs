@@ -634,8 +634,8 @@ namespace CafmConnect
                 Image description = null;
                 imageLarge = null;
                 imageSmall = null;
-                var toolBase3 = new LabelTool(key);
-                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, toolBase3, caption, imageSmall, imageLarge, category, description);
+                var labelTool_RecentLabel = new LabelTool(key);
+                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, labelTool_RecentLabel, caption, imageSmall, imageLarge, category, description);
 
                 key = TOOL_FILERECENTLIST;
                 caption = Properties.CafmConnectEditor.APP_MENU_RECENTFILELIST;
@@ -643,13 +643,13 @@ namespace CafmConnect
                 description = null;
                 imageLarge = null;
                 imageSmall = null;
-                var toolBase2 = new ListTool(key);
-                toolBase2.DisplayCheckmark = false;
-                toolBase2.MaxItemsToDisplay = 20;
-                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, toolBase2, caption, imageSmall, imageLarge, category, description);
+                var listTool_RecentList = new ListTool(key);
+                listTool_RecentList.DisplayCheckmark = false;
+                listTool_RecentList.MaxItemsToDisplay = 20;
+                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, listTool_RecentList, caption, imageSmall, imageLarge, category, description);
 
                 //fill with MRU entries
-                PopulateRecentDocumentList(toolBase2);
+                PopulateRecentDocumentList(listTool_RecentList);
 
                 // The popup reuses the recent-list caption, which is still in caption from the
                 // block above.
