@@ -197,27 +197,27 @@ namespace CafmConnect
             // "X.Icons.Icon16x16.Misc.Cog.png", the key becomes "MISC.COG".
             var baseSearchKey = string.Format(".{0}.", imageSize);
             var entryAssembly = Assembly.GetEntryAssembly();
-            string[] fileNames = entryAssembly.GetManifestResourceNames();
+            string[] resourceNames = entryAssembly.GetManifestResourceNames();
 
-            foreach (string fileName in fileNames)
+            foreach (string resourceName in resourceNames)
             {
-                int index = fileName.LastIndexOf(baseSearchKey, StringComparison.InvariantCultureIgnoreCase);
+                int index = resourceName.LastIndexOf(baseSearchKey, StringComparison.InvariantCultureIgnoreCase);
                 if (index < 0)
                     continue;
 
                 // Everything after the size segment is kept and only the last extension is
                 // dropped, so subfolder segments stay in the key.
-                string filename = fileName.Substring(index + baseSearchKey.Length);
-                index = filename.LastIndexOf('.');
+                string imageKey = resourceName.Substring(index + baseSearchKey.Length);
+                index = imageKey.LastIndexOf('.');
                 if (index != -1)
-                    filename = filename.Substring(0, index);
+                    imageKey = imageKey.Substring(0, index);
 
                 // Keys are stored in upper case so that the case-insensitive lookups in GetImage
                 // match them.
-                filename = filename.ToUpperInvariant();
+                imageKey = imageKey.ToUpperInvariant();
 
-                Image img = Image.FromStream(entryAssembly.GetManifestResourceStream(fileName));
-                il.Images.Add(filename, img);
+                Image img = Image.FromStream(entryAssembly.GetManifestResourceStream(resourceName));
+                il.Images.Add(imageKey, img);
 
                 // Also cache the 16x16 images
                 if (imageSize == IconSize.Icon16x16)
@@ -227,7 +227,7 @@ namespace CafmConnect
 
                     // The indexer is used rather than Add, so a later resource with the same key
                     // replaces the earlier one here. The ImageList itself keeps both entries.
-                    m_Images16x16[filename] = img;
+                    m_Images16x16[imageKey] = img;
                 }
             }
 
@@ -263,20 +263,20 @@ namespace CafmConnect
                     return cachedImage;
 
                 var entryAssembly = Assembly.GetEntryAssembly();
-                string[] fileNames = entryAssembly.GetManifestResourceNames();
+                string[] resourceNames = entryAssembly.GetManifestResourceNames();
 
-                foreach (string fileName in fileNames)
+                foreach (string resourceName in resourceNames)
                 {
                     // The first resource whose name contains the key is used, so a short key can
                     // match a longer path that ends with it.
-                    if (fileName.LastIndexOf(imageFullName, StringComparison.InvariantCultureIgnoreCase) < 0)
+                    if (resourceName.LastIndexOf(imageFullName, StringComparison.InvariantCultureIgnoreCase) < 0)
                         continue;
 
                     // Recheck cache in case this assembly references the same resources multiple times
                     if (_LoadedImages.TryGetValue(cacheName, out cachedImage))
                         return cachedImage;
 
-                    cachedImage = Image.FromStream(entryAssembly.GetManifestResourceStream(fileName));
+                    cachedImage = Image.FromStream(entryAssembly.GetManifestResourceStream(resourceName));
                     // Images cached here are never removed or disposed for the rest of the
                     // session.
                     _LoadedImages.Add(cacheName, cachedImage);
