@@ -162,7 +162,7 @@ namespace CafmConnect
         /// This helper has an empty body, so the string-based AddToolBase overloads add the tool
         /// without setting any image.
         /// </summary>
-        private static void SetToolBaseImage(ToolBase tb, string imageKey0, string imageKey1)
+        private static void SetToolBaseImage(ToolBase toolBase, string bitmapFilename, string bitmapFilenamePressed)
         {            
         }
 
