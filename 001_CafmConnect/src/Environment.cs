@@ -328,12 +328,12 @@ namespace CafmConnect
         {
             get
             {
-                HAlign aling;
+                HAlign align;
                 // An unparsable or empty stored value falls back to Right. Parsing is
                 // case-sensitive here.
-                if(Enum.TryParse(Properties.Settings.Default.SettingsDisplayNameHAlign, out aling))
+                if(Enum.TryParse(Properties.Settings.Default.SettingsDisplayNameHAlign, out align))
                 {
-                    return aling;
+                    return align;
                 }
                 return HAlign.Right;
             }
