@@ -19,10 +19,9 @@ namespace CafmConnect
             {
                 return;
             }
-            // 38 to 40 and 37 are the Windows virtual-key codes for Up, Down, Right and Left.
-            switch (e.KeyValue)
+            switch (e.KeyCode)
             {
-                case 38: // up arrow key
+                case System.Windows.Forms.Keys.Up: // up arrow key
                     // While a cell is being edited, Up would otherwise stay inside the editor.
                     // Leaving edit mode first lets the grid move to the cell above, and edit mode
                     // is then entered in the new cell.
@@ -34,7 +33,7 @@ namespace CafmConnect
                         ultraGrid.PerformAction(UltraGridAction.EnterEditMode, false, false);
                     }
                     break;
-                case 40: // down arrow key
+                case System.Windows.Forms.Keys.Down: // down arrow key
                     if ((ultraGrid.CurrentState & UltraGridState.InEdit) != 0)
                     {
                         ultraGrid.PerformAction(UltraGridAction.ExitEditMode, false, false);
@@ -43,7 +42,7 @@ namespace CafmConnect
                         ultraGrid.PerformAction(UltraGridAction.EnterEditMode, false, false);
                     }
                     break;
-                case 39: // right arrow key
+                case System.Windows.Forms.Keys.Right: // right arrow key
                     // This runs only when there is no active cell. When a cell is active, Right
                     // and Left keep their default behaviour.
                     if (ultraGrid.ActiveCell == null)
@@ -55,7 +54,7 @@ namespace CafmConnect
                         ultraGrid.PerformAction(UltraGridAction.EnterEditMode, false, false);
                     }
                     break;
-                case 37: // left arrow key
+                case System.Windows.Forms.Keys.Left: // left arrow key
                     if (ultraGrid.ActiveCell == null)
                     {
                         //Get ultraGrid out edit mode so it can accept Up or Down Keys.
