@@ -220,40 +220,40 @@ namespace CafmConnect
             }
 
             // Try get from Registry
-            var rKey = Registry.ClassesRoot.OpenSubKey(extension);
-            if (rKey == null)
+            var extensionKey = Registry.ClassesRoot.OpenSubKey(extension);
+            if (extensionKey == null)
             {
                 return null;
             }
-            var FId = Convert.ToString(rKey.GetValue(null));
-            var FKey = Registry.ClassesRoot.OpenSubKey(FId);
-            if (FKey == null)
+            var progId = Convert.ToString(extensionKey.GetValue(null));
+            var progIdKey = Registry.ClassesRoot.OpenSubKey(progId);
+            if (progIdKey == null)
             {
                 return null;
             }
-            var iKey = FKey.OpenSubKey("DefaultIcon");
-            if (iKey == null)
+            var defaultIconKey = progIdKey.OpenSubKey("DefaultIcon");
+            if (defaultIconKey == null)
             {
-                var clsKey = FKey.OpenSubKey("CLSID");
+                var clsKey = progIdKey.OpenSubKey("CLSID");
                 if (clsKey == null)
                 {
                     return null;
                 }
                 var fileId = "CLSID\\" + Convert.ToString(clsKey.GetValue(null)) + "\\DefaultIcon";
-                iKey = Registry.ClassesRoot.OpenSubKey(fileId);
-                if (iKey == null)
+                defaultIconKey = Registry.ClassesRoot.OpenSubKey(fileId);
+                if (defaultIconKey == null)
                 {
                     return null;
                 }
             }
             // DefaultIcon has the form "path,index", for example "x.dll,-3". With no comma, index
             // 0 is used. A non-numeric index makes int.Parse throw to the caller.
-            string[] FileIcon = Convert.ToString(iKey.GetValue(null)).Split(',');
-            int IconId = (FileIcon.Length > 1 ? int.Parse(FileIcon[1]) : 0);
+            string[] iconLocation = Convert.ToString(defaultIconKey.GetValue(null)).Split(',');
+            int iconIndex = (iconLocation.Length > 1 ? int.Parse(iconLocation[1]) : 0);
             IntPtr[] hIcon = new IntPtr[1];
             // Only one of the two output arrays is supplied, matching the requested size, and one
             // icon is extracted.
-            if (ExtractIconEx(FileIcon[0], IconId
+            if (ExtractIconEx(iconLocation[0], iconIndex
                 , (shellIconSize == ShellIconSizeType.LargeIcon ? hIcon : null)
                 , (shellIconSize == ShellIconSizeType.SmallIcon ? hIcon : null)
                 , 1) > 0)
