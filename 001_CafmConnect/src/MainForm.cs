@@ -158,7 +158,7 @@ namespace CafmConnect
                         bool exists = File.Exists(filepath);
                         if (exists)
                         {
-                            var doc = UiOpenDocument(filepath);
+                            UiOpenDocument(filepath);
                         }
                     }
                     catch
@@ -634,8 +634,8 @@ namespace CafmConnect
                 Image description = null;
                 imageLarge = null;
                 imageSmall = null;
-                var toolBase3 = new LabelTool(key);
-                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, toolBase3, caption, imageSmall, imageLarge, category, description);
+                var labelTool_RecentLabel = new LabelTool(key);
+                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, labelTool_RecentLabel, caption, imageSmall, imageLarge, category, description);
 
                 key = TOOL_FILERECENTLIST;
                 caption = Properties.CafmConnectEditor.APP_MENU_RECENTFILELIST;
@@ -643,13 +643,13 @@ namespace CafmConnect
                 description = null;
                 imageLarge = null;
                 imageSmall = null;
-                var toolBase2 = new ListTool(key);
-                toolBase2.DisplayCheckmark = false;
-                toolBase2.MaxItemsToDisplay = 20;
-                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, toolBase2, caption, imageSmall, imageLarge, category, description);
+                var listTool_RecentList = new ListTool(key);
+                listTool_RecentList.DisplayCheckmark = false;
+                listTool_RecentList.MaxItemsToDisplay = 20;
+                ExtensionMethodsInfragistics.AddToolBase(tlbManager, TOOLBAR_MAIN, listTool_RecentList, caption, imageSmall, imageLarge, category, description);
 
                 //fill with MRU entries
-                PopulateRecentDocumentList(toolBase2);
+                PopulateRecentDocumentList(listTool_RecentList);
 
                 // The popup reuses the recent-list caption, which is still in caption from the
                 // block above.
@@ -1467,7 +1467,7 @@ namespace CafmConnect
         }
         void FileNew(bool autoFillSample = false)
         {
-            Document discardDocument = null;
+            Document newDocument = null;
             string tempFullName = string.Empty;
 
             var formNewFile = new CafmConnect.UIForms.FormFileNew();
@@ -1481,22 +1481,22 @@ namespace CafmConnect
                     {
                         // In sample mode the sample creates and opens its own document, so no
                         // default header is filled in and the temporary name is not cleared.
-                        discardDocument = Samples.CreateAndOpenSample(tempFullName);
+                        newDocument = Samples.CreateAndOpenSample(tempFullName);
                     }
                     else
                     {
                         // New documents always start as StandardEntity, never as .ifczip or .xml.
                         Document.IfcFileType filetype = Document.IfcFileType.StandardEntity;   //don't work with *ifczip or *.xml yet
 
-                        discardDocument = UiOpenDocument(tempFullName, filetype);
+                        newDocument = UiOpenDocument(tempFullName, filetype);
 
                         // Populate a default Uos Header
-                        discardDocument.PopulateDefaultUosHeader();
+                        newDocument.PopulateDefaultUosHeader();
                         // Discard temporary name
-                        discardDocument.FullName = String.Empty;
+                        newDocument.FullName = String.Empty;
                     }
 
-                    this.SetTitle(this.GetDocumentInfo(discardDocument));
+                    this.SetTitle(this.GetDocumentInfo(newDocument));
                 }
                 catch (Exception ex)
                 {
@@ -1578,7 +1578,7 @@ namespace CafmConnect
                 extensions = new string[] { ".ifcxml", ".ifczip" };
             }
 
-            String initialDirectory = "";
+            String defaultExtension = "";
             string fullName;
             string openFullName = String.Empty;
             if (Workspace.CurrentWorkspace.ActiveDocument != null)
@@ -1586,7 +1586,7 @@ namespace CafmConnect
                 openFullName = Workspace.CurrentWorkspace.ActiveDocument.FullName;
             }
 
-            if (FileHelper.SaveFileDialog(title, filter, extensions, initialDirectory, openFullName, out fullName))
+            if (FileHelper.SaveFileDialog(title, filter, extensions, defaultExtension, openFullName, out fullName))
             {
                 var saveOptions = new Workspace.SaveOptions();
                 var saveResult = Workspace.CurrentWorkspace.SaveDocument(fullName, saveOptions);

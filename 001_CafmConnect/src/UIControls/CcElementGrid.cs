@@ -214,16 +214,16 @@ namespace CafmConnect.UIControls {
 
                 StringBuilder sb = new StringBuilder();
 
-                object[] attributes5 = ccObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true);
+                object[] displayNameAttributes = ccObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true);
 
-                DisplayNameAttribute displayNameAttribute = attributes5.FirstOrDefault() as DisplayNameAttribute;
+                DisplayNameAttribute displayNameAttribute = displayNameAttributes.FirstOrDefault() as DisplayNameAttribute;
 
                 if (displayNameAttribute != null) {
                     sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", displayNameAttribute.DisplayName));
                 }
-                object[] attributes4 = ccObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true);
+                object[] descriptionAttributes = ccObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true);
 
-                DescriptionAttribute descriptionAttribute = attributes4.FirstOrDefault() as DescriptionAttribute;
+                DescriptionAttribute descriptionAttribute = descriptionAttributes.FirstOrDefault() as DescriptionAttribute;
 
                 if (descriptionAttribute != null) {
                     sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
@@ -781,12 +781,10 @@ namespace CafmConnect.UIControls {
 
                 List<PropertyDescriptor> PropertyDescriptorsResult = new List<PropertyDescriptor>();
 
-                var ccObjectX = ccObject;
-
                 IEnumerable<PropertyDescriptor> propertyDescriptors =
                     (
-                        from PropertyDescriptor propertyDescriptor in System.ComponentModel.TypeDescriptor.GetProperties(ccObjectX)
-                        where TryGetFormVisiblePositionFromObject(ccObjectX, propertyDescriptor, out position)
+                        from PropertyDescriptor propertyDescriptor in System.ComponentModel.TypeDescriptor.GetProperties(ccObject)
+                        where TryGetFormVisiblePositionFromObject(ccObject, propertyDescriptor, out position)
                         select new
                         {
                             propertyDescriptor = propertyDescriptor,
@@ -1029,15 +1027,15 @@ namespace CafmConnect.UIControls {
                 properties.Add(addr, new PropertyDescriptorCollection(GetPropertyDescriptorsFromObject(addr)));
             }
             else if (ccObject is IfcBuilding) {
-                var si = (IfcBuilding)ccObject;
-                var addr = si.BuildingAddress;
+                var building = (IfcBuilding)ccObject;
+                var addr = building.BuildingAddress;
                 if (addr == null) {
-                    si.BuildingAddress = new IfcPostalAddress();
-                    addr = si.BuildingAddress;
-                    addr.Id = si.Document.GetNextSid();
+                    building.BuildingAddress = new IfcPostalAddress();
+                    addr = building.BuildingAddress;
+                    addr.Id = building.Document.GetNextSid();
                 }
                 if (addr != null && addr.IsRef) {
-                    addr = si.Document.IfcXmlDocument.Items.OfType<IfcPostalAddress>().FirstOrDefault(item => item.Id == addr.Ref);
+                    addr = building.Document.IfcXmlDocument.Items.OfType<IfcPostalAddress>().FirstOrDefault(item => item.Id == addr.Ref);
                 }
                 properties.Add(addr, new PropertyDescriptorCollection(GetPropertyDescriptorsFromObject(addr)));
             } else if (ccObject is IfcTask) {
@@ -1131,12 +1129,12 @@ namespace CafmConnect.UIControls {
                     }
 
                     bool readOnly = false;
-                    bool sReadOnly;
+                    bool layoutReadOnly;
                     // Read-only flags come from the layout list of the main object's type, also
                     // for rows of the added address or time object. Rows without an entry stay
                     // editable.
-                    if (TryGetFormLayoutReadOnly(PropertyFormat, propertyDescriptor, out sReadOnly)) {
-                        readOnly = sReadOnly;
+                    if (TryGetFormLayoutReadOnly(PropertyFormat, propertyDescriptor, out layoutReadOnly)) {
+                        readOnly = layoutReadOnly;
                     }
 
                     //Header
@@ -1720,7 +1718,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_DocumentTypeComboEditor != null) {
                 m_DocumentTypeComboEditor.Value = ccObject;
@@ -1733,7 +1730,7 @@ namespace CafmConnect.UIControls {
 
         private void DocumentTypeComboEditor_BeforeEditorButtonDropDown(object sender, BeforeEditorButtonDropDownEventArgs e) {
 
-            object comboText = null;
+            object comboValue = null;
 
             UltraComboEditor ultraComboEditor = e.Context as UltraComboEditor;
 
@@ -1741,7 +1738,7 @@ namespace CafmConnect.UIControls {
                 var cell = e.Context as UltraGridCell;
 
                 if (cell != null) {
-                    comboText = cell.Value;
+                    comboValue = cell.Value;
                     ultraComboEditor = cell.Column.EditorComponent as UltraComboEditor;
                 }
 
@@ -1769,7 +1766,7 @@ namespace CafmConnect.UIControls {
             else {
                 // In the form, the editor is already bound, and its own value selects the tree
                 // node.
-                comboText = ultraComboEditor.Value;
+                comboValue = ultraComboEditor.Value;
             }
             DropDownEditorButton button = e.Button as DropDownEditorButton;
 
@@ -1779,11 +1776,11 @@ namespace CafmConnect.UIControls {
 
             // Only entity values have an Id to look up. Empty or non-entity values open the tree
             // with no preselection.
-            if (comboText == null || !(comboText is Entity)) {
+            if (comboValue == null || !(comboValue is Entity)) {
                 return;
             }
 
-            string newRefId = ((Entity)comboText).Id;
+            string newRefId = ((Entity)comboValue).Id;
 
             Infragistics.Win.UltraWinTree.UltraTree ultraTree = button.Control as Infragistics.Win.UltraWinTree.UltraTree;
 
@@ -2113,7 +2110,7 @@ namespace CafmConnect.UIControls {
 
         private void SpaceOccupancyComboEditor_BeforeEditorButtonDropDown(object sender, BeforeEditorButtonDropDownEventArgs e) {
 
-            object comboText = null;
+            object comboValue = null;
 
             UltraComboEditor ultraComboEditor = e.Context as UltraComboEditor;
 
@@ -2121,7 +2118,7 @@ namespace CafmConnect.UIControls {
                 var cell = e.Context as UltraGridCell;
 
                 if (cell != null) {
-                    comboText = cell.Value;
+                    comboValue = cell.Value;
                     ultraComboEditor = cell.Column.EditorComponent as UltraComboEditor;
                 }
 
@@ -2147,7 +2144,7 @@ namespace CafmConnect.UIControls {
                 }
             }
             else {
-                comboText = ultraComboEditor.Value;
+                comboValue = ultraComboEditor.Value;
             }
             DropDownEditorButton button = e.Button as DropDownEditorButton;
 
@@ -2155,11 +2152,11 @@ namespace CafmConnect.UIControls {
                 return;
             }
 
-            if (comboText == null || !(comboText is Entity)) {
+            if (comboValue == null || !(comboValue is Entity)) {
                 return;
             }
 
-            string newRefId = ((Entity)comboText).Id;
+            string newRefId = ((Entity)comboValue).Id;
 
             Infragistics.Win.UltraWinTree.UltraTree ultraTree = button.Control as Infragistics.Win.UltraWinTree.UltraTree;
 
@@ -2222,7 +2219,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_SpaceOccupancyComboEditor != null) {
                 m_SpaceOccupancyComboEditor.Value = ccObject;
@@ -2268,7 +2264,6 @@ namespace CafmConnect.UIControls {
             CcElements.CcTreeNode ccTreeNode = (CcElements.CcTreeNode)ultraTree.SelectedNodes[0];
 
             ccObject = ccTreeNode.CcObject;
-            var subObject = ccTreeNode.CcUISubObject;
 
             if (m_FacilityLocationComboEditor != null) {
                 m_FacilityLocationComboEditor.Value = ccObject;
@@ -2355,10 +2350,10 @@ namespace CafmConnect.UIControls {
 
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn ugColumn in ugBand.Columns) {
 
-                    bool? SReadOnly = null;
-                    bool sReadOnly;
-                    if (TryGetFormLayoutReadOnly(PropertyFormat, ugColumn.PropertyDescriptor, out sReadOnly)) {
-                        SReadOnly = sReadOnly;
+                    bool? readOnly = null;
+                    bool layoutReadOnly;
+                    if (TryGetFormLayoutReadOnly(PropertyFormat, ugColumn.PropertyDescriptor, out layoutReadOnly)) {
+                        readOnly = layoutReadOnly;
                     }
 
                     // GlobalId is never shown. Facility lists also hide ObjectTypeId and Location.
@@ -2383,7 +2378,7 @@ namespace CafmConnect.UIControls {
                     }
 
                     // ActivateOnly lets the cell be focused and its text copied, but not changed.
-                    if (SReadOnly.HasValue && SReadOnly.Value) {
+                    if (readOnly.HasValue && readOnly.Value) {
                         ugColumn.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
                     }
 
@@ -2643,7 +2638,7 @@ namespace CafmConnect.UIControls {
             vl.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
 
             foreach (T item in ccObjects) {
-                BaseObject baseObject = item as BaseObject;
+                BaseObject baseObject = item;
                 // Items show the object's ToString text.
                 string text = baseObject.ToString();
                 Infragistics.Win.ValueListItem vlItem = new Infragistics.Win.ValueListItem(baseObject, text);

@@ -78,15 +78,15 @@ namespace CafmConnect.UIControls
 				StringBuilder sb = new StringBuilder();
 				// Attributes inherited from base types count too; only the first match is used.
 				// With neither attribute the panel stays empty.
-				DisplayNameAttribute dna1 = e.CcObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true).FirstOrDefault() as DisplayNameAttribute;
-				if (dna1 != null)
+				DisplayNameAttribute displayNameAttribute = e.CcObject.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true).FirstOrDefault() as DisplayNameAttribute;
+				if (displayNameAttribute != null)
 				{
-					sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", dna1.DisplayName));
+					sb.AppendLine(string.Format("Aktuelles Objekt '{0}'", displayNameAttribute.DisplayName));
 				}
-				DescriptionAttribute da1 = e.CcObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true).FirstOrDefault() as DescriptionAttribute;
-				if (da1 != null)
+				DescriptionAttribute descriptionAttribute = e.CcObject.GetType().GetCustomAttributes(typeof(DescriptionAttribute), true).FirstOrDefault() as DescriptionAttribute;
+				if (descriptionAttribute != null)
 				{
-					sb.AppendLine(string.Format("{0}", da1.Description));
+					sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
 				}
 				ufteHelp.Text = sb.ToString();
 			}
@@ -103,15 +103,15 @@ namespace CafmConnect.UIControls
 			{
 				StringBuilder sb = new StringBuilder();
 				// Attributes are read from the descriptor, not from the property's declaring type.
-				DisplayNameAttribute dna1 = e.PropertyDescriptor.Attributes.OfType<DisplayNameAttribute>().FirstOrDefault();
-				if (dna1 != null)
+				DisplayNameAttribute displayNameAttribute = e.PropertyDescriptor.Attributes.OfType<DisplayNameAttribute>().FirstOrDefault();
+				if (displayNameAttribute != null)
 				{
-					sb.AppendLine(string.Format("Aktuelles Property '{0}'", dna1.DisplayName));
+					sb.AppendLine(string.Format("Aktuelles Property '{0}'", displayNameAttribute.DisplayName));
 				}
-				DescriptionAttribute da1 = e.PropertyDescriptor.Attributes.OfType<DescriptionAttribute>().FirstOrDefault();
-				if (da1 != null)
+				DescriptionAttribute descriptionAttribute = e.PropertyDescriptor.Attributes.OfType<DescriptionAttribute>().FirstOrDefault();
+				if (descriptionAttribute != null)
 				{
-					sb.AppendLine(string.Format("{0}", da1.Description));
+					sb.AppendLine(string.Format("{0}", descriptionAttribute.Description));
 				}
 				ufteHelp.Text = sb.ToString();
 			}
@@ -172,20 +172,20 @@ namespace CafmConnect.UIControls
 				string strToolText;
 				string strToolTipText;
 				string strFormattedToolTipText;
-				Image imageSmall;
-				Image imageDisabled;
-				Image imageMedium;
 				Image imageLarge;
+				Image pressedImageLarge;
+				Image imageSmall;
+				Image pressedImageSmall;
 				ToolBase CcTool;
 
 				strKey = TOOL_PROGRAMHELP_ONLINE;
 				strToolText = CafmConnect.Properties.CafmConnectEditor.DW_DYNAMICHELP_HELP;
 				strToolTipText = "";
-				imageMedium = ImageListHelper.GetImage("help_earth", IconSize.Icon16x16);
-				imageSmall = ImageListHelper.GetImage("help_earth", IconSize.Icon32x32);
-				imageLarge = null;
-				imageDisabled = null;
-				CcTool = tlbManager.AddToolBase(strToolbarKey, new ButtonTool(strKey), strToolText, imageSmall, imageDisabled, imageMedium, imageLarge);
+				imageSmall = ImageListHelper.GetImage("help_earth", IconSize.Icon16x16);
+				imageLarge = ImageListHelper.GetImage("help_earth", IconSize.Icon32x32);
+				pressedImageSmall = null;
+				pressedImageLarge = null;
+				CcTool = tlbManager.AddToolBase(strToolbarKey, new ButtonTool(strKey), strToolText, imageLarge, pressedImageLarge, imageSmall, pressedImageSmall);
 				// The tooltip is set only when the helper returns formatted text.
 				if (ToolbarHelper.TryGetFormattedTooltipText(strToolText, strToolTipText, out strFormattedToolTipText))
 				{

@@ -236,10 +236,9 @@ namespace CafmConnect.UIForms
             {
                 var settings = new XmlReaderSettings();
 
-                var fullNameAndPath = fullName;
-                if (Path.GetExtension(fullNameAndPath).Equals(".ifczip", StringComparison.OrdinalIgnoreCase))
+                if (Path.GetExtension(fullName).Equals(".ifczip", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (var zip = ZipFile.Open(fullNameAndPath, ZipArchiveMode.Read))
+                    using (var zip = ZipFile.Open(fullName, ZipArchiveMode.Read))
                     {
                         const string entryName = "Templates.ifcxml";
 
@@ -258,7 +257,7 @@ namespace CafmConnect.UIForms
                 }
                 else
                 {
-                    using (XmlReader xmlReader = XmlReader.Create(fullNameAndPath, settings))
+                    using (XmlReader xmlReader = XmlReader.Create(fullName, settings))
                     {
                         description = GetTemplateDescriptionFromXmlReader(xmlReader);
                     }
@@ -268,7 +267,7 @@ namespace CafmConnect.UIForms
                 // put in front as its first line.
                 if (!string.IsNullOrWhiteSpace(description))
                 {
-                    description = Path.GetFileName(fullNameAndPath) + "<br/>" + description;
+                    description = Path.GetFileName(fullName) + "<br/>" + description;
 
                     return true;
                 }
@@ -345,7 +344,7 @@ namespace CafmConnect.UIForms
 
             if (!string.IsNullOrWhiteSpace(templateDirectoryFullName))
             {
-                string indexSelectedTemplate = null;
+                string selectedTemplateFullName = null;
 
                 // Both patterns are merged and sorted by full path, so the order shown is stable
                 // between runs.
@@ -370,7 +369,7 @@ namespace CafmConnect.UIForms
                             // x.ifczip exist, x.ifczip sorts later and is the one preselected.
                             if (templateName.Equals(name, StringComparison.OrdinalIgnoreCase))
                             {
-                                indexSelectedTemplate = fullName;
+                                selectedTemplateFullName = fullName;
                             }
                         }
                     }
@@ -382,7 +381,7 @@ namespace CafmConnect.UIForms
                 // A single template is always preselected, whatever name was remembered.
                 if (dataTable.Rows.Count == 1)
                 {
-                    indexSelectedTemplate = dataTable.Rows[0][0].ToString();
+                    selectedTemplateFullName = dataTable.Rows[0][0].ToString();
                 }
 
                 ugBimProfile.DataSource = dataTable;
@@ -391,7 +390,7 @@ namespace CafmConnect.UIForms
                 // message.
                 foreach (var row in ugBimProfile.Rows)
                 {
-                    if (row.Cells[0].Text == indexSelectedTemplate)
+                    if (row.Cells[0].Text == selectedTemplateFullName)
                     {
                         ugBimProfile.ActiveRow = row;
                         break;
