@@ -88,8 +88,7 @@ namespace lorvato.Ifc4
 				return this.m_EventTriggerTypeField;
 			}set
 			{
-				// Same rule as PredefinedType: only an actual change marks the trigger type as
-				// specified.
+				// Same rule as PredefinedType: any assignment marks the trigger type as specified.
 				if (this.m_EventTriggerTypeField != value)
 				{
 					RaisePropertyChanging("EventTriggerType");

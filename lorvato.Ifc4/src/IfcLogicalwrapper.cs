@@ -86,11 +86,12 @@ namespace lorvato.Ifc4 {
 			set{
 				if ( this.InvariantStringValue != value ) {
 					bool val;
-					if(bool.TryParse(value, out val)) {
+					bool known = bool.TryParse(value, out val);
+					if(known || value == IfcLogical.Unknown.GetXmlEnumAttributeValue()) {
 						RaisePropertyChanging( "InvariantStringValue");
 						this.m_InvariantStringValue = value;
 						this.RaisePropertyChanged( "InvariantStringValue");
-						Value = (val)?IfcLogical.True:IfcLogical.False;
+						Value = (!known)?IfcLogical.Unknown:(val)?IfcLogical.True:IfcLogical.False;
 					}
 				}
 			}

@@ -9,8 +9,9 @@ namespace lorvato.Ifc4.Tests
 {
     /// <summary>
     /// The ifcXML schema classes: a file with units, a property set (with values in exponent
-    /// notation and a list value), a classification and an item of each kind of base is read
-    /// through the document and written back unchanged but for the one value the test sets.
+    /// notation, a list value and an unknown logical), a classification and an item of each
+    /// kind of base is read through the document and written back unchanged but for the one
+    /// value the test sets.
     /// </summary>
     [Collection("Workspace")]
     public class SchemaTests : IDisposable
@@ -53,6 +54,9 @@ namespace lorvato.Ifc4.Tests
       </IfcPropertySingleValue>
       <IfcPropertySingleValue Name=""Open"">
         <NominalValue><IfcLogical-wrapper>true</IfcLogical-wrapper></NominalValue>
+      </IfcPropertySingleValue>
+      <IfcPropertySingleValue Name=""Locked"">
+        <NominalValue><IfcLogical-wrapper>unknown</IfcLogical-wrapper></NominalValue>
       </IfcPropertySingleValue>
       <IfcPropertySingleValue Name=""Cross section"">
         <NominalValue><IfcAreaMeasure-wrapper>1.5E-05</IfcAreaMeasure-wrapper></NominalValue>
